@@ -1,0 +1,1195 @@
+using System;
+using System.Windows.Forms;
+using System.IO.Ports;
+
+using System.Threading;
+using System.Timers;
+
+
+
+using System.Data.SqlClient;
+using System.Drawing.Printing;
+
+using System.Net.Sockets;
+
+using ZedGraph;
+
+
+namespace NodeMonitor
+{
+    public partial class TabGraphPage : UserControl
+    {
+        #region Pulse
+
+        /// <summary>
+        /// Handles a node with four pulse/DIO channels, numbered key*10+1 through key*10+4. Codes
+        /// 03 and 04 carry two pulse counts, 03 for channels 1 and 2 and 04 for channels 3 and 4.
+        /// Codes 01 and 02 carry the four digital inputs as one hex nibble. Only codes 02, 03 and
+        /// 04 pass the outer check, so the 01 branch below is never reached from here.
+        /// </summary>
+        public void receiveFunctionPulseDIO(string str, string sensName, int key, DateTime thisTime) {
+            int val, val2;
+            int ch, ch2, ch3, ch4;
+            int int1, int2, int3, int4;
+            int int5;
+
+            // Frames are cut to the 26 characters after "MSG:". If the marker is missing, IndexOf
+            // returns -1 and the cut starts at index 3. A frame shorter than 26 characters after
+            // the marker makes Substring throw.
+            string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
+
+            string cmdCode = recvStr.Substring(4, 2);
+
+            string left_anaPulse = recvStr.Substring(8, 8);
+            string right_anaPulse = recvStr.Substring(18, 8);
+
+
+            // This is the last character of the frame, read as a hex nibble in which bit 0 is DI1
+            // and bit 3 is DI4. For example, "5" means DI1 and DI3 are on and DI2 and DI4 are off.
+            string di = recvStr.Substring(25, 1);
+
+            // These two characters go to setBld only when they parse as a decimal int. Otherwise
+            // setBld is skipped and the node keeps its previous value.
+            string bld = recvStr.Substring(6, 2);
+
+
+            if (cmdCode.Equals("03") || cmdCode.Equals("04") || cmdCode.Equals("02")) {
+                int1 = 1;
+                int2 = 2;
+                int3 = 3;
+                int4 = 4;
+
+                // The channel id packs the node key and the sub-channel as key*10+n. Node 12,
+                // sub-channel 3 gives 123. This stays unique only while n stays in the range 1 to
+                // 9.
+                ch = key * 10 + int1;
+                ch2 = key * 10 + int2;
+
+                ch3 = key * 10 + int3;
+                ch4 = key * 10 + int4;
+
+
+                // A channel is registered once: a NodeClass, a combo entry in all 10 rows and a
+                // display name. Later frames skip this block, so a label changed after the first
+                // frame does not reach the combo text.
+                if (!dict.ContainsKey(ch)) {
+                    NodeClass record = new NodeClass(ch, sensName);
+                    dict.Add(ch, record);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch];
+                    }
+                    // The display name is "key.n", followed by a space and the label if one
+                    // exists. The row loops below cut the name at the first space and compare only
+                    // "key.n", so a label must not change that prefix.
+                    string val3 = key.ToString() + "." + int1.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val3);
+                    }
+
+                    dictIdList.Add(ch, val3);
+                }
+                if (!dict.ContainsKey(ch2)) {
+                    NodeClass record2 = new NodeClass(ch2, sensName);
+                    dict.Add(ch2, record2);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch2)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch2];
+                    }
+                    string val4 = key.ToString() + "." + int2.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val4);
+                    }
+
+                    dictIdList.Add(ch2, val4);
+                }
+
+                if (!dict.ContainsKey(ch3)) {
+                    NodeClass record = new NodeClass(ch3, sensName);
+                    dict.Add(ch3, record);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch3)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch3];
+                    }
+                    string val3 = key.ToString() + "." + int3.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val3);
+                    }
+
+                    dictIdList.Add(ch3, val3);
+                }
+                if (!dict.ContainsKey(ch4)) {
+                    NodeClass record2 = new NodeClass(ch4, sensName);
+                    dict.Add(ch4, record2);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch4)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch4];
+                    }
+                    string val4 = key.ToString() + "." + int4.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val4);
+                    }
+
+                    dictIdList.Add(ch4, val4);
+                }
+
+
+                // Error
+                if (cmdCode.Equals("FE") || cmdCode.Equals("DF"))
+                {
+                    return;
+                }
+
+
+
+                if (owner.isRunning)
+                {
+                    bool isFirst = true;
+                    bool isFirst2 = true;
+
+                    bool isFirst3 = true;
+                    bool isFirst4 = true;
+
+                    // 03, 04
+                    if (cmdCode.Equals("03") || cmdCode.Equals("04")) {
+                        // For code 04 the two values belong to channels 3 and 4. The ids and
+                        // sub-numbers are swapped here so the shared code below handles both
+                        // codes.
+                        if (cmdCode.Equals("04")) {
+                            int1 = int3;
+                            int2 = int4;
+                            ch = ch3;
+                            ch2 = ch4;
+                        }
+
+                        // If either 8-character field is not a decimal int, the whole frame is
+                        // dropped, including the row text and the recording.
+                        if (int.TryParse(left_anaPulse, out val) && int.TryParse(right_anaPulse, out val2)) {
+                            for (int j = 0; j < 10; j++) {
+                                string chName = comboCh[j].Text;
+                                if (chName.IndexOf(" ") >= 0) {
+                                    chName = chName.Substring(0, chName.IndexOf(" "));
+                                }
+
+                                // Several rows can show the same channel. Each isFirst flag makes
+                                // the graph point and bld update happen only once per frame, while
+                                // every matching row still gets its text refreshed and its data
+                                // recorded.
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1)) {
+                                    // int1
+
+                                    if (isFirst) {
+                                        dict[ch].addPoint(owner.secCount, val, thisTime);
+                                        if (int.TryParse(bld, out int5)) {
+                                            dict[ch].setBld(int5);
+                                        }
+                                        isFirst = false;
+                                    }
+
+                                    TextChItemText(j, 0, val.ToString());
+
+                                    double tmpA;
+                                    double tmpB;
+                                    double tmpC;
+                                    // The scaled value is raw*A+B, with A and B taken from row
+                                    // columns 1 and 2. With raw 250, A 0.5 and B 2 it shows 127.0.
+                                    // If either column does not parse, column 3 is cleared.
+                                    if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
+                                        tmpC = val * tmpA + tmpB;
+                                        TextChItemText(j, 3, tmpC.ToString("f1"));
+                                    } else {
+                                        TextChItemText(j, 3, "");
+                                    }
+
+
+                                    chAndPos arg;
+                                    arg.ch = j;
+                                    arg.pos = 0;
+                                    // Each update starts its own thread running flush on the row
+                                    // and column. The frame handler does not wait for it.
+                                    Thread th = new Thread(flush);
+                                    th.Start(arg);
+
+
+
+                                    if (owner.isRecording) {
+                                        recordData(thisTime, key.ToString() + "." + int1, val.ToString());
+                                    }
+                                }
+
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                                {
+                                    // int2
+
+                                    if (isFirst2) {
+                                        dict[ch2].addPoint(owner.secCount, val2, thisTime);
+                                        if (int.TryParse(bld, out int5)) {
+                                            dict[ch2].setBld(int5);
+                                        }
+                                        isFirst2 = false;
+                                    }
+
+                                    TextChItemText(j, 0, val2.ToString());
+
+                                    double tmpA;
+                                    double tmpB;
+                                    double tmpC;
+                                    if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
+                                        tmpC = val2 * tmpA + tmpB;
+                                        TextChItemText(j, 3, tmpC.ToString("f1"));
+                                    } else {
+                                        TextChItemText(j, 3, "");
+                                    }
+
+
+                                    chAndPos arg;
+                                    arg.ch = j;
+                                    arg.pos = 0;
+                                    Thread th = new Thread(flush);
+                                    th.Start(arg);
+
+
+
+                                    if (owner.isRecording) {
+                                        recordData(thisTime, key.ToString() + "." + int2, val2.ToString());
+                                    }
+                                }
+
+                            }
+
+
+                            // Axes are rescaled and the control is redrawn after the row loop,
+                            // once per frame, even when no row matched.
+                            changeAxisX(graphView);
+                            changeAxisY();
+                            ThisRefresh();
+                        }
+                    }
+
+
+                    // 01, 02 DIO
+                    if (cmdCode.Equals("01") || cmdCode.Equals("02"))
+                    {
+                        // Convert.ToInt32 with base 16 throws on any character that is not hex.
+                        // Unlike the pulse path, there is no TryParse guard here.
+                        val = Convert.ToInt32(di, 16);
+
+                        for (int j = 0; j < 10; j++)
+                        {
+                            string chName = comboCh[j].Text;
+                            if (chName.IndexOf(" ") >= 0) {
+                                chName = chName.Substring(0, chName.IndexOf(" "));
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                            {
+                                // DI1
+
+
+
+                                string tmp = "";
+                                // Each input is tested by its own mask and compared against that
+                                // mask's value: 0x01 to 1, 0x02 to 2, 0x04 to 4, 0x08 to 8. Any
+                                // other result cannot happen, so tmp always ends up "on" or "off".
+                                int aaa = (val & 0x01);
+                                if (aaa == 0)
+                                    tmp = "off";
+                                if (aaa == 1)
+                                    tmp = "on";
+
+                                // For a DI channel only the DI state is stored. No graph point is
+                                // added.
+                                if (isFirst) {
+                                    dict[ch].setDi(tmp);
+                                    isFirst = false;
+                                }
+
+                                TextChItemText(j, 5, tmp);
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 5;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    recordDataDi(thisTime, key.ToString() + "." + int1, tmp);
+                                }
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                            {
+                                // DI2
+
+
+
+                                string tmp2 = "";
+                                int bbb = (val & 0x02);
+                                if (bbb == 0)
+                                    tmp2 = "off";
+                                if (bbb == 2)
+                                    tmp2 = "on";
+
+                                if (isFirst2) {
+                                    dict[ch2].setDi(tmp2);
+                                    isFirst2 = false;
+                                }
+
+                                TextChItemText(j, 5, tmp2);
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 5;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    recordDataDi(thisTime, key.ToString() + "." + int2, tmp2);
+                                }
+                            }
+
+
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int3))
+                            {
+                                // DI3
+
+
+
+                                string tmp = "";
+                                int aaa = (val & 0x04);
+                                if (aaa == 0)
+                                    tmp = "off";
+                                if (aaa == 4)
+                                    tmp = "on";
+
+                                if (isFirst3) {
+                                    dict[ch3].setDi(tmp);
+                                    isFirst3 = false;
+                                }
+
+                                TextChItemText(j, 5, tmp);
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 5;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    recordDataDi(thisTime, key.ToString() + "." + int3, tmp);
+                                }
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int4))
+                            {
+                                // DI4
+
+
+
+                                string tmp2 = "";
+                                int bbb = (val & 0x08);
+                                if (bbb == 0)
+                                    tmp2 = "off";
+                                if (bbb == 8)
+                                    tmp2 = "on";
+
+                                if (isFirst4) {
+                                    dict[ch4].setDi(tmp2);
+                                    isFirst4 = false;
+                                }
+
+                                TextChItemText(j, 5, tmp2);
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 5;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    recordDataDi(thisTime, key.ToString() + "." + int4, tmp2);
+                                }
+                            }
+
+                        }
+
+
+                        changeAxisX(graphView);
+                        changeAxisY();
+                        ThisRefresh();
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Handles a two-channel pulse node, channels key*10+1 and key*10+2. Code 00 carries the
+        /// two counts. Codes 01 and 02 carry two digital inputs as a decimal digit from 0 to 3. The
+        /// error codes FE and DF still register the channels before returning.
+        /// </summary>
+        public void receiveFunctionPulse(string str, string sensName, int key, DateTime thisTime) {
+            int val, val2;
+            int ch, ch2;
+            int int1, int2;
+            int int3;
+
+            string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
+
+            string cmdCode = recvStr.Substring(4, 2);
+
+            string left_anaPulse = recvStr.Substring(8, 8);
+            string right_anaPulse = recvStr.Substring(18, 8);
+
+
+            string di = recvStr.Substring(25, 1);
+
+            string bld = recvStr.Substring(6, 2);
+
+
+            if (cmdCode.Equals("00") || cmdCode.Equals("01") || cmdCode.Equals("02") || cmdCode.Equals("FE") || cmdCode.Equals("DF"))
+            {
+                int1 = 1;
+                int2 = 2;
+
+                ch = key * 10 + int1;
+                ch2 = key * 10 + int2;
+
+
+                if (!dict.ContainsKey(ch)) {
+                    NodeClass record = new NodeClass(ch, sensName);
+                    dict.Add(ch, record);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch];
+                    }
+                    string val3 = key.ToString() + "." + int1.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val3);
+                    }
+
+                    dictIdList.Add(ch, val3);
+                }
+                if (!dict.ContainsKey(ch2)) {
+                    NodeClass record2 = new NodeClass(ch2, sensName);
+                    dict.Add(ch2, record2);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch2)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch2];
+                    }
+                    string val4 = key.ToString() + "." + int2.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val4);
+                    }
+
+                    dictIdList.Add(ch2, val4);
+                }
+
+
+                // Error
+                if (cmdCode.Equals("FE") || cmdCode.Equals("DF"))
+                {
+                    return;
+                }
+
+
+
+                // The running flag gates only the display, graph and recording. Channel
+                // registration above happens whether or not monitoring is running.
+                if (owner.isRunning)
+                {
+                    bool isFirst = true;
+                    bool isFirst2 = true;
+
+                    // 00: Lch, Rch
+                    if (cmdCode.Equals("00") && int.TryParse(left_anaPulse, out val) && int.TryParse(right_anaPulse, out val2))
+                    {
+                        for (int j = 0; j < 10; j++)
+                        {
+                            string chName = comboCh[j].Text;
+                            if (chName.IndexOf(" ") >= 0) {
+                                chName = chName.Substring(0, chName.IndexOf(" "));
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                            {
+                                if (isFirst) {
+                                    dict[ch].addPoint(owner.secCount, val, thisTime);
+                                    if (int.TryParse(bld, out int3)) {
+                                        dict[ch].setBld(int3);
+                                    }
+                                    isFirst = false;
+                                }
+
+                                TextChItemText(j, 0, val.ToString());
+
+                                double tmpA;
+                                double tmpB;
+                                double tmpC;
+                                if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
+                                    tmpC = val * tmpA + tmpB;
+                                    TextChItemText(j, 3, tmpC.ToString("f1"));
+                                } else {
+                                    TextChItemText(j, 3, "");
+                                }
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 0;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    recordData(thisTime, key.ToString() + "." + int1, val.ToString());
+                                }
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                            {
+                                if (isFirst2) {
+                                    dict[ch2].addPoint(owner.secCount, val2, thisTime);
+                                    if (int.TryParse(bld, out int3)) {
+                                        dict[ch2].setBld(int3);
+                                    }
+                                    isFirst2 = false;
+                                }
+
+                                TextChItemText(j, 0, val2.ToString());
+
+                                double tmpA;
+                                double tmpB;
+                                double tmpC;
+                                if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
+                                    tmpC = val2 * tmpA + tmpB;
+                                    TextChItemText(j, 3, tmpC.ToString("f1"));
+                                } else {
+                                    TextChItemText(j, 3, "");
+                                }
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 0;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    recordData(thisTime, key.ToString() + "." + int2, val2.ToString());
+                                }
+                            }
+
+                        }
+
+
+                        changeAxisX(graphView);
+                        changeAxisY();
+                        ThisRefresh();
+                    }
+
+
+                    // 01, 02
+                    if (cmdCode.Equals("01") || cmdCode.Equals("02"))
+                    {
+                        // The DI digit is parsed as decimal here, not hex. Bit 0 is DI1 and bit 1
+                        // is DI2: 0 means both off, 1 means DI1 on, 2 means DI2 on, 3 means both
+                        // on. Values above 3 leave the text empty.
+                        if (int.TryParse(di, out val))
+                        {
+
+                            for (int j = 0; j < 10; j++)
+                            {
+                                string chName = comboCh[j].Text;
+                                if (chName.IndexOf(" ") >= 0) {
+                                    chName = chName.Substring(0, chName.IndexOf(" "));
+                                }
+
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                                {
+                                    // DI1
+
+                                    string tmp = "";
+                                    if (val == 0)
+                                        tmp = "off";
+                                    else if (val == 1)
+                                        tmp = "on";
+                                    else if (val == 2)
+                                        tmp = "off";
+                                    else if (val == 3)
+                                        tmp = "on";
+
+
+                                    // In this two-channel DI path bld is stored together with the
+                                    // DI state, unlike the four-channel DI path.
+                                    if (isFirst) {
+                                        dict[ch].setDi(tmp);
+                                        if (int.TryParse(bld, out int3)) {
+                                            dict[ch].setBld(int3);
+                                        }
+                                        isFirst = false;
+                                    }
+
+                                    TextChItemText(j, 5, tmp);
+
+
+                                    chAndPos arg;
+                                    arg.ch = j;
+                                    arg.pos = 5;
+                                    Thread th = new Thread(flush);
+                                    th.Start(arg);
+
+
+
+                                    if (owner.isRecording)
+                                    {
+                                        recordDataDi(thisTime, key.ToString() + "." + int1, tmp);
+                                    }
+                                }
+
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                                {
+                                    // DI2
+
+                                    string tmp2 = "";
+                                    if (val == 0)
+                                        tmp2 = "off";
+                                    else if (val == 1)
+                                        tmp2 = "off";
+                                    else if (val == 2)
+                                        tmp2 = "on";
+                                    else if (val == 3)
+                                        tmp2 = "on";
+
+
+                                    if (isFirst2) {
+                                        dict[ch2].setDi(tmp2);
+                                        if (int.TryParse(bld, out int3)) {
+                                            dict[ch2].setBld(int3);
+                                        }
+                                        isFirst2 = false;
+                                    }
+
+                                    TextChItemText(j, 5, tmp2);
+
+
+                                    chAndPos arg;
+                                    arg.ch = j;
+                                    arg.pos = 5;
+                                    Thread th = new Thread(flush);
+                                    th.Start(arg);
+
+
+
+                                    if (owner.isRecording)
+                                    {
+                                        recordDataDi(thisTime, key.ToString() + "." + int2, tmp2);
+                                    }
+                                }
+                            }
+
+
+                            changeAxisX(graphView);
+                            changeAxisY();
+                            ThisRefresh();
+                        }
+                    }
+                }
+            }
+        }
+
+
+        #endregion
+
+
+
+
+        #region Current
+
+        /// <summary>
+        /// Handles a two-channel current clamp. Each value is a 4-digit decimal field divided by
+        /// 100, or by 10 when is200A600A is set. Raw 1234 gives 12.34 or 123.4. The display and the
+        /// recording use two decimals or one decimal to match.
+        /// </summary>
+        public void receiveFunctionCurrent(string str, string sensName, int key, DateTime thisTime, bool is200A600A) {
+            int val, val2;
+            int ch, ch2;
+            int int1, int2;
+            int int3;
+
+            string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
+
+            string cmdCode = recvStr.Substring(4, 2);
+
+            // The current fields are the 4 characters starting at 10 and at 14. This differs from
+            // the 8-character pulse fields.
+            string left_anaPulse = recvStr.Substring(10, 4);
+            string right_anaPulse = recvStr.Substring(14, 4);
+
+            string bld = recvStr.Substring(6, 2);
+
+            double param_sub = 100;
+            if (is200A600A) {
+                param_sub = 10;
+            }
+
+            // Only codes 00 and FE get past this check, so the DF test below can never match.
+            if (cmdCode.Equals("00") || cmdCode.Equals("FE"))
+            {
+                int1 = 1;
+                int2 = 2;
+
+                ch = key * 10 + int1;
+                ch2 = key * 10 + int2;
+
+
+                if (!dict.ContainsKey(ch))
+                {
+                    NodeClass record = new NodeClass(ch, sensName);
+                    dict.Add(ch, record);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch];
+                    }
+                    string val3 = key.ToString() + "." + int1.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val3);
+                    }
+
+                    dictIdList.Add(ch, val3);
+                }
+                if (!dict.ContainsKey(ch2))
+                {
+                    NodeClass record2 = new NodeClass(ch2, sensName);
+                    dict.Add(ch2, record2);
+
+                    string label = "";
+                    if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch2)) {
+                        label = " " + owner.dictIdLabelPowerOrPulse[ch2];
+                    }
+                    string val4 = key.ToString() + "." + int2.ToString() + label;
+
+                    for (int j = 0; j < 10; j++) {
+                        ComboChItemAdd(j, val4);
+                    }
+
+                    dictIdList.Add(ch2, val4);
+                }
+
+
+                // Error
+                if (cmdCode.Equals("FE") || cmdCode.Equals("DF"))
+                {
+                    return;
+                }
+
+
+
+                if (owner.isRunning)
+                {
+                    bool isFirst = true;
+                    bool isFirst2 = true;
+
+                    if (int.TryParse(left_anaPulse, out val) && int.TryParse(right_anaPulse, out val2))
+                    {
+
+                        for (int j = 0; j < 10; j++)
+                        {
+                            string chName = comboCh[j].Text;
+                            if (chName.IndexOf(" ") >= 0) {
+                                chName = chName.Substring(0, chName.IndexOf(" "));
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                            {
+                                // param_sub is a double, so this is floating-point division and
+                                // the fraction is kept.
+                                double tmpVal = val / param_sub;
+
+
+
+                                if (isFirst) {
+                                    dict[ch].addPoint(owner.secCount, tmpVal, thisTime);
+                                    if (int.TryParse(bld, out int3)) {
+                                        dict[ch].setBld(int3);
+                                    }
+                                    isFirst = false;
+                                }
+
+                                if (is200A600A) {
+                                    TextChItemText(j, 0, tmpVal.ToString("f1"));
+                                } else {
+                                    TextChItemText(j, 0, tmpVal.ToString("f2"));
+                                }
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 0;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    if (is200A600A) {
+                                        recordData(thisTime, key.ToString() + "." + int1, tmpVal.ToString("f1"));
+                                    } else {
+                                        recordData(thisTime, key.ToString() + "." + int1, tmpVal.ToString("f2"));
+                                    }
+                                }
+                            }
+
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                            {
+                                double tmpVal = val2 / param_sub;
+
+
+
+                                if (isFirst2) {
+                                    dict[ch2].addPoint(owner.secCount, tmpVal, thisTime);
+                                    if (int.TryParse(bld, out int3)) {
+                                        dict[ch2].setBld(int3);
+                                    }
+                                    isFirst2 = false;
+                                }
+
+                                if (is200A600A) {
+                                    TextChItemText(j, 0, tmpVal.ToString("f1"));
+                                } else {
+                                    TextChItemText(j, 0, tmpVal.ToString("f2"));
+                                }
+
+
+                                chAndPos arg;
+                                arg.ch = j;
+                                arg.pos = 0;
+                                Thread th = new Thread(flush);
+                                th.Start(arg);
+
+
+
+                                if (owner.isRecording)
+                                {
+                                    if (is200A600A) {
+                                        recordData(thisTime, key.ToString() + "." + int2, tmpVal.ToString("f1"));
+                                    } else {
+                                        recordData(thisTime, key.ToString() + "." + int2, tmpVal.ToString("f2"));
+                                    }
+                                }
+                            }
+
+                        }
+
+
+                        changeAxisX(graphView);
+                        changeAxisY();
+                        ThisRefresh();
+                    }
+
+
+                }
+            }
+        }
+
+        #endregion
+
+
+
+
+        /// <summary>
+        /// Handles a power meter frame. The field position and length come from config, indexed by
+        /// this page's type. convertPowerCode maps the command code to an item number. That item
+        /// number selects the row column, the number of leading commas in the recorded line, and
+        /// whether a point is graphed.
+        /// </summary>
+        public void receiveFunctionPower(string str, string sensName, int key, DateTime thisTime)
+        {
+
+            int val;
+
+            string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
+
+            string cmdCode = recvStr.Substring(4, 2);
+            string err = recvStr.Substring(11, 1);
+
+            // VAL_START_INDEX[type] plus VAL_LENGTH[type] must stay within the 26-character frame,
+            // or Substring throws.
+            string val_anaPulse = recvStr.Substring(owner.config.VAL_START_INDEX[type], owner.config.VAL_LENGTH[type]);
+
+
+
+            string ItemPower = convertPowerCode(cmdCode);
+
+
+
+
+            string item = recvStr.Substring(8, 1);
+
+
+
+
+
+
+            string id42;
+            // An F2 frame lists up to 8 sub-channel digits in characters 18 to 25. Each non-zero
+            // digit registers channel key*10+digit, in both dict and dict2. A '0' or a character
+            // that is not a digit is skipped.
+            if (cmdCode.Equals("F2"))
+            {
+                id42 = recvStr.Substring(18, 8);
+                int i;
+                for (i = 0; i < 8; i++)
+                {
+                    if (!id42.Substring(i, 1).Equals("0") && int.TryParse(id42.Substring(i, 1), out val))
+                    {
+                        int valA = key * 10 + val;
+                        if (!dict.ContainsKey(valA))
+                        {
+                            NodeClass record = new NodeClass(valA, sensName);
+                            dict.Add(valA, record);
+
+                            // The power channels have a second record, kept in dict2 under the
+                            // same id. It holds a separate trend that is fed only for item 1
+                            // below.
+                            NodeClass record_sub = new NodeClass(valA, sensName);
+                            dict2.Add(valA, record_sub);
+
+
+                            string label = "";
+                            if (owner.dictIdLabelPowerOrPulse.ContainsKey(valA))
+                            {
+                                label = " " + owner.dictIdLabelPowerOrPulse[valA];
+                            }
+                            string val2 = key.ToString() + "." + val.ToString() + label;
+
+                            for (int j = 0; j < 10; j++)
+                            {
+                                ComboChItemAdd(j, val2);
+                            }
+
+
+                            dictIdList.Add(valA, val2);
+                        }
+                    }
+                }
+            }
+
+
+
+            int val3;
+            if (int.TryParse(item, out val) && int.TryParse(ItemPower, out val3))
+            {
+                // Only items below 8, plus 18 and 20, are handled. Items 18 and 20 are later
+                // remapped to 1 and 0, so every column index used stays below 8.
+                if (val3 < 8 || val3 == 18 || val3 == 20)
+                {
+                    // The sub-channel must be a single digit from 1 to 9, which keeps key*10+val
+                    // unique per node.
+                    if (val > 0 && val < 10)
+                    {
+                        int valA = key * 10 + val;
+                        if (!dict.ContainsKey(valA))
+                        {
+                            NodeClass record = new NodeClass(valA, sensName);
+                            dict.Add(valA, record);
+
+                            NodeClass record_sub = new NodeClass(valA, sensName);
+                            dict2.Add(valA, record_sub);
+
+
+                            string label = "";
+                            if (owner.dictIdLabelPowerOrPulse.ContainsKey(valA))
+                            {
+                                label = " " + owner.dictIdLabelPowerOrPulse[valA];
+                            }
+                            string val2 = key.ToString() + "." + val.ToString() + label;
+
+                            for (int j = 0; j < 10; j++)
+                            {
+                                ComboChItemAdd(j, val2);
+                            }
+
+
+                            dictIdList.Add(valA, val2);
+                        }
+
+                        if (owner.isRunning)
+                        {
+                            bool isFirst = true;
+
+
+                            // err is a single character, so it never equals the three-character
+                            // "F00". This check never skips a frame.
+                            if (!err.Equals("F00"))
+                            {
+
+                                double tmpVal;
+
+
+
+                                // A return value of 0 from calcPowerVal means the value parsed.
+                                // Any other result drops the frame, and the axes are not rescaled.
+                                if (calcPowerVal(val_anaPulse, out tmpVal) == 0) { // ok
+                                    // Item 6 is scaled up 100 times before it is shown.
+                                    if (val3 == 6) {
+                                        tmpVal *= 100;
+                                    }
+
+                                    // Items 20 and 18 are divided by 1000 and then shown and
+                                    // recorded as items 0 and 1. For example, 12500 under item 20
+                                    // is shown in column 0 as 12.5.
+                                    if (val3 == 20) {
+                                        tmpVal = tmpVal / 1000;
+                                        val3 = 0;
+                                    }
+                                    if (val3 == 18) {
+                                        tmpVal = tmpVal / 1000;
+                                        val3 = 1;
+                                    }
+
+
+                                    for (int j = 0; j < 10; j++)
+                                    {
+                                        string chName = ComboChText(j);
+                                        if (chName.IndexOf(" ") >= 0) {
+                                            chName = chName.Substring(0, chName.IndexOf(" "));
+                                        }
+
+                                        // Rows are matched against the raw item character, not the
+                                        // parsed val. Both give the same "key.n" text only for a
+                                        // plain digit.
+                                        if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + item))
+                                        {
+
+
+                                            if (isFirst)
+                                            {
+                                                // The main trend takes only item 0. Item 1 goes to
+                                                // the dict2 trend, and only when this page's type is
+                                                // 4 or 5 and the matching display option is enabled.
+                                                if (val3 == 0)
+                                                {
+                                                    dict[valA].addPoint(owner.secCount, tmpVal, thisTime);
+                                                }
+                                                if (type == 4 && val3 == 1 && owner.option.isItemPowDisplay[1])
+                                                {
+                                                    dict2[valA].addPoint(owner.secCount, tmpVal, thisTime);
+                                                }                                                
+                                                if (type == 5 && val3 == 1 && owner.option.isItemPowDisplay2[1])
+                                                {
+                                                    dict2[valA].addPoint(owner.secCount, tmpVal, thisTime);
+                                                }
+
+                                                isFirst = false;
+
+                                            }
+
+
+
+                                            // The item number doubles as the column index in the
+                                            // row, so item 3 writes column 3.
+                                            TextChItemText(j, val3, tmpVal.ToString());
+
+                                            chAndPos arg;
+                                            arg.ch = j;
+                                            arg.pos = val3;
+                                            Thread th = new Thread(flush);
+                                            th.Start(arg);
+
+
+                                            
+
+                                            if (owner.isRecording)
+                                            {
+                                                string cc = "";
+                                                // Each recorded value gets one leading comma per
+                                                // item number. This puts item k in the k-th field
+                                                // after the channel name. Item 2 is written as
+                                                // ",,value".
+                                                for (int i = 0; i < val3; i++)
+                                                {
+                                                    cc += ",";
+                                                }
+                                                recordData(thisTime, key.ToString() + "." + item, cc + tmpVal.ToString());
+                                                
+                                            }
+                                        }
+                                    }
+
+
+                                    // Unlike the other handlers, this one does not call
+                                    // ThisRefresh after rescaling the axes.
+                                    changeAxisX(graphView);
+                                    changeAxisY();
+
+                                }
+
+
+                            }
+
+                        }
+
+
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Option replies are forwarded to each setting dialog that is currently open. A closed
+        /// dialog, whose field is null, is skipped. Both dialogs receive every reply.
+        /// </summary>
+        public void receiveFunctionOption(string str) {
+            if (co2HeightOptionView != null) {
+                co2HeightOptionView.receiveFunction(str);
+            }
+
+            if (intervalOptionView != null) {
+                intervalOptionView.receiveFunction(str);
+            }
+        }
+
+
+
+
+    }
+}

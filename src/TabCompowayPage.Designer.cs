@@ -1,0 +1,1226 @@
+namespace NodeMonitor
+{
+    partial class TabCompowayPage
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TabCompowayPage));
+            this.labelIdCh10 = new System.Windows.Forms.Label();
+            this.labelIdCh9 = new System.Windows.Forms.Label();
+            this.labelIdCh8 = new System.Windows.Forms.Label();
+            this.labelIdCh7 = new System.Windows.Forms.Label();
+            this.labelIdCh6 = new System.Windows.Forms.Label();
+            this.labelIdCh5 = new System.Windows.Forms.Label();
+            this.labelIdCh4 = new System.Windows.Forms.Label();
+            this.labelIdCh3 = new System.Windows.Forms.Label();
+            this.labelIdCh2 = new System.Windows.Forms.Label();
+            this.labelIdCh1 = new System.Windows.Forms.Label();
+            this.labelId = new System.Windows.Forms.Label();
+            this.labelCh10 = new System.Windows.Forms.Label();
+            this.labelCh9 = new System.Windows.Forms.Label();
+            this.labelCh8 = new System.Windows.Forms.Label();
+            this.labelCh7 = new System.Windows.Forms.Label();
+            this.labelCh6 = new System.Windows.Forms.Label();
+            this.labelCh5 = new System.Windows.Forms.Label();
+            this.labelCh4 = new System.Windows.Forms.Label();
+            this.labelCh3 = new System.Windows.Forms.Label();
+            this.labelCh2 = new System.Windows.Forms.Label();
+            this.labelCh1 = new System.Windows.Forms.Label();
+            this.checkCh1 = new System.Windows.Forms.CheckBox();
+            this.checkCh10 = new System.Windows.Forms.CheckBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.checkCh2 = new System.Windows.Forms.CheckBox();
+            this.checkCh3 = new System.Windows.Forms.CheckBox();
+            this.checkCh4 = new System.Windows.Forms.CheckBox();
+            this.checkCh5 = new System.Windows.Forms.CheckBox();
+            this.checkCh6 = new System.Windows.Forms.CheckBox();
+            this.checkCh7 = new System.Windows.Forms.CheckBox();
+            this.checkCh8 = new System.Windows.Forms.CheckBox();
+            this.checkCh9 = new System.Windows.Forms.CheckBox();
+            this.comboCh1 = new System.Windows.Forms.ComboBox();
+            this.comboCh2 = new System.Windows.Forms.ComboBox();
+            this.comboCh3 = new System.Windows.Forms.ComboBox();
+            this.comboCh4 = new System.Windows.Forms.ComboBox();
+            this.comboCh5 = new System.Windows.Forms.ComboBox();
+            this.comboCh6 = new System.Windows.Forms.ComboBox();
+            this.comboCh7 = new System.Windows.Forms.ComboBox();
+            this.comboCh8 = new System.Windows.Forms.ComboBox();
+            this.comboCh9 = new System.Windows.Forms.ComboBox();
+            this.comboCh10 = new System.Windows.Forms.ComboBox();
+            this.graphView = new ZedGraph.ZedGraphControl();
+            this.toolStrip = new System.Windows.Forms.ToolStrip();
+            this.toolStripDropDownDisplayItem = new System.Windows.Forms.ToolStripDropDownButton();
+            this.menuItemDisplaySymbol = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripLabelConnect = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripDropDownPowerItem = new System.Windows.Forms.ToolStripDropDownButton();
+            this.menuItemDisplaySymbolPower = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.menuItemPowDispItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemPowDispItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemPowDispItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemPowDispItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemPowDispItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemPowDispItem6 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemPowDispItem7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripDropDownHumanItem = new System.Windows.Forms.ToolStripDropDownButton();
+            this.menuItemDisplaySymbolHuman = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.menuItemHumanDispItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemHumanDispItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripDropDownWindItem = new System.Windows.Forms.ToolStripDropDownButton();
+            this.menuItemDisplaySymbolWind = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.menuItemWindDispItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemWindDispItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboX = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboXWidth = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripLabel3 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboYHeight = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripLabelMinY = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboMinY = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripLabelMaxY = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboMaxY = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripSeparatorY2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripLabelMinY2 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboMinY2 = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripLabelMaxY2 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripComboMaxY2 = new System.Windows.Forms.ToolStripComboBox();
+            this.checkGraphCh1 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh2 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh3 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh4 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh5 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh6 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh7 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh8 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh9 = new System.Windows.Forms.CheckBox();
+            this.checkGraphCh10 = new System.Windows.Forms.CheckBox();
+            this.toolStrip.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // labelIdCh10
+            // 
+            this.labelIdCh10.AutoEllipsis = true;
+            this.labelIdCh10.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh10.Location = new System.Drawing.Point(936, 26);
+            this.labelIdCh10.Name = "labelIdCh10";
+            this.labelIdCh10.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh10.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh10.TabIndex = 243;
+            // 
+            // labelIdCh9
+            // 
+            this.labelIdCh9.AutoEllipsis = true;
+            this.labelIdCh9.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh9.Location = new System.Drawing.Point(846, 26);
+            this.labelIdCh9.Name = "labelIdCh9";
+            this.labelIdCh9.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh9.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh9.TabIndex = 244;
+            // 
+            // labelIdCh8
+            // 
+            this.labelIdCh8.AutoEllipsis = true;
+            this.labelIdCh8.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh8.Location = new System.Drawing.Point(756, 26);
+            this.labelIdCh8.Name = "labelIdCh8";
+            this.labelIdCh8.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh8.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh8.TabIndex = 242;
+            // 
+            // labelIdCh7
+            // 
+            this.labelIdCh7.AutoEllipsis = true;
+            this.labelIdCh7.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh7.Location = new System.Drawing.Point(666, 26);
+            this.labelIdCh7.Name = "labelIdCh7";
+            this.labelIdCh7.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh7.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh7.TabIndex = 240;
+            // 
+            // labelIdCh6
+            // 
+            this.labelIdCh6.AutoEllipsis = true;
+            this.labelIdCh6.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh6.Location = new System.Drawing.Point(576, 26);
+            this.labelIdCh6.Name = "labelIdCh6";
+            this.labelIdCh6.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh6.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh6.TabIndex = 241;
+            // 
+            // labelIdCh5
+            // 
+            this.labelIdCh5.AutoEllipsis = true;
+            this.labelIdCh5.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh5.Location = new System.Drawing.Point(486, 26);
+            this.labelIdCh5.Name = "labelIdCh5";
+            this.labelIdCh5.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh5.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh5.TabIndex = 248;
+            // 
+            // labelIdCh4
+            // 
+            this.labelIdCh4.AutoEllipsis = true;
+            this.labelIdCh4.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh4.Location = new System.Drawing.Point(396, 26);
+            this.labelIdCh4.Name = "labelIdCh4";
+            this.labelIdCh4.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh4.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh4.TabIndex = 249;
+            // 
+            // labelIdCh3
+            // 
+            this.labelIdCh3.AutoEllipsis = true;
+            this.labelIdCh3.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh3.Location = new System.Drawing.Point(306, 26);
+            this.labelIdCh3.Name = "labelIdCh3";
+            this.labelIdCh3.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh3.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh3.TabIndex = 247;
+            // 
+            // labelIdCh2
+            // 
+            this.labelIdCh2.AutoEllipsis = true;
+            this.labelIdCh2.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh2.Location = new System.Drawing.Point(216, 26);
+            this.labelIdCh2.Name = "labelIdCh2";
+            this.labelIdCh2.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh2.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh2.TabIndex = 245;
+            // 
+            // labelIdCh1
+            // 
+            this.labelIdCh1.AutoEllipsis = true;
+            this.labelIdCh1.BackColor = System.Drawing.SystemColors.Window;
+            this.labelIdCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelIdCh1.Location = new System.Drawing.Point(126, 26);
+            this.labelIdCh1.Name = "labelIdCh1";
+            this.labelIdCh1.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
+            this.labelIdCh1.Size = new System.Drawing.Size(88, 18);
+            this.labelIdCh1.TabIndex = 246;
+            // 
+            // labelId
+            // 
+            this.labelId.BackColor = System.Drawing.Color.Transparent;
+            this.labelId.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelId.Location = new System.Drawing.Point(58, 28);
+            this.labelId.Name = "labelId";
+            this.labelId.Size = new System.Drawing.Size(65, 12);
+            this.labelId.TabIndex = 239;
+            this.labelId.Text = "ID:";
+            this.labelId.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // labelCh10
+            // 
+            this.labelCh10.AutoSize = true;
+            this.labelCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh10.Location = new System.Drawing.Point(956, 9);
+            this.labelCh10.Name = "labelCh10";
+            this.labelCh10.Size = new System.Drawing.Size(35, 12);
+            this.labelCh10.TabIndex = 232;
+            this.labelCh10.Text = "Ch10";
+            // 
+            // labelCh9
+            // 
+            this.labelCh9.AutoSize = true;
+            this.labelCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh9.Location = new System.Drawing.Point(866, 9);
+            this.labelCh9.Name = "labelCh9";
+            this.labelCh9.Size = new System.Drawing.Size(28, 12);
+            this.labelCh9.TabIndex = 233;
+            this.labelCh9.Text = "Ch9";
+            // 
+            // labelCh8
+            // 
+            this.labelCh8.AutoSize = true;
+            this.labelCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh8.Location = new System.Drawing.Point(776, 9);
+            this.labelCh8.Name = "labelCh8";
+            this.labelCh8.Size = new System.Drawing.Size(28, 12);
+            this.labelCh8.TabIndex = 231;
+            this.labelCh8.Text = "Ch8";
+            // 
+            // labelCh7
+            // 
+            this.labelCh7.AutoSize = true;
+            this.labelCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh7.Location = new System.Drawing.Point(686, 9);
+            this.labelCh7.Name = "labelCh7";
+            this.labelCh7.Size = new System.Drawing.Size(28, 12);
+            this.labelCh7.TabIndex = 229;
+            this.labelCh7.Text = "Ch7";
+            // 
+            // labelCh6
+            // 
+            this.labelCh6.AutoSize = true;
+            this.labelCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh6.Location = new System.Drawing.Point(596, 9);
+            this.labelCh6.Name = "labelCh6";
+            this.labelCh6.Size = new System.Drawing.Size(28, 12);
+            this.labelCh6.TabIndex = 230;
+            this.labelCh6.Text = "Ch6";
+            // 
+            // labelCh5
+            // 
+            this.labelCh5.AutoSize = true;
+            this.labelCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh5.Location = new System.Drawing.Point(506, 9);
+            this.labelCh5.Name = "labelCh5";
+            this.labelCh5.Size = new System.Drawing.Size(28, 12);
+            this.labelCh5.TabIndex = 237;
+            this.labelCh5.Text = "Ch5";
+            // 
+            // labelCh4
+            // 
+            this.labelCh4.AutoSize = true;
+            this.labelCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh4.Location = new System.Drawing.Point(416, 9);
+            this.labelCh4.Name = "labelCh4";
+            this.labelCh4.Size = new System.Drawing.Size(28, 12);
+            this.labelCh4.TabIndex = 238;
+            this.labelCh4.Text = "Ch4";
+            // 
+            // labelCh3
+            // 
+            this.labelCh3.AutoSize = true;
+            this.labelCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh3.Location = new System.Drawing.Point(326, 9);
+            this.labelCh3.Name = "labelCh3";
+            this.labelCh3.Size = new System.Drawing.Size(28, 12);
+            this.labelCh3.TabIndex = 236;
+            this.labelCh3.Text = "Ch3";
+            // 
+            // labelCh2
+            // 
+            this.labelCh2.AutoSize = true;
+            this.labelCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh2.Location = new System.Drawing.Point(236, 9);
+            this.labelCh2.Name = "labelCh2";
+            this.labelCh2.Size = new System.Drawing.Size(28, 12);
+            this.labelCh2.TabIndex = 234;
+            this.labelCh2.Text = "Ch2";
+            // 
+            // labelCh1
+            // 
+            this.labelCh1.AutoSize = true;
+            this.labelCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh1.Location = new System.Drawing.Point(146, 9);
+            this.labelCh1.Name = "labelCh1";
+            this.labelCh1.Size = new System.Drawing.Size(28, 12);
+            this.labelCh1.TabIndex = 235;
+            this.labelCh1.Text = "Ch1";
+            // 
+            // checkCh1
+            // 
+            this.checkCh1.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh1.Location = new System.Drawing.Point(130, 8);
+            this.checkCh1.Name = "checkCh1";
+            this.checkCh1.Size = new System.Drawing.Size(20, 16);
+            this.checkCh1.TabIndex = 221;
+            this.checkCh1.TabStop = false;
+            this.checkCh1.UseVisualStyleBackColor = false;
+            // 
+            // checkCh10
+            // 
+            this.checkCh10.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh10.Location = new System.Drawing.Point(940, 8);
+            this.checkCh10.Name = "checkCh10";
+            this.checkCh10.Size = new System.Drawing.Size(20, 16);
+            this.checkCh10.TabIndex = 228;
+            this.checkCh10.TabStop = false;
+            this.checkCh10.UseVisualStyleBackColor = false;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label3.Location = new System.Drawing.Point(215, 29);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(0, 12);
+            this.label3.TabIndex = 223;
+            // 
+            // checkCh2
+            // 
+            this.checkCh2.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh2.Location = new System.Drawing.Point(220, 8);
+            this.checkCh2.Name = "checkCh2";
+            this.checkCh2.Size = new System.Drawing.Size(20, 16);
+            this.checkCh2.TabIndex = 213;
+            this.checkCh2.TabStop = false;
+            this.checkCh2.UseVisualStyleBackColor = false;
+            // 
+            // checkCh3
+            // 
+            this.checkCh3.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh3.Location = new System.Drawing.Point(310, 8);
+            this.checkCh3.Name = "checkCh3";
+            this.checkCh3.Size = new System.Drawing.Size(20, 16);
+            this.checkCh3.TabIndex = 216;
+            this.checkCh3.TabStop = false;
+            this.checkCh3.UseVisualStyleBackColor = false;
+            // 
+            // checkCh4
+            // 
+            this.checkCh4.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh4.Location = new System.Drawing.Point(400, 8);
+            this.checkCh4.Name = "checkCh4";
+            this.checkCh4.Size = new System.Drawing.Size(20, 16);
+            this.checkCh4.TabIndex = 219;
+            this.checkCh4.TabStop = false;
+            this.checkCh4.UseVisualStyleBackColor = false;
+            // 
+            // checkCh5
+            // 
+            this.checkCh5.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh5.Location = new System.Drawing.Point(490, 8);
+            this.checkCh5.Name = "checkCh5";
+            this.checkCh5.Size = new System.Drawing.Size(20, 16);
+            this.checkCh5.TabIndex = 222;
+            this.checkCh5.TabStop = false;
+            this.checkCh5.UseVisualStyleBackColor = false;
+            // 
+            // checkCh6
+            // 
+            this.checkCh6.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh6.Location = new System.Drawing.Point(580, 8);
+            this.checkCh6.Name = "checkCh6";
+            this.checkCh6.Size = new System.Drawing.Size(20, 16);
+            this.checkCh6.TabIndex = 224;
+            this.checkCh6.TabStop = false;
+            this.checkCh6.UseVisualStyleBackColor = false;
+            // 
+            // checkCh7
+            // 
+            this.checkCh7.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh7.Location = new System.Drawing.Point(670, 8);
+            this.checkCh7.Name = "checkCh7";
+            this.checkCh7.Size = new System.Drawing.Size(20, 16);
+            this.checkCh7.TabIndex = 225;
+            this.checkCh7.TabStop = false;
+            this.checkCh7.UseVisualStyleBackColor = false;
+            // 
+            // checkCh8
+            // 
+            this.checkCh8.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh8.Location = new System.Drawing.Point(760, 8);
+            this.checkCh8.Name = "checkCh8";
+            this.checkCh8.Size = new System.Drawing.Size(20, 16);
+            this.checkCh8.TabIndex = 226;
+            this.checkCh8.TabStop = false;
+            this.checkCh8.UseVisualStyleBackColor = false;
+            // 
+            // checkCh9
+            // 
+            this.checkCh9.BackColor = System.Drawing.Color.Transparent;
+            this.checkCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkCh9.Location = new System.Drawing.Point(850, 8);
+            this.checkCh9.Name = "checkCh9";
+            this.checkCh9.Size = new System.Drawing.Size(20, 16);
+            this.checkCh9.TabIndex = 227;
+            this.checkCh9.TabStop = false;
+            this.checkCh9.UseVisualStyleBackColor = false;
+            // 
+            // comboCh1
+            // 
+            this.comboCh1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh1.DropDownWidth = 90;
+            this.comboCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh1.FormattingEnabled = true;
+            this.comboCh1.Location = new System.Drawing.Point(125, 25);
+            this.comboCh1.Name = "comboCh1";
+            this.comboCh1.Size = new System.Drawing.Size(90, 20);
+            this.comboCh1.TabIndex = 208;
+            // 
+            // comboCh2
+            // 
+            this.comboCh2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh2.FormattingEnabled = true;
+            this.comboCh2.Location = new System.Drawing.Point(215, 25);
+            this.comboCh2.Name = "comboCh2";
+            this.comboCh2.Size = new System.Drawing.Size(90, 20);
+            this.comboCh2.TabIndex = 209;
+            // 
+            // comboCh3
+            // 
+            this.comboCh3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh3.FormattingEnabled = true;
+            this.comboCh3.Location = new System.Drawing.Point(305, 25);
+            this.comboCh3.Name = "comboCh3";
+            this.comboCh3.Size = new System.Drawing.Size(90, 20);
+            this.comboCh3.TabIndex = 210;
+            // 
+            // comboCh4
+            // 
+            this.comboCh4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh4.FormattingEnabled = true;
+            this.comboCh4.Location = new System.Drawing.Point(395, 25);
+            this.comboCh4.Name = "comboCh4";
+            this.comboCh4.Size = new System.Drawing.Size(90, 20);
+            this.comboCh4.TabIndex = 211;
+            // 
+            // comboCh5
+            // 
+            this.comboCh5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh5.FormattingEnabled = true;
+            this.comboCh5.Location = new System.Drawing.Point(485, 25);
+            this.comboCh5.Name = "comboCh5";
+            this.comboCh5.Size = new System.Drawing.Size(90, 20);
+            this.comboCh5.TabIndex = 212;
+            // 
+            // comboCh6
+            // 
+            this.comboCh6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh6.FormattingEnabled = true;
+            this.comboCh6.Location = new System.Drawing.Point(575, 25);
+            this.comboCh6.Name = "comboCh6";
+            this.comboCh6.Size = new System.Drawing.Size(90, 20);
+            this.comboCh6.TabIndex = 214;
+            // 
+            // comboCh7
+            // 
+            this.comboCh7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh7.FormattingEnabled = true;
+            this.comboCh7.Location = new System.Drawing.Point(665, 25);
+            this.comboCh7.Name = "comboCh7";
+            this.comboCh7.Size = new System.Drawing.Size(90, 20);
+            this.comboCh7.TabIndex = 215;
+            // 
+            // comboCh8
+            // 
+            this.comboCh8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh8.FormattingEnabled = true;
+            this.comboCh8.Location = new System.Drawing.Point(755, 25);
+            this.comboCh8.Name = "comboCh8";
+            this.comboCh8.Size = new System.Drawing.Size(90, 20);
+            this.comboCh8.TabIndex = 217;
+            // 
+            // comboCh9
+            // 
+            this.comboCh9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh9.FormattingEnabled = true;
+            this.comboCh9.Location = new System.Drawing.Point(845, 25);
+            this.comboCh9.Name = "comboCh9";
+            this.comboCh9.Size = new System.Drawing.Size(90, 20);
+            this.comboCh9.TabIndex = 218;
+            // 
+            // comboCh10
+            // 
+            this.comboCh10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.comboCh10.FormattingEnabled = true;
+            this.comboCh10.Location = new System.Drawing.Point(935, 25);
+            this.comboCh10.Name = "comboCh10";
+            this.comboCh10.Size = new System.Drawing.Size(90, 20);
+            this.comboCh10.TabIndex = 220;
+            // 
+            // graphView
+            // 
+            this.graphView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.graphView.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.graphView.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.graphView.IsEnableHPan = false;
+            this.graphView.IsEnableHZoom = false;
+            this.graphView.IsEnableVPan = false;
+            this.graphView.IsEnableVZoom = false;
+            this.graphView.IsEnableWheelZoom = false;
+            this.graphView.IsShowContextMenu = false;
+            this.graphView.Location = new System.Drawing.Point(-2, 89);
+            this.graphView.Name = "graphView";
+            this.graphView.ScrollGrace = 0D;
+            this.graphView.ScrollMaxX = 0D;
+            this.graphView.ScrollMaxY = 0D;
+            this.graphView.ScrollMaxY2 = 0D;
+            this.graphView.ScrollMinX = 0D;
+            this.graphView.ScrollMinY = 0D;
+            this.graphView.ScrollMinY2 = 0D;
+            this.graphView.Size = new System.Drawing.Size(937, 414);
+            this.graphView.TabIndex = 250;
+            this.graphView.TabStop = false;
+            // 
+            // toolStrip
+            // 
+            this.toolStrip.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.toolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripDropDownDisplayItem,
+            this.toolStripSeparator5,
+            this.toolStripLabelConnect,
+            this.toolStripDropDownPowerItem,
+            this.toolStripDropDownHumanItem,
+            this.toolStripDropDownWindItem,
+            this.toolStripSeparator,
+            this.toolStripLabel1,
+            this.toolStripComboX,
+            this.toolStripLabel2,
+            this.toolStripComboXWidth,
+            this.toolStripSeparator2,
+            this.toolStripLabel3,
+            this.toolStripComboYHeight,
+            this.toolStripLabelMinY,
+            this.toolStripComboMinY,
+            this.toolStripLabelMaxY,
+            this.toolStripComboMaxY,
+            this.toolStripSeparatorY2,
+            this.toolStripLabelMinY2,
+            this.toolStripComboMinY2,
+            this.toolStripLabelMaxY2,
+            this.toolStripComboMaxY2});
+            this.toolStrip.Location = new System.Drawing.Point(0, 505);
+            this.toolStrip.Name = "toolStrip";
+            this.toolStrip.Size = new System.Drawing.Size(935, 26);
+            this.toolStrip.TabIndex = 251;
+            this.toolStrip.Text = "toolStrip1";
+            // 
+            // toolStripDropDownDisplayItem
+            // 
+            this.toolStripDropDownDisplayItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripDropDownDisplayItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuItemDisplaySymbol});
+            this.toolStripDropDownDisplayItem.Image = ((System.Drawing.Image)(resources.GetObject("toolStripDropDownDisplayItem.Image")));
+            this.toolStripDropDownDisplayItem.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripDropDownDisplayItem.Name = "toolStripDropDownDisplayItem";
+            this.toolStripDropDownDisplayItem.Size = new System.Drawing.Size(45, 23);
+            this.toolStripDropDownDisplayItem.Text = "設定";
+            // 
+            // menuItemDisplaySymbol
+            // 
+            this.menuItemDisplaySymbol.Checked = true;
+            this.menuItemDisplaySymbol.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.menuItemDisplaySymbol.Name = "menuItemDisplaySymbol";
+            this.menuItemDisplaySymbol.Size = new System.Drawing.Size(148, 22);
+            this.menuItemDisplaySymbol.Text = "マーカー表示";
+            this.menuItemDisplaySymbol.Click += new System.EventHandler(this.menuItemDisplaySymbol_Click);
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(6, 26);
+            // 
+            // toolStripLabelConnect
+            // 
+            this.toolStripLabelConnect.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.toolStripLabelConnect.Name = "toolStripLabelConnect";
+            this.toolStripLabelConnect.Size = new System.Drawing.Size(44, 23);
+            this.toolStripLabelConnect.Text = "未接続";
+            // 
+            // toolStripDropDownPowerItem
+            // 
+            this.toolStripDropDownPowerItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripDropDownPowerItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuItemDisplaySymbolPower,
+            this.toolStripSeparator1,
+            this.menuItemPowDispItem1,
+            this.menuItemPowDispItem2,
+            this.menuItemPowDispItem3,
+            this.menuItemPowDispItem4,
+            this.menuItemPowDispItem5,
+            this.menuItemPowDispItem6,
+            this.menuItemPowDispItem7});
+            this.toolStripDropDownPowerItem.Image = ((System.Drawing.Image)(resources.GetObject("toolStripDropDownPowerItem.Image")));
+            this.toolStripDropDownPowerItem.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripDropDownPowerItem.Name = "toolStripDropDownPowerItem";
+            this.toolStripDropDownPowerItem.Size = new System.Drawing.Size(45, 27);
+            this.toolStripDropDownPowerItem.Text = "表示";
+            this.toolStripDropDownPowerItem.Visible = false;
+            // 
+            // menuItemDisplaySymbolPower
+            // 
+            this.menuItemDisplaySymbolPower.Name = "menuItemDisplaySymbolPower";
+            this.menuItemDisplaySymbolPower.Size = new System.Drawing.Size(148, 22);
+            this.menuItemDisplaySymbolPower.Text = "マーカー表示";
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(145, 6);
+            // 
+            // menuItemPowDispItem1
+            // 
+            this.menuItemPowDispItem1.Name = "menuItemPowDispItem1";
+            this.menuItemPowDispItem1.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem1.Text = "有効電力";
+            // 
+            // menuItemPowDispItem2
+            // 
+            this.menuItemPowDispItem2.Name = "menuItemPowDispItem2";
+            this.menuItemPowDispItem2.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem2.Text = "P1-P2間電圧";
+            // 
+            // menuItemPowDispItem3
+            // 
+            this.menuItemPowDispItem3.Name = "menuItemPowDispItem3";
+            this.menuItemPowDispItem3.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem3.Text = "P2-P3間電圧";
+            // 
+            // menuItemPowDispItem4
+            // 
+            this.menuItemPowDispItem4.Name = "menuItemPowDispItem4";
+            this.menuItemPowDispItem4.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem4.Text = "I1電流";
+            // 
+            // menuItemPowDispItem5
+            // 
+            this.menuItemPowDispItem5.Name = "menuItemPowDispItem5";
+            this.menuItemPowDispItem5.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem5.Text = "I2電流";
+            // 
+            // menuItemPowDispItem6
+            // 
+            this.menuItemPowDispItem6.Name = "menuItemPowDispItem6";
+            this.menuItemPowDispItem6.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem6.Text = "力率";
+            // 
+            // menuItemPowDispItem7
+            // 
+            this.menuItemPowDispItem7.Name = "menuItemPowDispItem7";
+            this.menuItemPowDispItem7.Size = new System.Drawing.Size(148, 22);
+            this.menuItemPowDispItem7.Text = "周波数";
+            // 
+            // toolStripDropDownHumanItem
+            // 
+            this.toolStripDropDownHumanItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripDropDownHumanItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuItemDisplaySymbolHuman,
+            this.toolStripSeparator3,
+            this.menuItemHumanDispItem1,
+            this.menuItemHumanDispItem2});
+            this.toolStripDropDownHumanItem.Image = ((System.Drawing.Image)(resources.GetObject("toolStripDropDownHumanItem.Image")));
+            this.toolStripDropDownHumanItem.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripDropDownHumanItem.Name = "toolStripDropDownHumanItem";
+            this.toolStripDropDownHumanItem.Size = new System.Drawing.Size(45, 27);
+            this.toolStripDropDownHumanItem.Text = "表示";
+            this.toolStripDropDownHumanItem.ToolTipText = "表示";
+            this.toolStripDropDownHumanItem.Visible = false;
+            // 
+            // menuItemDisplaySymbolHuman
+            // 
+            this.menuItemDisplaySymbolHuman.Name = "menuItemDisplaySymbolHuman";
+            this.menuItemDisplaySymbolHuman.Size = new System.Drawing.Size(148, 22);
+            this.menuItemDisplaySymbolHuman.Text = "マーカー表示";
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(145, 6);
+            // 
+            // menuItemHumanDispItem1
+            // 
+            this.menuItemHumanDispItem1.Name = "menuItemHumanDispItem1";
+            this.menuItemHumanDispItem1.Size = new System.Drawing.Size(148, 22);
+            this.menuItemHumanDispItem1.Text = "検出幅MAX";
+            // 
+            // menuItemHumanDispItem2
+            // 
+            this.menuItemHumanDispItem2.Name = "menuItemHumanDispItem2";
+            this.menuItemHumanDispItem2.Size = new System.Drawing.Size(148, 22);
+            this.menuItemHumanDispItem2.Text = "検出幅MIN";
+            // 
+            // toolStripDropDownWindItem
+            // 
+            this.toolStripDropDownWindItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripDropDownWindItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuItemDisplaySymbolWind,
+            this.toolStripSeparator4,
+            this.menuItemWindDispItem1,
+            this.menuItemWindDispItem2});
+            this.toolStripDropDownWindItem.Image = ((System.Drawing.Image)(resources.GetObject("toolStripDropDownWindItem.Image")));
+            this.toolStripDropDownWindItem.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripDropDownWindItem.Name = "toolStripDropDownWindItem";
+            this.toolStripDropDownWindItem.Size = new System.Drawing.Size(45, 23);
+            this.toolStripDropDownWindItem.Text = "表示";
+            this.toolStripDropDownWindItem.ToolTipText = "表示";
+            this.toolStripDropDownWindItem.Visible = false;
+            // 
+            // menuItemDisplaySymbolWind
+            // 
+            this.menuItemDisplaySymbolWind.Name = "menuItemDisplaySymbolWind";
+            this.menuItemDisplaySymbolWind.Size = new System.Drawing.Size(148, 22);
+            this.menuItemDisplaySymbolWind.Text = "マーカー表示";
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(145, 6);
+            // 
+            // menuItemWindDispItem1
+            // 
+            this.menuItemWindDispItem1.Name = "menuItemWindDispItem1";
+            this.menuItemWindDispItem1.Size = new System.Drawing.Size(148, 22);
+            this.menuItemWindDispItem1.Text = "風速MAX";
+            // 
+            // menuItemWindDispItem2
+            // 
+            this.menuItemWindDispItem2.Name = "menuItemWindDispItem2";
+            this.menuItemWindDispItem2.Size = new System.Drawing.Size(148, 22);
+            this.menuItemWindDispItem2.Text = "風速MIN";
+            // 
+            // toolStripSeparator
+            // 
+            this.toolStripSeparator.Name = "toolStripSeparator";
+            this.toolStripSeparator.Size = new System.Drawing.Size(6, 26);
+            // 
+            // toolStripLabel1
+            // 
+            this.toolStripLabel1.Name = "toolStripLabel1";
+            this.toolStripLabel1.Size = new System.Drawing.Size(56, 23);
+            this.toolStripLabel1.Text = "X軸 単位";
+            // 
+            // toolStripComboX
+            // 
+            this.toolStripComboX.AutoSize = false;
+            this.toolStripComboX.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toolStripComboX.DropDownWidth = 50;
+            this.toolStripComboX.Items.AddRange(new object[] {
+            "sec",
+            "min",
+            "hour",
+            "時刻"});
+            this.toolStripComboX.Name = "toolStripComboX";
+            this.toolStripComboX.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboX.ToolTipText = "グラフX軸単位";
+            this.toolStripComboX.SelectedIndexChanged += new System.EventHandler(this.toolStripComboX_SelectedIndexChanged);
+            // 
+            // toolStripLabel2
+            // 
+            this.toolStripLabel2.Name = "toolStripLabel2";
+            this.toolStripLabel2.Size = new System.Drawing.Size(20, 23);
+            this.toolStripLabel2.Text = "幅";
+            // 
+            // toolStripComboXWidth
+            // 
+            this.toolStripComboXWidth.AutoSize = false;
+            this.toolStripComboXWidth.DropDownHeight = 200;
+            this.toolStripComboXWidth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toolStripComboXWidth.DropDownWidth = 50;
+            this.toolStripComboXWidth.IntegralHeight = false;
+            this.toolStripComboXWidth.Items.AddRange(new object[] {
+            "AUTO",
+            "5",
+            "10",
+            "24",
+            "30",
+            "48",
+            "60",
+            "120",
+            "VIEW"});
+            this.toolStripComboXWidth.Name = "toolStripComboXWidth";
+            this.toolStripComboXWidth.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboXWidth.ToolTipText = "X軸設定";
+            this.toolStripComboXWidth.SelectedIndexChanged += new System.EventHandler(this.toolStripComboXWidth_SelectedIndexChanged);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 26);
+            // 
+            // toolStripLabel3
+            // 
+            this.toolStripLabel3.Name = "toolStripLabel3";
+            this.toolStripLabel3.Size = new System.Drawing.Size(56, 23);
+            this.toolStripLabel3.Text = "Y軸 高さ";
+            // 
+            // toolStripComboYHeight
+            // 
+            this.toolStripComboYHeight.AutoSize = false;
+            this.toolStripComboYHeight.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.toolStripComboYHeight.Items.AddRange(new object[] {
+            "AUTO",
+            "手動",
+            "VIEW"});
+            this.toolStripComboYHeight.Name = "toolStripComboYHeight";
+            this.toolStripComboYHeight.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboYHeight.ToolTipText = "Y軸設定";
+            this.toolStripComboYHeight.SelectedIndexChanged += new System.EventHandler(this.toolStripComboYHeight_SelectedIndexChanged);
+            // 
+            // toolStripLabelMinY
+            // 
+            this.toolStripLabelMinY.Name = "toolStripLabelMinY";
+            this.toolStripLabelMinY.Size = new System.Drawing.Size(30, 23);
+            this.toolStripLabelMinY.Text = "min";
+            // 
+            // toolStripComboMinY
+            // 
+            this.toolStripComboMinY.AutoSize = false;
+            this.toolStripComboMinY.DropDownHeight = 135;
+            this.toolStripComboMinY.IntegralHeight = false;
+            this.toolStripComboMinY.Name = "toolStripComboMinY";
+            this.toolStripComboMinY.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboMinY.ToolTipText = "Y軸最小値";
+            this.toolStripComboMinY.TextChanged += new System.EventHandler(this.toolStripComboMinY_TextChanged);
+            // 
+            // toolStripLabelMaxY
+            // 
+            this.toolStripLabelMaxY.Name = "toolStripLabelMaxY";
+            this.toolStripLabelMaxY.Size = new System.Drawing.Size(34, 23);
+            this.toolStripLabelMaxY.Text = "max";
+            // 
+            // toolStripComboMaxY
+            // 
+            this.toolStripComboMaxY.AutoSize = false;
+            this.toolStripComboMaxY.DropDownHeight = 135;
+            this.toolStripComboMaxY.IntegralHeight = false;
+            this.toolStripComboMaxY.Name = "toolStripComboMaxY";
+            this.toolStripComboMaxY.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboMaxY.ToolTipText = "Y軸最大値";
+            this.toolStripComboMaxY.TextChanged += new System.EventHandler(this.toolStripComboMaxY_TextChanged);
+            // 
+            // toolStripSeparatorY2
+            // 
+            this.toolStripSeparatorY2.Name = "toolStripSeparatorY2";
+            this.toolStripSeparatorY2.Size = new System.Drawing.Size(6, 26);
+            this.toolStripSeparatorY2.Visible = false;
+            // 
+            // toolStripLabelMinY2
+            // 
+            this.toolStripLabelMinY2.Name = "toolStripLabelMinY2";
+            this.toolStripLabelMinY2.Size = new System.Drawing.Size(78, 23);
+            this.toolStripLabelMinY2.Text = "有効電力min";
+            this.toolStripLabelMinY2.Visible = false;
+            // 
+            // toolStripComboMinY2
+            // 
+            this.toolStripComboMinY2.AutoSize = false;
+            this.toolStripComboMinY2.DropDownHeight = 135;
+            this.toolStripComboMinY2.IntegralHeight = false;
+            this.toolStripComboMinY2.Name = "toolStripComboMinY2";
+            this.toolStripComboMinY2.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboMinY2.ToolTipText = "有効電力Y軸最小値";
+            this.toolStripComboMinY2.Visible = false;
+            // 
+            // toolStripLabelMaxY2
+            // 
+            this.toolStripLabelMaxY2.Name = "toolStripLabelMaxY2";
+            this.toolStripLabelMaxY2.Size = new System.Drawing.Size(34, 23);
+            this.toolStripLabelMaxY2.Text = "max";
+            this.toolStripLabelMaxY2.Visible = false;
+            // 
+            // toolStripComboMaxY2
+            // 
+            this.toolStripComboMaxY2.AutoSize = false;
+            this.toolStripComboMaxY2.DropDownHeight = 135;
+            this.toolStripComboMaxY2.IntegralHeight = false;
+            this.toolStripComboMaxY2.Name = "toolStripComboMaxY2";
+            this.toolStripComboMaxY2.Size = new System.Drawing.Size(60, 26);
+            this.toolStripComboMaxY2.ToolTipText = "有効電力Y軸最大値";
+            this.toolStripComboMaxY2.Visible = false;
+            // 
+            // checkGraphCh1
+            // 
+            this.checkGraphCh1.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh1.Location = new System.Drawing.Point(197, 8);
+            this.checkGraphCh1.Name = "checkGraphCh1";
+            this.checkGraphCh1.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh1.TabIndex = 254;
+            this.checkGraphCh1.TabStop = false;
+            this.checkGraphCh1.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh2
+            // 
+            this.checkGraphCh2.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh2.Location = new System.Drawing.Point(287, 8);
+            this.checkGraphCh2.Name = "checkGraphCh2";
+            this.checkGraphCh2.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh2.TabIndex = 255;
+            this.checkGraphCh2.TabStop = false;
+            this.checkGraphCh2.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh3
+            // 
+            this.checkGraphCh3.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh3.Location = new System.Drawing.Point(377, 8);
+            this.checkGraphCh3.Name = "checkGraphCh3";
+            this.checkGraphCh3.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh3.TabIndex = 256;
+            this.checkGraphCh3.TabStop = false;
+            this.checkGraphCh3.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh4
+            // 
+            this.checkGraphCh4.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh4.Location = new System.Drawing.Point(467, 8);
+            this.checkGraphCh4.Name = "checkGraphCh4";
+            this.checkGraphCh4.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh4.TabIndex = 257;
+            this.checkGraphCh4.TabStop = false;
+            this.checkGraphCh4.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh5
+            // 
+            this.checkGraphCh5.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh5.Location = new System.Drawing.Point(557, 8);
+            this.checkGraphCh5.Name = "checkGraphCh5";
+            this.checkGraphCh5.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh5.TabIndex = 258;
+            this.checkGraphCh5.TabStop = false;
+            this.checkGraphCh5.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh6
+            // 
+            this.checkGraphCh6.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh6.Location = new System.Drawing.Point(647, 8);
+            this.checkGraphCh6.Name = "checkGraphCh6";
+            this.checkGraphCh6.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh6.TabIndex = 259;
+            this.checkGraphCh6.TabStop = false;
+            this.checkGraphCh6.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh7
+            // 
+            this.checkGraphCh7.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh7.Location = new System.Drawing.Point(737, 8);
+            this.checkGraphCh7.Name = "checkGraphCh7";
+            this.checkGraphCh7.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh7.TabIndex = 260;
+            this.checkGraphCh7.TabStop = false;
+            this.checkGraphCh7.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh8
+            // 
+            this.checkGraphCh8.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh8.Location = new System.Drawing.Point(827, 8);
+            this.checkGraphCh8.Name = "checkGraphCh8";
+            this.checkGraphCh8.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh8.TabIndex = 261;
+            this.checkGraphCh8.TabStop = false;
+            this.checkGraphCh8.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh9
+            // 
+            this.checkGraphCh9.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh9.Location = new System.Drawing.Point(917, 8);
+            this.checkGraphCh9.Name = "checkGraphCh9";
+            this.checkGraphCh9.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh9.TabIndex = 262;
+            this.checkGraphCh9.TabStop = false;
+            this.checkGraphCh9.UseVisualStyleBackColor = false;
+            // 
+            // checkGraphCh10
+            // 
+            this.checkGraphCh10.BackColor = System.Drawing.Color.Transparent;
+            this.checkGraphCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.checkGraphCh10.Location = new System.Drawing.Point(1007, 8);
+            this.checkGraphCh10.Name = "checkGraphCh10";
+            this.checkGraphCh10.Size = new System.Drawing.Size(20, 16);
+            this.checkGraphCh10.TabIndex = 263;
+            this.checkGraphCh10.TabStop = false;
+            this.checkGraphCh10.UseVisualStyleBackColor = false;
+            // 
+            // TabCompowayPage
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            this.Controls.Add(this.checkGraphCh10);
+            this.Controls.Add(this.checkGraphCh9);
+            this.Controls.Add(this.checkGraphCh8);
+            this.Controls.Add(this.checkGraphCh7);
+            this.Controls.Add(this.checkGraphCh6);
+            this.Controls.Add(this.checkGraphCh5);
+            this.Controls.Add(this.checkGraphCh4);
+            this.Controls.Add(this.checkGraphCh3);
+            this.Controls.Add(this.checkGraphCh2);
+            this.Controls.Add(this.checkGraphCh1);
+            this.Controls.Add(this.toolStrip);
+            this.Controls.Add(this.graphView);
+            this.Controls.Add(this.labelIdCh10);
+            this.Controls.Add(this.labelIdCh9);
+            this.Controls.Add(this.labelIdCh8);
+            this.Controls.Add(this.labelIdCh7);
+            this.Controls.Add(this.labelIdCh6);
+            this.Controls.Add(this.labelIdCh5);
+            this.Controls.Add(this.labelIdCh4);
+            this.Controls.Add(this.labelIdCh3);
+            this.Controls.Add(this.labelIdCh2);
+            this.Controls.Add(this.labelIdCh1);
+            this.Controls.Add(this.labelId);
+            this.Controls.Add(this.labelCh10);
+            this.Controls.Add(this.labelCh9);
+            this.Controls.Add(this.labelCh8);
+            this.Controls.Add(this.labelCh7);
+            this.Controls.Add(this.labelCh6);
+            this.Controls.Add(this.labelCh5);
+            this.Controls.Add(this.labelCh4);
+            this.Controls.Add(this.labelCh3);
+            this.Controls.Add(this.labelCh2);
+            this.Controls.Add(this.labelCh1);
+            this.Controls.Add(this.checkCh1);
+            this.Controls.Add(this.checkCh10);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.checkCh2);
+            this.Controls.Add(this.checkCh3);
+            this.Controls.Add(this.checkCh4);
+            this.Controls.Add(this.checkCh5);
+            this.Controls.Add(this.checkCh6);
+            this.Controls.Add(this.checkCh7);
+            this.Controls.Add(this.checkCh8);
+            this.Controls.Add(this.checkCh9);
+            this.Controls.Add(this.comboCh1);
+            this.Controls.Add(this.comboCh2);
+            this.Controls.Add(this.comboCh3);
+            this.Controls.Add(this.comboCh4);
+            this.Controls.Add(this.comboCh5);
+            this.Controls.Add(this.comboCh6);
+            this.Controls.Add(this.comboCh7);
+            this.Controls.Add(this.comboCh8);
+            this.Controls.Add(this.comboCh9);
+            this.Controls.Add(this.comboCh10);
+            this.Name = "TabCompowayPage";
+            this.Size = new System.Drawing.Size(935, 531);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.TabCompowayPage_Paint);
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.Windows.Forms.Label labelIdCh10;
+        private System.Windows.Forms.Label labelIdCh9;
+        private System.Windows.Forms.Label labelIdCh8;
+        private System.Windows.Forms.Label labelIdCh7;
+        private System.Windows.Forms.Label labelIdCh6;
+        private System.Windows.Forms.Label labelIdCh5;
+        private System.Windows.Forms.Label labelIdCh4;
+        private System.Windows.Forms.Label labelIdCh3;
+        private System.Windows.Forms.Label labelIdCh2;
+        private System.Windows.Forms.Label labelIdCh1;
+        private System.Windows.Forms.Label labelId;
+        private System.Windows.Forms.Label labelCh10;
+        private System.Windows.Forms.Label labelCh9;
+        private System.Windows.Forms.Label labelCh8;
+        private System.Windows.Forms.Label labelCh7;
+        private System.Windows.Forms.Label labelCh6;
+        private System.Windows.Forms.Label labelCh5;
+        private System.Windows.Forms.Label labelCh4;
+        private System.Windows.Forms.Label labelCh3;
+        private System.Windows.Forms.Label labelCh2;
+        private System.Windows.Forms.Label labelCh1;
+        private System.Windows.Forms.CheckBox checkCh1;
+        private System.Windows.Forms.CheckBox checkCh10;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.CheckBox checkCh2;
+        private System.Windows.Forms.CheckBox checkCh3;
+        private System.Windows.Forms.CheckBox checkCh4;
+        private System.Windows.Forms.CheckBox checkCh5;
+        private System.Windows.Forms.CheckBox checkCh6;
+        private System.Windows.Forms.CheckBox checkCh7;
+        private System.Windows.Forms.CheckBox checkCh8;
+        private System.Windows.Forms.CheckBox checkCh9;
+        private System.Windows.Forms.ComboBox comboCh1;
+        private System.Windows.Forms.ComboBox comboCh2;
+        private System.Windows.Forms.ComboBox comboCh3;
+        private System.Windows.Forms.ComboBox comboCh4;
+        private System.Windows.Forms.ComboBox comboCh5;
+        private System.Windows.Forms.ComboBox comboCh6;
+        private System.Windows.Forms.ComboBox comboCh7;
+        private System.Windows.Forms.ComboBox comboCh8;
+        private System.Windows.Forms.ComboBox comboCh9;
+        private System.Windows.Forms.ComboBox comboCh10;
+        private ZedGraph.ZedGraphControl graphView;
+        private System.Windows.Forms.ToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownDisplayItem;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDisplaySymbol;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownPowerItem;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDisplaySymbolPower;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem1;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem2;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem3;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem4;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem5;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem6;
+        private System.Windows.Forms.ToolStripMenuItem menuItemPowDispItem7;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownHumanItem;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDisplaySymbolHuman;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem menuItemHumanDispItem1;
+        private System.Windows.Forms.ToolStripMenuItem menuItemHumanDispItem2;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownWindItem;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDisplaySymbolWind;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem menuItemWindDispItem1;
+        private System.Windows.Forms.ToolStripMenuItem menuItemWindDispItem2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboX;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel2;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboXWidth;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel3;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboYHeight;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelMinY;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboMinY;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelMaxY;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboMaxY;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparatorY2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelMinY2;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboMinY2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelMaxY2;
+        private System.Windows.Forms.ToolStripComboBox toolStripComboMaxY2;
+        private System.Windows.Forms.CheckBox checkGraphCh1;
+        private System.Windows.Forms.CheckBox checkGraphCh2;
+        private System.Windows.Forms.CheckBox checkGraphCh3;
+        private System.Windows.Forms.CheckBox checkGraphCh4;
+        private System.Windows.Forms.CheckBox checkGraphCh5;
+        private System.Windows.Forms.CheckBox checkGraphCh6;
+        private System.Windows.Forms.CheckBox checkGraphCh7;
+        private System.Windows.Forms.CheckBox checkGraphCh8;
+        private System.Windows.Forms.CheckBox checkGraphCh9;
+        private System.Windows.Forms.CheckBox checkGraphCh10;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripLabel toolStripLabelConnect;
+    }
+}
