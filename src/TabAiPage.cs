@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Threading;
 
 namespace NodeMonitor

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Drawing;
 using System.Xml.Serialization;
 

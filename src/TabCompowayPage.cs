@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Drawing;
 using System.Threading;
 using System.Text.RegularExpressions;
@@ -17,19 +18,19 @@ namespace NodeMonitor
         private string appDir;
 
         //driver用
-        private ComboBox[] comboCh = new ComboBox[Config.MAX_CH];				//機器No	
-        private CheckBox[] checkCh = new CheckBox[Config.MAX_CH];				//監視チェックボックス
-        private CheckBox[] checkGraphCh = new CheckBox[Config.MAX_CH];			//グラフ追加チェックボックス
-        private Label[] textIdCh = new Label[Config.MAX_CH];					//機器ラベル
-        private Label[] labelCh = new Label[Config.MAX_CH];						//機器名ラベル
+        private ComboBox[] comboCh = new ComboBox[CONFIG.CH_MAX];				//機器No	
+        private CheckBox[] checkCh = new CheckBox[CONFIG.CH_MAX];				//監視チェックボックス
+        private CheckBox[] checkGraphCh = new CheckBox[CONFIG.CH_MAX];			//グラフ追加チェックボックス
+        private Label[] textIdCh = new Label[CONFIG.CH_MAX];					//機器ラベル
+        private Label[] labelCh = new Label[CONFIG.CH_MAX];						//機器名ラベル
         private Color themeColor2 = Color.FromArgb(195, 205, 220);
-        private SymbolType[] symbolCh = new SymbolType[Config.MAX_CH];			//データ点表示マーク
-        private ComboBox[] comboModelCh = new ComboBox[Config.MAX_CH];			//機種名
-        private ComboBox[] comboNumberCh = new ComboBox[Config.MAX_CH];			//機器番号
-        private ComboBox[] comboIntervalCh = new ComboBox[Config.MAX_CH];		//監視周期
-        private ComboBox[] comboFunctionCh = new ComboBox[Config.MAX_CH];		//機能
-        private TextBox[,] textMsgCh = new TextBox[Config.MAX_CH, 3];	//受信電文
-        private TextBox[] textCodeCh = new TextBox[Config.MAX_CH];				//受信コード
+        private SymbolType[] symbolCh = new SymbolType[CONFIG.CH_MAX];			//データ点表示マーク
+        private ComboBox[] comboModelCh = new ComboBox[CONFIG.CH_MAX];			//機種名
+        private ComboBox[] comboNumberCh = new ComboBox[CONFIG.CH_MAX];			//機器番号
+        private ComboBox[] comboIntervalCh = new ComboBox[CONFIG.CH_MAX];		//監視周期
+        private ComboBox[] comboFunctionCh = new ComboBox[CONFIG.CH_MAX];		//機能
+        private TextBox[,] textMsgCh = new TextBox[CONFIG.CH_MAX, 3];	//受信電文
+        private TextBox[] textCodeCh = new TextBox[CONFIG.CH_MAX];				//受信コード
         private Label[] labelItem = new Label[8];								//入力項目のラベル
         private System.Drawing.Font f = new System.Drawing.Font("MS UI Gothic", 9, FontStyle.Bold);
         public struct ModelAndFunction
@@ -37,16 +38,16 @@ namespace NodeMonitor
             public int model;
             public int function;
         }
-        private LineItem[] curve = new LineItem[Config.MAX_CH];					//グラフ表示
+        private LineItem[] curve = new LineItem[CONFIG.CH_MAX];					//グラフ表示
         private bool isSymbol = true;											//グラフデータ点を表示するかどうか
         private int unitX = 3;													//x軸単位
         private const int SYMBOL_SIZE = 6;										//マーカー表示サイズ
         private Dictionary<int, NodeClass> dict = new Dictionary<int, NodeClass>();
         private SortedDictionary<int, string> dictIdList = new SortedDictionary<int, string>();
         private List<string> listModels = new List<string>();
-        private List<List<string>>[] listFunction = new List<List<string>>[Config.MAX_CH];
-        private int[] allCount = new int[Config.MAX_CH];
-        private ModelAndFunction[] modelAndCommandCh = new ModelAndFunction[Config.MAX_CH];
+        private List<List<string>>[] listFunction = new List<List<string>>[CONFIG.CH_MAX];
+        private int[] allCount = new int[CONFIG.CH_MAX];
+        private ModelAndFunction[] modelAndCommandCh = new ModelAndFunction[CONFIG.CH_MAX];
 
         //コンストラクタ
         public TabCompowayPage(MainForm o, string appPath)
@@ -56,7 +57,7 @@ namespace NodeMonitor
 
             InitializeComponent();
 
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 NodeClass nc = new NodeClass(i, i.ToString());
                 dict.Add((int)i, nc);
@@ -64,7 +65,7 @@ namespace NodeMonitor
 
             setControlArray();
 
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 allCount[i] = 0;
                 // 99 is a model index that matches no loaded model, so replies are ignored until a
@@ -79,7 +80,7 @@ namespace NodeMonitor
             // unitX 3 is the date/time axis ("時刻"). It must be set before changeAxisX runs,
             // because that method branches on it.
             toolStripComboX.SelectedIndex = unitX;
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 // Row 11 of the shared Y-range tables and options belongs to this tab. The same
                 // index is used in changeAxisY and in the min/max handlers.
@@ -213,7 +214,7 @@ namespace NodeMonitor
 
                 // Every channel gets the same model list, in file order. The SelectedIndex of
                 // comboModelCh therefore indexes listFunction directly.
-                for (int i = 0; i < Config.MAX_CH; i++)
+                for (int i = 0; i < CONFIG.CH_MAX; i++)
                 {
                     foreach (string modelStr in listModels)
                     {
@@ -282,7 +283,7 @@ namespace NodeMonitor
 
             // Several channels may watch the same ID. Each checked channel whose ID matches
             // decodes the reply against its own model and last-sent function.
-            for (i = 0; i < Config.MAX_CH; i++)
+            for (i = 0; i < CONFIG.CH_MAX; i++)
             {
                 if (checkCh[i].Checked)
                 {
@@ -510,7 +511,7 @@ namespace NodeMonitor
         {
             if (e.Button.Equals(MouseButtons.Left))
             {
-                for (int i = 0; i < Config.MAX_CH; i++)
+                for (int i = 0; i < CONFIG.CH_MAX; i++)
                 {
                     if (labelCh[i].Equals(sender))
                     {
@@ -523,7 +524,7 @@ namespace NodeMonitor
         //開始時の処理
         public void startFunction()
         {
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 allCount[i] = 0;
             }
@@ -544,7 +545,7 @@ namespace NodeMonitor
             //希望する機種の順番を待機する
             bool hasCh = false;
             int iCountTarget = 0;
-            for (int i = countCh; i < Config.MAX_CH; i++)
+            for (int i = countCh; i < CONFIG.CH_MAX; i++)
             {
                 if (checkCh[i].Checked)
                 {
@@ -674,7 +675,7 @@ namespace NodeMonitor
         {
             CheckBox o = (CheckBox)sender;
 
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 if (checkGraphCh[i].Equals(o))
                 {
@@ -717,7 +718,7 @@ namespace NodeMonitor
             ZedGraph.GraphPane graphPane = graphView.GraphPane;
             CheckBox ox = (CheckBox)sender;
 
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 if (checkCh[i].Equals(ox))
                 {
@@ -872,7 +873,7 @@ namespace NodeMonitor
         //グラフから削除(全削除)
         public void graphRemoveAll()
         {
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 dict[i].clear();
             }
@@ -884,7 +885,7 @@ namespace NodeMonitor
         //受信電文値を削除
         public void valueClearAll()
         {
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 // Only column 0 of textMsgCh is ever created, so this loop and setControlArray
                 // both stop at 1.
@@ -927,7 +928,7 @@ namespace NodeMonitor
             // Hovering over a channel's controls thickens that channel's curve. Every other curve
             // is removed and re-added with width 1, which also moves them after the hovered curve
             // in CurveList.
-            for (int j = 0; j < Config.MAX_CH; j++)
+            for (int j = 0; j < CONFIG.CH_MAX; j++)
             {
                 if (!comboCh[j].Text.Equals(""))
                 {
@@ -966,7 +967,7 @@ namespace NodeMonitor
         private void textIdCh_MouseLeave(object sender, EventArgs e)
         {
             ZedGraph.GraphPane graphPane = graphView.GraphPane;
-            for (int j = 0; j < Config.MAX_CH; j++)
+            for (int j = 0; j < CONFIG.CH_MAX; j++)
             {
                 if (graphPane.CurveList.Contains(curve[j]))
                 {
@@ -1031,7 +1032,7 @@ namespace NodeMonitor
             labelItem[5].Text = "コード:";
 
             //入れ物(ComboBox：模子欄)の設置
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 //チャンネル選択
                 modelAndCommandCh[i].model = 0;
@@ -1210,7 +1211,7 @@ namespace NodeMonitor
             // the unitX branches in changeAxisX.
             unitX = toolStripComboX.SelectedIndex;
             ZedGraph.GraphPane graphPane = graphView.GraphPane;
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 if (checkCh[i].Checked)
                 {
@@ -1480,7 +1481,7 @@ namespace NodeMonitor
                     dictIdList[key] = key.ToString();
                 }
             }
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 bool isAssigned = false;
                 string cb_str = comboCh[i].Text;
@@ -1548,7 +1549,7 @@ namespace NodeMonitor
             Pen p = new Pen(SystemColors.ControlDarkDark, 1);
             int x;
             int y = 10;
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 // A small chart icon is drawn 90 px apart for each channel, next to the graph
                 // check box at x = 197 + 90i.
@@ -1765,7 +1766,7 @@ namespace NodeMonitor
 
             SymbolType symbol;
             ZedGraph.GraphPane graphPane = graphView.GraphPane;
-            for (int i = 0; i < Config.MAX_CH; i++)
+            for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 if (isSymbol)
                     symbol = symbolCh[i];

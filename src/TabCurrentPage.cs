@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace NodeMonitor {
     public class TabCurrentPage : UserControl {

@@ -6,6 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.ComponentModel;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace NodeMonitor
 {

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 #endregion
 

@@ -15,6 +15,7 @@ using System.Drawing.Drawing2D;
 using System.Security.Permissions;
 
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Drawing.Printing;
 
 namespace NodeMonitor
@@ -22,6 +23,14 @@ namespace NodeMonitor
     public partial class TabPickupPage : UserControl
     {
         const int SYMBOL_SIZE = 6;
+
+        // Channel rows, value rows, option slot, tab image, X unit and combo indexes used below.
+        enum PICKUP_CH { CH1, CH2, CH3, CH4, CH5, CH6, CH7, CH8, CH9, CH10, MAX }
+        enum PICKUP_ITEM { NODE_ID = 0, NODE_VALUE = 0, MAX = 8 }
+        enum OPTION_ID { PICKUP = CONFIG.TAB_PICKUP }
+        enum STATUS_ID { OFF = -1, RECORD = 1, ON = 2 }
+        enum GRAPH_UNIT { SEC, MIN, HOUR, TIME }
+        enum COMBOX { AUTO }
 
         MainForm owner;
 
