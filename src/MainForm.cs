@@ -71,6 +71,7 @@ namespace NodeMonitor
         // タブページ
         public TabPickupPage tabPickup;
         public TabCompowayPage tabCompoway;
+        public TabModbusPage tabModbus;
         public TabFlowmeterPage tabFlowmeter;
         public TabVibrationPage tabVibration;
         public TabAiPage tabAi;
@@ -100,6 +101,9 @@ namespace NodeMonitor
 
             tabPickup = new TabPickupPage(this);
             tabCompoway = new TabCompowayPage(this, appPath);
+            tabModbus = new TabModbusPage(this, appPath, option, true);
+            tabModbus.loadFunction();
+            tabModbus.LoadCommand();
             tabFlowmeter = new TabFlowmeterPage(this);
             tabVibration = new TabVibrationPage(this);
             tabAi = new TabAiPage(this);
@@ -114,6 +118,7 @@ namespace NodeMonitor
             addPage(CONFIG.TAB_CURRENT, CONFIG.TAB_NAME_CURRENT, tabCurrent);
             addPage(CONFIG.TAB_PICKUP, CONFIG.TAB_NAME_PICKUP, tabPickup);
             addPage(CONFIG.TAB_COMPOWAY, CONFIG.TAB_NAME_COMPOWAY, tabCompoway);
+            addPage(CONFIG.TAB_MODBUS, CONFIG.TAB_NAME_MODBUS, tabModbus);
             addPage(CONFIG.TAB_FLOWMETER, CONFIG.TAB_NAME_FLOWMETER, tabFlowmeter);
             addPage(CONFIG.TAB_VIBRATION, CONFIG.TAB_NAME_VIBRATION, tabVibration);
             addPage(CONFIG.TAB_AI, CONFIG.TAB_NAME_AI, tabAi);
@@ -273,6 +278,7 @@ namespace NodeMonitor
                 secCount = 0;
                 isRunning = true;
                 tabCompoway.startFunction();
+                tabModbus.startFunction();
                 menuItemStart.Text = "計測停止";
             }
             else
@@ -375,6 +381,7 @@ namespace NodeMonitor
                 secCount++;
                 statusLabelTime.Text = secCount.ToString() + " sec";
                 tabCompoway.timerCounting();
+                tabModbus.timerCounting();
             }
         }
 
@@ -385,6 +392,8 @@ namespace NodeMonitor
             tabPickup.valueClearAll();
             tabCompoway.graphRemoveAll();
             tabCompoway.valueClearAll();
+            tabModbus.graphRemoveAll();
+            tabModbus.valueClearAll();
             tabFlowmeter.graphRemoveAll();
             tabFlowmeter.graph2RemoveAll();
             tabFlowmeter.valueClearAll();
@@ -687,6 +696,8 @@ namespace NodeMonitor
             isRunning = false;
             timer.Stop();
             disconnect();
+            tabModbus.tcpClose();
+            tabModbus.serialClose();
             saveOption();
         }
     }

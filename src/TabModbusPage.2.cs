@@ -210,7 +210,7 @@ namespace NodeMonitor
 			this.labelIdCh10.AutoEllipsis = true;
 			this.labelIdCh10.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh10.Location = new System.Drawing.Point(936, this.YPOS_DIFF);
+			this.labelIdCh10.Location = new System.Drawing.Point(936, YPOS_DIFF);
 			this.labelIdCh10.Name = "labelIdCh10";
 			this.labelIdCh10.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh10.Size = new System.Drawing.Size(88, 18);
@@ -221,7 +221,7 @@ namespace NodeMonitor
 			this.labelIdCh9.AutoEllipsis = true;
 			this.labelIdCh9.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh9.Location = new System.Drawing.Point(846, this.YPOS_DIFF);
+			this.labelIdCh9.Location = new System.Drawing.Point(846, YPOS_DIFF);
 			this.labelIdCh9.Name = "labelIdCh9";
 			this.labelIdCh9.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh9.Size = new System.Drawing.Size(88, 18);
@@ -232,7 +232,7 @@ namespace NodeMonitor
 			this.labelIdCh8.AutoEllipsis = true;
 			this.labelIdCh8.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh8.Location = new System.Drawing.Point(756, this.YPOS_DIFF);
+			this.labelIdCh8.Location = new System.Drawing.Point(756, YPOS_DIFF);
 			this.labelIdCh8.Name = "labelIdCh8";
 			this.labelIdCh8.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh8.Size = new System.Drawing.Size(88, 18);
@@ -243,7 +243,7 @@ namespace NodeMonitor
 			this.labelIdCh7.AutoEllipsis = true;
 			this.labelIdCh7.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh7.Location = new System.Drawing.Point(666, this.YPOS_DIFF);
+			this.labelIdCh7.Location = new System.Drawing.Point(666, YPOS_DIFF);
 			this.labelIdCh7.Name = "labelIdCh7";
 			this.labelIdCh7.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh7.Size = new System.Drawing.Size(88, 18);
@@ -254,7 +254,7 @@ namespace NodeMonitor
 			this.labelIdCh6.AutoEllipsis = true;
 			this.labelIdCh6.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh6.Location = new System.Drawing.Point(576, this.YPOS_DIFF);
+			this.labelIdCh6.Location = new System.Drawing.Point(576, YPOS_DIFF);
 			this.labelIdCh6.Name = "labelIdCh6";
 			this.labelIdCh6.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh6.Size = new System.Drawing.Size(88, 18);
@@ -265,7 +265,7 @@ namespace NodeMonitor
 			this.labelIdCh5.AutoEllipsis = true;
 			this.labelIdCh5.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh5.Location = new System.Drawing.Point(486, this.YPOS_DIFF);
+			this.labelIdCh5.Location = new System.Drawing.Point(486, YPOS_DIFF);
 			this.labelIdCh5.Name = "labelIdCh5";
 			this.labelIdCh5.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh5.Size = new System.Drawing.Size(88, 18);
@@ -276,7 +276,7 @@ namespace NodeMonitor
 			this.labelIdCh4.AutoEllipsis = true;
 			this.labelIdCh4.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh4.Location = new System.Drawing.Point(396, this.YPOS_DIFF);
+			this.labelIdCh4.Location = new System.Drawing.Point(396, YPOS_DIFF);
 			this.labelIdCh4.Name = "labelIdCh4";
 			this.labelIdCh4.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh4.Size = new System.Drawing.Size(88, 18);
@@ -287,7 +287,7 @@ namespace NodeMonitor
 			this.labelIdCh3.AutoEllipsis = true;
 			this.labelIdCh3.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh3.Location = new System.Drawing.Point(306, this.YPOS_DIFF);
+			this.labelIdCh3.Location = new System.Drawing.Point(306, YPOS_DIFF);
 			this.labelIdCh3.Name = "labelIdCh3";
 			this.labelIdCh3.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh3.Size = new System.Drawing.Size(88, 18);
@@ -298,7 +298,7 @@ namespace NodeMonitor
 			this.labelIdCh2.AutoEllipsis = true;
 			this.labelIdCh2.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh2.Location = new System.Drawing.Point(216, this.YPOS_DIFF);
+			this.labelIdCh2.Location = new System.Drawing.Point(216, YPOS_DIFF);
 			this.labelIdCh2.Name = "labelIdCh2";
 			this.labelIdCh2.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh2.Size = new System.Drawing.Size(88, 18);
@@ -309,7 +309,7 @@ namespace NodeMonitor
 			this.labelIdCh1.AutoEllipsis = true;
 			this.labelIdCh1.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh1.Location = new System.Drawing.Point(this.YPOS_PROGRESS_BAR, YPOS_DIFF);
+			this.labelIdCh1.Location = new System.Drawing.Point(YPOS_PROGRESS_BAR, YPOS_DIFF);
 			this.labelIdCh1.Name = "labelIdCh1";
 			this.labelIdCh1.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh1.Size = new System.Drawing.Size(88, 18);
@@ -672,7 +672,7 @@ namespace NodeMonitor
             this.toolStripLabelStatus});
 			this.toolStrip.Location = new System.Drawing.Point(0, 652);
 			this.toolStrip.Name = "toolStrip";
-			this.toolStrip.Size = new System.Drawing.Size(1029, this.YPOS_DIFF);
+			this.toolStrip.Size = new System.Drawing.Size(1029, YPOS_DIFF);
 			this.toolStrip.TabIndex = 292;
 			this.toolStrip.Text = "toolStrip1";
 			// 
@@ -1262,7 +1262,7 @@ namespace NodeMonitor
 			// 
 			// btnDebug
 			// 
-			this.btnDebug.Location = new System.Drawing.Point(this.QUEUE_MODBUS_SEND, 382);
+			this.btnDebug.Location = new System.Drawing.Point(QUEUE_MODBUS_SEND, 382);
 			this.btnDebug.Name = "btnDebug";
 			this.btnDebug.Size = new System.Drawing.Size(75, 23);
 			this.btnDebug.TabIndex = 102;
@@ -1377,7 +1377,7 @@ namespace NodeMonitor
             "8bit bool",
             "8bit string",
             "16bit string"});
-			this.comboType1.Location = new System.Drawing.Point(6, this.YPOS_COMBO_TYPE_RESPONSE);
+			this.comboType1.Location = new System.Drawing.Point(6, YPOS_COMBO_TYPE_RESPONSE);
 			this.comboType1.Name = "comboType1";
 			this.comboType1.Size = new System.Drawing.Size(95, 20);
 			this.comboType1.TabIndex = 8;
@@ -1488,7 +1488,7 @@ namespace NodeMonitor
 			this.textBoxRegister1.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister1.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister1.Location = new System.Drawing.Point(this.YPOS_TEXTBOX_REQUEST_CREATED, this.YPOS_COMBO_TYPE_RESPONSE);
+			this.textBoxRegister1.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, YPOS_COMBO_TYPE_RESPONSE);
 			this.textBoxRegister1.Name = "textBoxRegister1";
 			this.textBoxRegister1.ReadOnly = true;
 			this.textBoxRegister1.Size = new System.Drawing.Size(42, 19);
@@ -1537,7 +1537,7 @@ namespace NodeMonitor
 			this.textBoxRegister2.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister2.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister2.Location = new System.Drawing.Point(this.YPOS_TEXTBOX_REQUEST_CREATED, 232);
+			this.textBoxRegister2.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 232);
 			this.textBoxRegister2.Name = "textBoxRegister2";
 			this.textBoxRegister2.ReadOnly = true;
 			this.textBoxRegister2.Size = new System.Drawing.Size(42, 19);
@@ -1599,7 +1599,7 @@ namespace NodeMonitor
 			this.textBoxRegister3.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister3.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister3.Location = new System.Drawing.Point(this.YPOS_TEXTBOX_REQUEST_CREATED, 258);
+			this.textBoxRegister3.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 258);
 			this.textBoxRegister3.Name = "textBoxRegister3";
 			this.textBoxRegister3.ReadOnly = true;
 			this.textBoxRegister3.Size = new System.Drawing.Size(42, 19);
@@ -1659,7 +1659,7 @@ namespace NodeMonitor
 			this.textBoxRegister4.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister4.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister4.Location = new System.Drawing.Point(this.YPOS_TEXTBOX_REQUEST_CREATED, 284);
+			this.textBoxRegister4.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 284);
 			this.textBoxRegister4.Name = "textBoxRegister4";
 			this.textBoxRegister4.ReadOnly = true;
 			this.textBoxRegister4.Size = new System.Drawing.Size(42, 19);
@@ -1734,7 +1734,7 @@ namespace NodeMonitor
 			this.textBoxResults1.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxResults1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxResults1.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxResults1.Location = new System.Drawing.Point(231, this.YPOS_COMBO_TYPE_RESPONSE);
+			this.textBoxResults1.Location = new System.Drawing.Point(231, YPOS_COMBO_TYPE_RESPONSE);
 			this.textBoxResults1.Name = "textBoxResults1";
 			this.textBoxResults1.ReadOnly = true;
 			this.textBoxResults1.Size = new System.Drawing.Size(82, 19);
@@ -1747,7 +1747,7 @@ namespace NodeMonitor
 			this.textBoxRegister5.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister5.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister5.Location = new System.Drawing.Point(this.YPOS_TEXTBOX_REQUEST_CREATED, 310);
+			this.textBoxRegister5.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 310);
 			this.textBoxRegister5.Name = "textBoxRegister5";
 			this.textBoxRegister5.ReadOnly = true;
 			this.textBoxRegister5.Size = new System.Drawing.Size(42, 19);
@@ -1821,7 +1821,7 @@ namespace NodeMonitor
 			this.textBoxRegister6.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister6.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister6.Location = new System.Drawing.Point(this.YPOS_TEXTBOX_REQUEST_CREATED, 336);
+			this.textBoxRegister6.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 336);
 			this.textBoxRegister6.Name = "textBoxRegister6";
 			this.textBoxRegister6.ReadOnly = true;
 			this.textBoxRegister6.Size = new System.Drawing.Size(42, 19);
@@ -1899,7 +1899,7 @@ namespace NodeMonitor
 			this.textBoxBytes1.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxBytes1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxBytes1.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxBytes1.Location = new System.Drawing.Point(155, this.YPOS_COMBO_TYPE_RESPONSE);
+			this.textBoxBytes1.Location = new System.Drawing.Point(155, YPOS_COMBO_TYPE_RESPONSE);
 			this.textBoxBytes1.Name = "textBoxBytes1";
 			this.textBoxBytes1.ReadOnly = true;
 			this.textBoxBytes1.Size = new System.Drawing.Size(70, 19);
@@ -2040,7 +2040,7 @@ namespace NodeMonitor
 			this.textCmd.ForeColor = System.Drawing.SystemColors.ControlDark;
 			this.textCmd.Location = new System.Drawing.Point(60, 18);
 			this.textCmd.Name = "textCmd";
-			this.textCmd.Size = new System.Drawing.Size(this.YPOS_COMBO_TYPE_RESPONSE, 19);
+			this.textCmd.Size = new System.Drawing.Size(YPOS_COMBO_TYPE_RESPONSE, 19);
 			this.textCmd.TabIndex = 86;
 			this.textCmd.TextChanged += new System.EventHandler(this.textCmd_TextChanged);
 			this.textCmd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textCmd_KeyPress);

@@ -15,7 +15,7 @@ namespace NodeMonitor
 
         bool isSymbol = true;
 
-        Font f = new Font("MS UI Gothic",9, FontStyle.Bold);
+        Font defaultFont = new Font("MS UI Gothic",9, FontStyle.Bold);
 
         ComboBox[] comboCh = new ComboBox[10];
         CheckBox[] checkCh = new CheckBox[10];
@@ -527,6 +527,11 @@ namespace NodeMonitor
             {
                 int code;
                 string ch_ID = ComboChText(ch);
+                //ID_label追加処理によってIDの後の文字列を削除
+                if (ch_ID.IndexOf(" ") >= 0)
+                {
+                    ch_ID = ch_ID.Substring(0, ch_ID.IndexOf(" "));
+                }
                 if (int.TryParse(ch_ID, out code))
                 {
                     int model = comboModelCh[ch].SelectedIndex;

@@ -873,9 +873,10 @@ namespace NodeMonitor {
                             for (int i=0; i<10; i++) {
                                 if (checkCh[i].Checked) {    // 設備がチェックされていたら
                                     string strId = ComboChText(i);
-                                    // The unit ID is compared as a decimal string with the station
-                                    // text in the channel's combo box, so that text must be a
-                                    // plain decimal number such as "1".
+                                    //ID_label追加処理によってIDの後の文字列を削除
+                                    if (strId.IndexOf(" ") >= 0) {
+                                        strId = strId.Substring(0, strId.IndexOf(" "));
+                                    }
                                     if (reId.ToString().Equals(strId) && 
                                         this.isMatchMsg(i, str, ComboModelChSeledtedIndex(i), out strValue, out strCode, out strResponseUnit)) {
 

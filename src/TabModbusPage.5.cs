@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Net.Sockets;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Drawing.Text;

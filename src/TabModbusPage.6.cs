@@ -935,14 +935,6 @@ namespace NodeMonitor
 			createCmd();
 		}
 
-		void btnWrite_Click(object sender, System.EventArgs e)
-		{
-			ModbusWriteForm mwForm = new ModbusWriteForm(this);
-			mwForm.setControl(textBoxSlaveId.Text, textBoxFirstRegister.Text);
-			mwForm.ShowDialog(owner);
-			mwForm = null;
-		}
-
 		void comboType1_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			createResponseData(textBoxResponse.Text);

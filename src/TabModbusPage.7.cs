@@ -708,32 +708,6 @@ namespace NodeMonitor
         #region Delegate
 
         /// <summary>
-        /// These delegates let other threads update the controls through Invoke, since WinForms
-        /// controls may only be touched on the thread that created them.
-        /// </summary>
-        private delegate int ComboBoxGetSelectedIndexDelegate(ComboBox o);
-        private delegate object ComboBoxGetSelectedItemDelegate(ComboBox o);
-        private delegate void ComboBoxSetVisibleDelegate(ComboBox o, bool b);
-        private delegate void ComboChItemAddDelegate(int i, string item);
-        private delegate string ComboChTextDelegate(int ch);
-        private delegate int ComboChTextIndexOfDelegate(string s, int ch);
-        private delegate string ComboChTextSubstringDelegate(int sIndex, int length, int ch);
-        private delegate int ComboFunctionChSelectedIndexDelegate(int ch);
-        private delegate int ComboModelChSelectedIndexDelegate(int ch);
-        private delegate void ControlSetTopDelegate(Control o , int pos);
-        private delegate string GetLogTextDelegate();
-        private delegate void LabelSetTextDelegate(Label o, string s);
-        private delegate void LabelSetVisibleDelegate(Label o, bool b);
-        private delegate void LogAppendTextDelegate(string s);
-        private delegate void LogFocusDelegate();
-        private delegate int LogLinesLengthDelegate();
-        private delegate void LogSelectDelegate(int s, int l);
-        private delegate void LogSelectionColorDelegate(Color c);
-        private delegate void LogTextClearDelegate();
-        private delegate void LogTextDelegate(string str);
-        private delegate int LogTextLengthDelegate();
-
-        /// <summary>
         /// This struct holds the fields that go with one request, including its transaction id.
         /// </summary>
         public struct ModelAndFunction
@@ -742,26 +716,6 @@ namespace NodeMonitor
             public int function;
             public int transactionID;
         }
-
-        private delegate void ProgFocusDelegate();
-        private delegate void ProgressBarSetMaximumDelegate(int value);
-        private delegate void ProgressBarSetValueDelegate(int value);
-        private delegate void ProgressBarSetVisibleDelegate(bool b);
-        private delegate void ResponseTextBackColorDelegate(Color c);
-        private delegate void ResponseTextDelegate(string str);
-        private delegate void ResponseTextForeColorDelegate(Color c);
-        private delegate void RichTextLogRefreshDelegate();
-        private delegate void TextBoxFocusDelegate(TextBox o);
-        private delegate void TextBoxSetTextDelegate(TextBox o, string s);
-        private delegate void TextBoxSetVisibleDelegate(TextBox o, bool b);
-        private delegate void TextCodeChBackColorDelegate(int iCh, Color c);
-        private delegate void TextCodeChTextDelegate(int iCh, string s);
-        private delegate void TextMsgChBackColorDelegate(int iCh , int iPos , Color c);
-        private delegate void TextMsgChTextDelegate(int iCh, int iPos, string s);
-        private delegate void ThisRefreshDelegate();
-        private delegate string ToolStripComboXWidthTextDelegate();
-        private delegate string ToolStripComboYHeightTextDelegate();
-        private delegate void ZedGraphRefreshDelegate(ZedGraph.ZedGraphControl zg);
 
         #endregion
     }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 
 namespace NodeMonitor
