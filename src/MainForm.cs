@@ -81,6 +81,7 @@ namespace NodeMonitor
         public TabMessagePage tabMessage;
         public TabUnitScan tabUnitScan;
         public TabRemoteControl tabRemote;
+        public TabAnalyzerPage tabAnalyzer;
 
         public MainForm()
         {
@@ -110,6 +111,7 @@ namespace NodeMonitor
             tabMessage = new TabMessagePage(this, CONFIG.TAB_MESSAGE, option, appPath);
             tabUnitScan = new TabUnitScan(this, option);
             tabRemote = new TabRemoteControl(this, option, appPath);
+            tabAnalyzer = new TabAnalyzerPage(this, option);
 
             addPage(CONFIG.TAB_CURRENT, CONFIG.TAB_NAME_CURRENT, tabCurrent);
             addPage(CONFIG.TAB_PICKUP, CONFIG.TAB_NAME_PICKUP, tabPickup);
@@ -119,6 +121,7 @@ namespace NodeMonitor
             addPage(CONFIG.TAB_AI, CONFIG.TAB_NAME_AI, tabAi);
             addPage(CONFIG.TAB_AO, CONFIG.TAB_NAME_AO, tabAo);
             addPage(CONFIG.TAB_DIO, CONFIG.TAB_NAME_DIO, tabDio);
+            addPage(CONFIG.TAB_ANALYZER, CONFIG.TAB_NAME_ANALYZER, tabAnalyzer);
             addPage(CONFIG.TAB_RSSI, CONFIG.TAB_NAME_RSSI, tabRssi);
             addPage(CONFIG.TAB_MESSAGE, CONFIG.TAB_NAME_MESSAGE, tabMessage);
             addPage(CONFIG.TAB_UNITSCAN, CONFIG.TAB_NAME_UNITSCAN, tabUnitScan);
@@ -273,11 +276,13 @@ namespace NodeMonitor
                 secCount = 0;
                 isRunning = true;
                 tabCompoway.startFunction();
+                tabAnalyzer.startFunction();
                 menuItemStart.Text = "計測停止";
             }
             else
             {
                 isRunning = false;
+                tabAnalyzer.stopFunction();
                 menuItemStart.Text = "計測開始";
             }
             setTabIcon();
@@ -479,6 +484,7 @@ namespace NodeMonitor
             tabMessage.setConnectString(str);
             tabUnitScan.setConnectString(str);
             tabRemote.setConnectString(str);
+            tabAnalyzer.setConnectString(str);
         }
 
         private void send(string line)
@@ -558,12 +564,17 @@ namespace NodeMonitor
                     {
                         tabUnitScan.receiveFunctionOpe(line);
                     }
+                    else if (opeTarget == 1)
+                    {
+                        tabAnalyzer.receiveFunctionOpe(line);
+                    }
                     return;
                 }
                 if (line.Length != 102 && line.Length != 113)
                 {
                     return;
                 }
+                tabAnalyzer.receiveFunction(line);
                 if (isUnitScanning)
                 {
                     tabUnitScan.receiveFunction(line, thisTime);
@@ -677,7 +688,7 @@ namespace NodeMonitor
 
         public void clearRssi()
         {
-            clearRssiArray();
+            tabRssi.clearFunction();
         }
         #endregion
 
