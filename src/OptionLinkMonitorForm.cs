@@ -38,12 +38,12 @@ namespace NodeMonitor
         {
             this.option.isArrowDelete = this.checkArrowDelete.Checked;
             this.option.arrowDeleteTime = this.comboTime.SelectedIndex;
-            base.Hide();
+            base.DialogResult = DialogResult.OK;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            base.Hide();
+            base.DialogResult = DialogResult.Cancel;
         }
 
         private void checkArrowDelete_CheckedChanged(object sender, EventArgs e)
@@ -112,7 +112,7 @@ namespace NodeMonitor
             this.groupBox1.TabStop = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x108, 0x71);
+            base.ClientSize = new Size(0x108, 0x80);
             base.ControlBox = false;
             base.Controls.Add(this.groupBox1);
             base.Controls.Add(this.btnOk);
