@@ -82,6 +82,7 @@ namespace NodeMonitor
         public TabMessagePage tabMessage;
         public TabUnitScan tabUnitScan;
         public TabRemoteControl tabRemote;
+        public TabAnalyzerPage tabAnalyzer;
 
         public MainForm()
         {
@@ -114,6 +115,7 @@ namespace NodeMonitor
             tabMessage = new TabMessagePage(this, CONFIG.TAB_MESSAGE, option, appPath);
             tabUnitScan = new TabUnitScan(this, option);
             tabRemote = new TabRemoteControl(this, option, appPath);
+            tabAnalyzer = new TabAnalyzerPage(this, option);
 
             addPage(CONFIG.TAB_CURRENT, CONFIG.TAB_NAME_CURRENT, tabCurrent);
             addPage(CONFIG.TAB_PICKUP, CONFIG.TAB_NAME_PICKUP, tabPickup);
@@ -124,6 +126,7 @@ namespace NodeMonitor
             addPage(CONFIG.TAB_AI, CONFIG.TAB_NAME_AI, tabAi);
             addPage(CONFIG.TAB_AO, CONFIG.TAB_NAME_AO, tabAo);
             addPage(CONFIG.TAB_DIO, CONFIG.TAB_NAME_DIO, tabDio);
+            addPage(CONFIG.TAB_ANALYZER, CONFIG.TAB_NAME_ANALYZER, tabAnalyzer);
             addPage(CONFIG.TAB_RSSI, CONFIG.TAB_NAME_RSSI, tabRssi);
             addPage(CONFIG.TAB_MESSAGE, CONFIG.TAB_NAME_MESSAGE, tabMessage);
             addPage(CONFIG.TAB_UNITSCAN, CONFIG.TAB_NAME_UNITSCAN, tabUnitScan);
@@ -279,11 +282,13 @@ namespace NodeMonitor
                 isRunning = true;
                 tabCompoway.startFunction();
                 tabModbus.startFunction();
+                tabAnalyzer.startFunction();
                 menuItemStart.Text = "計測停止";
             }
             else
             {
                 isRunning = false;
+                tabAnalyzer.stopFunction();
                 menuItemStart.Text = "計測開始";
             }
             setTabIcon();
@@ -488,6 +493,7 @@ namespace NodeMonitor
             tabMessage.setConnectString(str);
             tabUnitScan.setConnectString(str);
             tabRemote.setConnectString(str);
+            tabAnalyzer.setConnectString(str);
         }
 
         private void send(string line)
@@ -567,12 +573,17 @@ namespace NodeMonitor
                     {
                         tabUnitScan.receiveFunctionOpe(line);
                     }
+                    else if (opeTarget == 1)
+                    {
+                        tabAnalyzer.receiveFunctionOpe(line);
+                    }
                     return;
                 }
                 if (line.Length != 102 && line.Length != 113)
                 {
                     return;
                 }
+                tabAnalyzer.receiveFunction(line);
                 if (isUnitScanning)
                 {
                     tabUnitScan.receiveFunction(line, thisTime);
@@ -686,7 +697,7 @@ namespace NodeMonitor
 
         public void clearRssi()
         {
-            clearRssiArray();
+            tabRssi.clearFunction();
         }
         #endregion
 
