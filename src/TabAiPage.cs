@@ -975,8 +975,7 @@ namespace NodeMonitor
 
             for (int i = 0; i < 10; i++)
             {
-                // Row 15 of the Y presets and stored limits fills the manual min/max drop-downs,
-                // while changeAxisY applies limits from index 10.
+                // Row 15 of the Y presets and stored limits fills the manual min/max drop-downs.
                 toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[15, i]);
                 toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[15, i]);
             }
@@ -1253,10 +1252,10 @@ namespace NodeMonitor
                 {
                     double min;
                     double max;
-					// Manual limits are read from the owner's option strings at index 10. Min and
+					// Manual limits are read from the owner's option strings at index 15. Min and
 					// max are applied only when both parse, so a half-typed value leaves the
 					// previous scale in place.
-					if (double.TryParse(owner.option.minY[10], out min) && double.TryParse(owner.option.maxY[10], out max))
+					if (double.TryParse(owner.option.minY[CONFIG.TAB_AI], out min) && double.TryParse(owner.option.maxY[CONFIG.TAB_AI], out max))
 					{
 						graphPane.YAxis.Scale.Min = min;
 						graphPane.YAxis.Scale.Max = max;
@@ -1906,7 +1905,7 @@ namespace NodeMonitor
         // 最小、最大値比較
         private void toolStripComboMinY_TextChanged(object sender, EventArgs e)
         {
-            // Only numeric text is stored in option.minY[10] and applied, so typing a partial
+            // Only numeric text is stored in option.minY[15] and applied, so typing a partial
             // entry such as "-" changes nothing.
             if(!toolStripComboMinY.Text.Equals(""))
             {
@@ -1914,7 +1913,7 @@ namespace NodeMonitor
                 string valStr = toolStripComboMinY.Text;
                 if (double.TryParse(valStr, out val))
                 {
-                    owner.option.minY[10] = toolStripComboMinY.Text;
+                    owner.option.minY[CONFIG.TAB_AI] = toolStripComboMinY.Text;
                     changeAxisY();
                 }
             }
@@ -1927,7 +1926,7 @@ namespace NodeMonitor
                 string valStr = toolStripComboMaxY.Text;
                 if (double.TryParse(valStr, out val))
                 {
-                    owner.option.maxY[10] = toolStripComboMaxY.Text;
+                    owner.option.maxY[CONFIG.TAB_AI] = toolStripComboMaxY.Text;
                     changeAxisY();
                 }
             }

@@ -1342,6 +1342,7 @@ namespace NodeMonitor
             this.Controls.Add(this.toolStrip);
             this.Name = "TabAoPage";
             this.Size = new System.Drawing.Size(1045, 531);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.TabAiPage_Paint);
             this.contextMenuGraph.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

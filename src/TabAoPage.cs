@@ -80,7 +80,6 @@ namespace NodeMonitor
                 toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[16, i]);
                 toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[16, i]);
             }
-            // The initial limits come from index 16, while the edit handlers save into index 10.
             toolStripComboMinY.Text = owner.option.minY[16];
             toolStripComboMaxY.Text = owner.option.maxY[16];
             toolStripLabelStatus.Image = imageRecord;
@@ -347,7 +346,7 @@ namespace NodeMonitor
                 double y, yMin;
                 // Manual limits apply only when both strings parse. Otherwise the previous scale
                 // stays.
-                if (double.TryParse(owner.option.minY[10], out yMin) && double.TryParse(owner.option.maxY[10], out y))
+                if (double.TryParse(owner.option.minY[CONFIG.TAB_AO], out yMin) && double.TryParse(owner.option.maxY[CONFIG.TAB_AO], out y))
                 {
                     gp.YAxis.Scale.Min = yMin;
                     gp.YAxis.Scale.Max = y;
@@ -934,7 +933,7 @@ namespace NodeMonitor
                 String strMinYt = this.toolStripComboMinY.Text;
                 if (int.TryParse(strMinYt, out tempMinY))
                 {
-                    owner.option.minY[10] = this.toolStripComboMinY.Text;
+                    owner.option.minY[CONFIG.TAB_AO] = this.toolStripComboMinY.Text;
                     this.changeAxisY();
                 }
             }
@@ -948,7 +947,7 @@ namespace NodeMonitor
                 String strMaxYt = this.toolStripComboMaxY.Text;
                 if (double.TryParse(strMaxYt, out tempMaxY))
                 {
-                    owner.option.maxY[10] = this.toolStripComboMaxY.Text;
+                    owner.option.maxY[CONFIG.TAB_AO] = this.toolStripComboMaxY.Text;
                     this.changeAxisY();
                 }
             }

@@ -373,7 +373,7 @@ namespace NodeMonitor
                         if (!this.comboCh[i].Text.Equals(""))
                         {
                             this.graphAdd(i, graphPane);
-                            if (this.owner.option.isDiffGraph)
+                            if (this.owner.option.isVibrationTempGraph)
                             {
                                 this.graph2Add(i, graphPane);
                             }
@@ -1629,8 +1629,7 @@ namespace NodeMonitor
         }
 
         /// <summary>
-        /// The option is stored on the owner as well as on the menu item. Adding the temperature
-        /// curves here does not depend on isDiffGraph, unlike checking a channel does.
+        /// The option is stored on the owner as well as on the menu item.
         /// </summary>
         private void menuItemTempGraph_Click(object sender, EventArgs e)
         {
@@ -2416,7 +2415,7 @@ namespace NodeMonitor
                 {
                     this.graphRemove(i, graphPane, false);
                     this.graphAdd(i, graphPane);
-                    if (this.owner.option.isDiffGraph)
+                    if (this.owner.option.isVibrationTempGraph)
                     {
                         this.graph2Remove(i, graphPane, false);
                         this.graph2Add(i, graphPane);
