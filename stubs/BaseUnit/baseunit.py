@@ -7,7 +7,7 @@ file, and answers to what NodeMonitor sends (OPE 0x11/0x12, DF polls, interval r
 AO output write/read, CO2 read, power item requests, CompoWay/F polls, remote-control commands),
 built from the stand-in's state and the request. Every received line is printed.
 
-    python3 stubs/BaseUnit/baseunit.py [port] [node file]
+    python3 stubs/BaseUnit/baseunit.py [port] [node file] [seconds between two frames of a node]
 
 Node file: one node a line, "id payload [router ids...]": id decimal, payload the 24 hex digits
 after MSG:0x of its periodic frame, routers (decimal) in order from the base; '#' starts a comment.
@@ -18,7 +18,7 @@ import sys
 import threading
 import time
 
-PERIOD = 5.0            # seconds between two frames of one node
+PERIOD = 10.0           # seconds between two frames of one node (third argument)
 POWER_ITEMS = ("08", "04", "00", "01", "02", "03", "06", "07", "18", "20")
 
 
@@ -123,19 +123,19 @@ class BaseUnit:
         return []
 
     # ---- connection ----
-    def periodic(self):
+    def periodic(self, period):
         while True:
             for node in list(self.nodes.values()):
                 if self.conn is not None:
                     self.send(self.frame(node, node.payload))
-                time.sleep(PERIOD / max(1, len(self.nodes)))
+                time.sleep(period / max(1, len(self.nodes)))
 
-    def serve(self, port):
+    def serve(self, port, period):
         srv = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
         srv.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
         srv.bind(("127.0.0.1", port))
         srv.listen(1)
-        threading.Thread(target=self.periodic, daemon=True).start()
+        threading.Thread(target=self.periodic, args=(period,), daemon=True).start()
         print("base unit stand-in on 127.0.0.1:%d, %d nodes" % (port, len(self.nodes)), flush=True)
         while True:
             conn, addr = srv.accept()
@@ -183,4 +183,5 @@ def load(path):
 if __name__ == "__main__":
     port = int(sys.argv[1]) if len(sys.argv) > 1 else 16000
     path = sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(os.path.abspath(__file__)), "nodes.txt")
-    BaseUnit(load(path)).serve(port)
+    period = float(sys.argv[3]) if len(sys.argv) > 3 else PERIOD
+    BaseUnit(load(path)).serve(port, period)
