@@ -1016,9 +1016,11 @@ namespace NodeMonitor
                         int pos = GetLogText().IndexOf("\n");
                         if (pos > 0)
                         {
-                            LogText(GetLogText().Remove(0, pos + 1));
-                            // Reassigning Text moves the caret to the start, so it is moved back
-                            // to the end to keep the newest messages in view.
+                            // The oldest line is selected and replaced by nothing; reassigning the
+                            // whole Text takes most of a second under Mono. The caret is then moved
+                            // back to the end to keep the newest messages in view.
+                            LogSelect(0, pos + 1);
+                            LogText("");
                             LogSelect(LogTextLength(), 0);
                         }
                     }
@@ -1939,7 +1941,7 @@ namespace NodeMonitor
             }
             else
             {
-                richTextLog.Text = str;
+                richTextLog.SelectedText = str;
             }
         }
 

@@ -278,6 +278,21 @@ namespace NodeMonitor.Tests
         }
 
         [Fact]
+        public void MessageLogKeepsTheNewestHundredLines()
+        {
+            using (MainForm form = new MainForm())
+            {
+                for (int i = 0; i < 105; i++)
+                {
+                    form.receiveFunction(TestUtil.Frame(5, "0F0000000000000001234567", i));
+                }
+                string[] lines = TestUtil.Field<RichTextBox>(form.tabMessage, "richTextLog").Lines;
+                Assert.Contains("IDX:0x06,", lines[0]);
+                Assert.Contains("IDX:0x68,", lines[lines.Length - 2]);
+            }
+        }
+
+        [Fact]
         public void UnitScanTakesTheBaseUidAndCollectsRoutesThroughARouter()
         {
             using (MainForm form = new MainForm())
