@@ -81,6 +81,7 @@ namespace NodeMonitor
         public TabMessagePage tabMessage;
         public TabUnitScan tabUnitScan;
         public TabRemoteControl tabRemote;
+        public TabGraphPage[] tabGraph = new TabGraphPage[CONFIG.TAB_GRAPH_COUNT]; // 0-9 (6 = tabCurrent)
 
         public MainForm()
         {
@@ -111,6 +112,14 @@ namespace NodeMonitor
             tabUnitScan = new TabUnitScan(this, option);
             tabRemote = new TabRemoteControl(this, option, appPath);
 
+            for (int i = 0; i < CONFIG.TAB_GRAPH_COUNT; i++)
+            {
+                if (i != CONFIG.TAB_CURRENT)
+                {
+                    tabGraph[i] = new TabGraphPage(this, i, option);
+                    addPage(i, config.TAB_PAGE_NAME_ARRAY[i], tabGraph[i]);
+                }
+            }
             addPage(CONFIG.TAB_CURRENT, CONFIG.TAB_NAME_CURRENT, tabCurrent);
             addPage(CONFIG.TAB_PICKUP, CONFIG.TAB_NAME_PICKUP, tabPickup);
             addPage(CONFIG.TAB_COMPOWAY, CONFIG.TAB_NAME_COMPOWAY, tabCompoway);
@@ -261,6 +270,7 @@ namespace NodeMonitor
             tabAo.refreshIdLabel();
             tabCurrent.refreshIdLabel();
             tabRemote.refreshIdLabel();
+            foreach (TabGraphPage g in tabGraph) if (g != null) g.refreshIdLabel();
         }
         #endregion
 
@@ -339,6 +349,7 @@ namespace NodeMonitor
             tabAo.setFileName(recordFileName);
             tabDio.setFileName(recordFileName);
             tabCurrent.setFileName(recordFileName);
+            foreach (TabGraphPage g in tabGraph) if (g != null) g.setFileName(recordFileName);
         }
 
         private void setTabIcon()
@@ -350,6 +361,7 @@ namespace NodeMonitor
             tabAo.setTabIcon();
             tabDio.setTabIcon();
             tabCurrent.setTabIcon();
+            foreach (TabGraphPage g in tabGraph) if (g != null) g.setTabIcon();
         }
 
         public void setTabImage(string tabText, int imageIndex)
@@ -375,7 +387,17 @@ namespace NodeMonitor
                 secCount++;
                 statusLabelTime.Text = secCount.ToString() + " sec";
                 tabCompoway.timerCounting();
+                // リクエスト周期 (CO2 / 電力)
+                if (isRequestTime(option.requestIntervalCo2)) tabGraph[CONFIG.TAB_CO2].sendRequestCo2Function();
+                if (isRequestTime(option.requestIntervalPower)) tabGraph[CONFIG.TAB_POWER].sendRequestPowerFunction();
+                if (isRequestTime(option.requestIntervalPower2)) tabGraph[CONFIG.TAB_POWER_2].sendRequestPowerFunction();
             }
+        }
+
+        private bool isRequestTime(string interval)
+        {
+            int i = Array.IndexOf(new string[] { CONFIG.INTERVAL_3SEC, CONFIG.INTERVAL_10SEC, CONFIG.INTERVAL_1MIN, CONFIG.INTERVAL_5MIN, CONFIG.INTERVAL_10MIN }, interval);
+            return i >= 0 && secCount % new int[] { 3, 10, 60, 300, 600 }[i] == 0;
         }
 
         public void graphClear()
@@ -398,6 +420,7 @@ namespace NodeMonitor
             tabCurrent.graphRemoveAll();
             tabCurrent.graph2RemoveAll();
             tabCurrent.valueClearAll();
+            foreach (TabGraphPage g in tabGraph) if (g != null) { g.graphRemoveAll(); g.graph2RemoveAll(); g.valueClearAll(); }
         }
         #endregion
 
@@ -479,6 +502,7 @@ namespace NodeMonitor
             tabMessage.setConnectString(str);
             tabUnitScan.setConnectString(str);
             tabRemote.setConnectString(str);
+            foreach (TabGraphPage g in tabGraph) if (g != null) g.setConnectString(str);
         }
 
         private void send(string line)
@@ -609,6 +633,47 @@ namespace NodeMonitor
                     case CONFIG.SENS_IR:
                         tabRemote.receiveFunction(line, sensName, key, thisTime);
                         break;
+                    case CONFIG.SENS_TEMP_HU_ILLUM:
+                        tabGraph[CONFIG.TAB_ILLUM].receiveFunction(line, sensName, key, thisTime);
+                        goto case CONFIG.SENS_TEMP_HU;
+                    case CONFIG.SENS_TEMP_HU:
+                        tabGraph[CONFIG.TAB_HU].receiveFunction(line, sensName, key, thisTime);
+                        goto case CONFIG.SENS_TEMP;
+                    case CONFIG.SENS_TEMP:
+                    case CONFIG.SENS_TEMP_FAST:
+                        tabGraph[CONFIG.TAB_TEMP].receiveFunction(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_ILLUM:
+                        tabGraph[CONFIG.TAB_ILLUM].receiveFunction(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_CO2:
+                    case CONFIG.SENS_CO2_BATT:
+                        tabGraph[CONFIG.TAB_CO2].receiveFunction(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_HUMAN:
+                    case CONFIG.SENS_HUMAN_EVENTTYPE:
+                        tabGraph[CONFIG.TAB_HUMAN].receiveFunction(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_WIND:
+                        tabGraph[CONFIG.TAB_WIND].receiveFunction(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_PWR:
+                        tabGraph[CONFIG.TAB_POWER].receiveFunctionPower(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_PWR_2:
+                        tabGraph[CONFIG.TAB_POWER_2].receiveFunctionPower(line, sensName, key, thisTime);
+                        break;
+                    case CONFIG.SENS_PULSE:
+                        if (payload.Substring(4, 2) == "03" || payload.Substring(4, 2) == "04")
+                            tabGraph[CONFIG.TAB_PULSE].receiveFunctionPulseDIO(line, sensName, key, thisTime);
+                        else
+                            tabGraph[CONFIG.TAB_PULSE].receiveFunctionPulse(line, sensName, key, thisTime);
+                        break;
+                }
+                // 送信間隔 (F1) と CO2高度の応答は設定ダイアログへ
+                if (payload.Substring(4, 2) == CONFIG.CODE_INTERVAL || (code == CONFIG.SENS_CO2 && payload.Substring(4, 2) == CONFIG.CO2_HEIGHT))
+                {
+                    foreach (int t in new int[] { CONFIG.TAB_CO2, CONFIG.TAB_POWER, CONFIG.TAB_POWER_2, CONFIG.TAB_WIND }) tabGraph[t].receiveFunctionOption(line);
                 }
             }
             catch

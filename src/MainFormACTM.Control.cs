@@ -1174,6 +1174,98 @@ namespace NodeMonitor
         }
 
 
+        #region Sensor
+
+        /// <summary>
+        /// Handles the temperature, humidity, illuminance, CO2, human and wind tabs (types 0, 1,
+        /// 2, 3, 7 and 8), one channel per node id. The value is the field at
+        /// VAL_START_INDEX/VAL_LENGTH[type] of the payload; temperature and humidity are tenths,
+        /// temperature negative when payload[11] is "1". FE and DF only register the node; F1
+        /// (interval reply), CO2 kinds other than CO2_VAL and the error value show nothing.
+        /// </summary>
+        public void receiveFunction(string str, string sensName, int key, DateTime thisTime) {
+            double val;
+            int int3;
+
+            string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
+
+            string sensCode = recvStr.Substring(2, 2);
+            string cmdCode = recvStr.Substring(4, 2);
+            string bld = recvStr.Substring(6, 2);
+            string valStr = recvStr.Substring(owner.config.VAL_START_INDEX[type], owner.config.VAL_LENGTH[type]);
+            // VAL_ERROR stops at index 7 (its index 6 is the wind error).
+            string errStr = (type == 8) ? CONFIG.WIND_ERROR : owner.config.VAL_ERROR[type];
+
+            if (!dict.ContainsKey(key)) {
+                NodeClass record = new NodeClass(key, sensName);
+                record.setSensCode(sensCode);
+                record.setEventType(sensCode.Equals(CONFIG.SENS_HUMAN_EVENTTYPE));
+                dict.Add(key, record);
+
+                string val2 = key.ToString() + ":" + sensName;
+                if (owner.dictIdLabel.ContainsKey(key)) {
+                    val2 = key.ToString() + " " + owner.dictIdLabel[key];
+                }
+                for (int j = 0; j < 10; j++) {
+                    ComboChItemAdd(j, val2);
+                }
+                dictIdList.Add(key, val2);
+            }
+
+            if (cmdCode.Equals("FE") || cmdCode.Equals("DF") || cmdCode.Equals(CONFIG.CODE_INTERVAL) || (type == 3 && !cmdCode.Equals(CONFIG.CO2_VAL))
+                || valStr.Equals(errStr) || !double.TryParse(valStr, out val)) {
+                return;
+            }
+
+            if (owner.isRunning) {
+                if (type == 0 || type == 1) {
+                    val /= 10;
+                    if (type == 0 && recvStr.Substring(11, 1).Equals("1")) {
+                        val *= -1;
+                    }
+                }
+                // 人感: row 0 is the detection type, the count goes in row 1.
+                int row = (type == 7) ? 1 : 0;
+                bool isFirst = true;
+
+                for (int j = 0; j < 10; j++) {
+                    string chName = ComboChText(j);
+                    if (chName.IndexOf(" ") >= 0) {
+                        chName = chName.Substring(0, chName.IndexOf(" "));
+                    } else if (chName.IndexOf(":") >= 0) {
+                        chName = chName.Substring(0, chName.IndexOf(":"));
+                    }
+
+                    if (checkCh[j].Checked && chName.Equals(key.ToString())) {
+                        if (isFirst) {
+                            dict[key].addPoint(owner.secCount, val, thisTime);
+                            if (int.TryParse(bld, out int3)) {
+                                dict[key].setBld(int3);
+                            }
+                            isFirst = false;
+                        }
+
+                        TextChItemText(j, row, val.ToString());
+
+                        Thread th = new Thread(flush);
+                        th.Start(new chAndPos(j, row));
+
+                        if (owner.isRecording) {
+                            recordData(thisTime, key.ToString(), val.ToString());
+                        }
+                    }
+                }
+
+                changeThreshold();
+                changeAxisX(graphView);
+                changeAxisY();
+                ThisRefresh();
+            }
+        }
+
+        #endregion
+
+
         /// <summary>
         /// Option replies are forwarded to each setting dialog that is currently open. A closed
         /// dialog, whose field is null, is skipped. Both dialogs receive every reply.

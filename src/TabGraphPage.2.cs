@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace NodeMonitor
 {

@@ -10,8 +10,6 @@ namespace NodeMonitor
 {
     public partial class TabGraphPage : UserControl
     {
-        private ZedGraph.ZedGraphControl graphView;
-        private ToolStripLabel toolStripLabelStatus;
 
         /// <summary>
         /// Channel index (0 to 9) and item row (0 to 7) of one value cell, packed into one object
@@ -984,6 +982,7 @@ namespace NodeMonitor
                             this.co2HeightOptionView.setLocation(this.owner.Location.X + this.textIdCh[i].Location.X + 5, this.owner.Location.Y + this.textIdCh[i].Location.Y + 122);
                             this.co2HeightOptionView.ShowDialog(this);
                             this.co2HeightOptionView.Dispose();
+                            this.co2HeightOptionView = null;
                         }
                         else if (this.dict[id].getSensCode().Equals("15"))
                         {
@@ -995,8 +994,8 @@ namespace NodeMonitor
         }
         private void contextItemInterval_MouseDown(object sender, MouseEventArgs e)
         {
-            // The code passed to the dialog depends on the tab, but the dialog opens only for
-            // nodes whose own sensor code is "20". Nodes with code "15" get a message instead.
+            // The code passed to the dialog depends on the tab; the dialog opens only for nodes
+            // whose own sensor code is that code. Nodes with code "15" get a message instead.
             string sensorCode = "20";
             if (this.type == 8)
             {
@@ -1019,13 +1018,14 @@ namespace NodeMonitor
                     int id;
                     if (Int32.TryParse(comboChId, out id))
                     {
-                        if (this.dict[id].getSensCode().Equals("20"))
+                        if (this.dict[id].getSensCode().Equals(sensorCode))
                         {
                             this.intervalOptionView = new IntervalOptionForm(owner, sensorCode);
                             this.intervalOptionView.setID(comboChId);
                             this.intervalOptionView.setLocation(this.owner.Location.X + this.textIdCh[i].Location.X + 5, this.owner.Location.Y + this.textIdCh[i].Location.Y + 122);
                             this.intervalOptionView.ShowDialog(this);
                             this.intervalOptionView.Dispose();
+                            this.intervalOptionView = null;
                         }
                         else if (this.dict[id].getSensCode().Equals("15"))
                         {
@@ -1056,6 +1056,7 @@ namespace NodeMonitor
                         this.intervalOptionView.setLocation(this.owner.Location.X + this.textIdCh[i].Location.X + 5, this.owner.Location.Y + this.textIdCh[i].Location.Y + 122);
                         this.intervalOptionView.ShowDialog(this);
                         this.intervalOptionView.Dispose();
+                        this.intervalOptionView = null;
                     }
                 }
             }
@@ -1071,6 +1072,7 @@ namespace NodeMonitor
                         this.intervalOptionView.setLocation(this.owner.Location.X + this.textIdCh[i].Location.X + 5, this.owner.Location.Y + this.textIdCh[i].Location.Y + 122);
                         this.intervalOptionView.ShowDialog(this);
                         this.intervalOptionView.Dispose();
+                        this.intervalOptionView = null;
                     }
                 }
             }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace NodeMonitor
 {
@@ -659,7 +660,7 @@ namespace NodeMonitor
         }
 
         /// <summary>
-        /// 高度設定送信
+        /// CO2読出し送信
         /// </summary>
         public void sendRequestCo2Function()
         {
@@ -873,7 +874,6 @@ namespace NodeMonitor
         private string convertPowerCode(string code)
         {
             // Maps a reported sensor code back to a value. Unlisted codes are returned unchanged.
-            // Note that both "00" and "08" map to "00".
             if (code.Equals("08"))
             {
                 return "00"; // 電圧（1ch）
@@ -884,7 +884,7 @@ namespace NodeMonitor
             }
             else if (code.Equals("00"))
             {
-                return code; // そのまま返す
+                return "02"; // 電流（1ch）
             }
             else if (code.Equals("01"))
             {
