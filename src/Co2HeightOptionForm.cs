@@ -40,12 +40,6 @@ namespace NodeMonitor
             base.Close();
         }
 
-        private void Co2IntervalOptionForm_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            e.Cancel = true;
-            base.Hide();
-        }
-
         private void Co2IntervalOptionForm_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
@@ -143,7 +137,6 @@ namespace NodeMonitor
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.Manual;
             this.Text = CONFIG.CO2HEIGHT_OPTION_TITLE;
-            base.FormClosing += new FormClosingEventHandler(this.Co2IntervalOptionForm_FormClosing);
             base.Shown += new EventHandler(this.Co2HeightOptionForm_Shown);
             base.MouseDown += new MouseEventHandler(this.Co2IntervalOptionForm_MouseDown);
             base.MouseMove += new MouseEventHandler(this.Co2IntervalOptionForm_MouseMove);

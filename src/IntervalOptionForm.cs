@@ -89,10 +89,14 @@ namespace NodeMonitor
 
         private void Co2IntervalOptionForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is cancelled and the form is only hidden. The instance and its ID survive,
-            // so it can be shown again and keep receiving replies.
-            e.Cancel = true;
-            base.Hide();
+            // Shown without ShowDialog, closing is cancelled and the form is only hidden, so the
+            // instance and its ID survive. The tabs show it modally and dispose it: there it closes,
+            // since a cancelled modal close leaves the owner window disabled under Mono.
+            if (!base.Modal)
+            {
+                e.Cancel = true;
+                base.Hide();
+            }
         }
 
         private void Co2IntervalOptionForm_MouseDown(object sender, MouseEventArgs e)

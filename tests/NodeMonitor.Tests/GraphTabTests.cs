@@ -107,6 +107,7 @@ namespace NodeMonitor.Tests
         /// <summary>Opens a channel dialog from the channel menu; inDialog runs while it is shown, then it closes.</summary>
         static void OpenChannelDialog(TabGraphPage page, string menu, string handler, string field, Action<Form> inDialog)
         {
+            page.FindForm().Show();
             Timer timer = new Timer { Interval = 300 };
             timer.Tick += delegate
             {
@@ -119,6 +120,7 @@ namespace NodeMonitor.Tests
             typeof(TabGraphPage).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(page, new object[] { item, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
             Assert.Null(TestUtil.Field<Form>(page, field));
+            Assert.True(page.FindForm().Enabled);  // the modal close gives the window back
         }
 
         [Fact]
