@@ -31,6 +31,7 @@ class Node:
         self.idx = 0
         self.interval = "1"                     # F1 interval code (1=1min, 2=5min, 3=10min, A=10sec)
         self.aircon = None                      # 0D: last air-conditioner state sent to it
+        self.height = 0                         # 20: CO2 altitude (metres)
 
 
 class BaseUnit:
@@ -106,6 +107,10 @@ class BaseUnit:
                 pos = 20 if cmd[19] == "1" else 16
                 node.payload = node.payload[:pos] + cmd[20:24] + node.payload[pos + 4:]
             return [self.frame(node, node.payload[:2] + "03" + node.payload[4:])]
+        if node.code == "20" and kind == "01":  # CO2 altitude: 01 read, 02 write (cmd[20:24] = metres)
+            if cmd[4:6] == "02":
+                node.height = int(cmd[20:24], 16)
+            return [self.frame(node, cmd[0:6] + "0" * 14 + "%04X" % node.height)]
         if node.code == "20" and kind == "00":  # CO2 read
             return [self.frame(node, node.payload[:2] + "00" + node.payload[4:])]
         if node.code in ("21", "28") and kind == "F2":  # connected channels
