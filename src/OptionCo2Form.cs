@@ -1,89 +1,13 @@
 namespace NodeMonitor
 {
-    using System;
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Windows.Forms;
-
     /// <summary>
     /// CO2 tab "リクエスト周期設定...": picks how often the CO2 read command is sent while
     /// monitoring (option.requestIntervalCo2, "なし" = never). Built once by the tab and reused.
     /// </summary>
-    public class OptionCo2Form : Form
+    public class OptionCo2Form : OptionPowerForm
     {
-        private IContainer components = null;
-        private Label label1;
-        private ComboBox comboInterval;
-        private Button btnOk;
-        private Button btnCancel;
-        private OptionClass option;
-
-        public OptionCo2Form(OptionClass op)
+        public OptionCo2Form(OptionClass op) : base(op, CONFIG.TAB_CO2)
         {
-            this.option = op;
-            this.InitializeComponent();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.label1 = new Label();
-            this.comboInterval = new ComboBox();
-            this.btnOk = new Button();
-            this.btnCancel = new Button();
-            base.SuspendLayout();
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(12, 15);
-            this.label1.Text = "CO2読出し周期";
-            this.comboInterval.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboInterval.Items.AddRange(new object[] { CONFIG.INTERVAL_3SEC, CONFIG.INTERVAL_10SEC, CONFIG.INTERVAL_1MIN, CONFIG.INTERVAL_5MIN, CONFIG.INTERVAL_10MIN, CONFIG.INTERVAL_NONE });
-            this.comboInterval.Location = new Point(110, 12);
-            this.comboInterval.Name = "comboInterval";
-            this.comboInterval.Size = new Size(100, 20);
-            this.btnOk.Location = new Point(54, 48);
-            this.btnOk.Size = new Size(75, 23);
-            this.btnOk.Text = "OK";
-            this.btnOk.Click += new EventHandler(this.btnOk_Click);
-            this.btnCancel.DialogResult = DialogResult.Cancel;
-            this.btnCancel.Location = new Point(135, 48);
-            this.btnCancel.Size = new Size(75, 23);
-            this.btnCancel.Text = "キャンセル";
-            base.AcceptButton = this.btnOk;
-            base.CancelButton = this.btnCancel;
-            base.ClientSize = new Size(224, 84);
-            base.Controls.Add(this.label1);
-            base.Controls.Add(this.comboInterval);
-            base.Controls.Add(this.btnOk);
-            base.Controls.Add(this.btnCancel);
-            base.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.ShowIcon = false;
-            base.ShowInTaskbar = false;
-            base.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "リクエスト周期設定";
-            base.Shown += new EventHandler(this.OptionCo2Form_Shown);
-            base.ResumeLayout(false);
-            base.PerformLayout();
-        }
-
-        private void OptionCo2Form_Shown(object sender, EventArgs e)
-        {
-            this.comboInterval.SelectedIndex = this.comboInterval.Items.IndexOf(this.option.requestIntervalCo2);
-        }
-
-        private void btnOk_Click(object sender, EventArgs e)
-        {
-            this.option.requestIntervalCo2 = this.comboInterval.Text;
-            base.DialogResult = DialogResult.OK;
         }
     }
 }

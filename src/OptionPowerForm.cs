@@ -6,9 +6,10 @@ namespace NodeMonitor
     using System.Windows.Forms;
 
     /// <summary>
-    /// Power tab "リクエスト周期設定...": picks how often the power items are requested while
-    /// monitoring (option.requestIntervalPower for type 4, requestIntervalPower2 for type 5;
-    /// "なし" = never). Built once by the tab and reused.
+    /// Power and CO2 tabs' "リクエスト周期設定...": picks how often the power items (type 4:
+    /// option.requestIntervalPower, type 5: requestIntervalPower2) or the CO2 value (type 3:
+    /// requestIntervalCo2) are requested while monitoring ("なし" = never). Built once by the tab
+    /// and reused.
     /// </summary>
     public class OptionPowerForm : Form
     {
@@ -45,7 +46,7 @@ namespace NodeMonitor
             base.SuspendLayout();
             this.label1.AutoSize = true;
             this.label1.Location = new Point(12, 15);
-            this.label1.Text = "電力読出し周期";
+            this.label1.Text = (this.type == CONFIG.TAB_CO2) ? "CO2読出し周期" : "電力読出し周期";
             this.comboInterval.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboInterval.Items.AddRange(new object[] { CONFIG.INTERVAL_3SEC, CONFIG.INTERVAL_10SEC, CONFIG.INTERVAL_1MIN, CONFIG.INTERVAL_5MIN, CONFIG.INTERVAL_10MIN, CONFIG.INTERVAL_NONE });
             this.comboInterval.Location = new Point(110, 12);
@@ -80,12 +81,25 @@ namespace NodeMonitor
 
         private void OptionPowerForm_Shown(object sender, EventArgs e)
         {
-            this.comboInterval.SelectedIndex = this.comboInterval.Items.IndexOf((this.type == 5) ? this.option.requestIntervalPower2 : this.option.requestIntervalPower);
+            string interval = this.option.requestIntervalPower;
+            if (this.type == CONFIG.TAB_CO2)
+            {
+                interval = this.option.requestIntervalCo2;
+            }
+            else if (this.type == CONFIG.TAB_POWER_2)
+            {
+                interval = this.option.requestIntervalPower2;
+            }
+            this.comboInterval.SelectedIndex = this.comboInterval.Items.IndexOf(interval);
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            if (this.type == 5)
+            if (this.type == CONFIG.TAB_CO2)
+            {
+                this.option.requestIntervalCo2 = this.comboInterval.Text;
+            }
+            else if (this.type == CONFIG.TAB_POWER_2)
             {
                 this.option.requestIntervalPower2 = this.comboInterval.Text;
             }

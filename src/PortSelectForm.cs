@@ -7,33 +7,39 @@ namespace NodeMonitor
 {
     /// <summary>
     /// The base-unit connection dialog: serial (COM port, baud rate, data bits, parity, stop bits)
-    /// or TCP (IP address, port). OK writes the choice back into the option.
+    /// or TCP (IP address, port). OK writes the choice back into the option. The Modbus tab's
+    /// dialog (PortSelectModbusForm) shares its layout.
     /// </summary>
     public class PortSelectForm : Form
     {
-        private OptionClass option;
-        private RadioButton radioSerial = new RadioButton();
-        private RadioButton radioTcp = new RadioButton();
-        private ComboBox comboPort = new ComboBox();
-        private ComboBox comboBaudRate = new ComboBox();
-        private ComboBox comboDataBits = new ComboBox();
-        private ComboBox comboParity = new ComboBox();
-        private ComboBox comboStopBits = new ComboBox();
-        private TextBox textIpAddr = new TextBox();
-        private TextBox textPortNum = new TextBox();
+        protected OptionClass option;
+        protected RadioButton radioSerial = new RadioButton();
+        protected RadioButton radioTcp = new RadioButton();
+        protected ComboBox comboPort = new ComboBox();
+        protected ComboBox comboBaudRate = new ComboBox();
+        protected ComboBox comboDataBits = new ComboBox();
+        protected ComboBox comboParity = new ComboBox();
+        protected ComboBox comboStopBits = new ComboBox();
+        protected TextBox textIpAddr = new TextBox();
+        protected TextBox textPortNum = new TextBox();
 
         public PortSelectForm(MainForm owner, OptionClass op)
+            : this(op, CONFIG.PORT_SELECT_TITLE, "シリアル", "TCP")
+        {
+        }
+
+        protected PortSelectForm(OptionClass op, string title, string serialText, string tcpText)
         {
             option = op;
-            this.Text = CONFIG.PORT_SELECT_TITLE;
+            this.Text = title;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.ClientSize = new Size(330, 300);
 
-            radioSerial.Text = "シリアル";
-            radioTcp.Text = "TCP";
+            radioSerial.Text = serialText;
+            radioTcp.Text = tcpText;
             comboBaudRate.Items.AddRange(new object[] { "9600", "19200", "38400", "57600", "115200" });
             comboDataBits.Items.AddRange(new object[] { "7", "8" });
             comboParity.Items.AddRange(new object[] { "None", "Even", "Odd" });
@@ -86,8 +92,8 @@ namespace NodeMonitor
             y += 28;
         }
 
-        /// <summary>Loads the controls from the option before the dialog is shown.</summary>
-        public void setControl()
+        /// <summary>Lists the serial ports present.</summary>
+        protected void setPortNames()
         {
             comboPort.Items.Clear();
             try
@@ -97,6 +103,12 @@ namespace NodeMonitor
             catch
             {
             }
+        }
+
+        /// <summary>Loads the controls from the option before the dialog is shown.</summary>
+        public void setControl()
+        {
+            setPortNames();
             radioSerial.Checked = option.isSerial;
             radioTcp.Checked = !option.isSerial;
             comboPort.Text = option.comPortName;
@@ -108,7 +120,7 @@ namespace NodeMonitor
             textPortNum.Text = option.tcpPortNum;
         }
 
-        private void btnOk_Click(object sender, EventArgs e)
+        protected virtual void btnOk_Click(object sender, EventArgs e)
         {
             option.isSerial = radioSerial.Checked;
             option.isTCP = radioTcp.Checked;
