@@ -39,36 +39,7 @@ namespace NodeMonitor
 
             try
             {
-                this.rs232c.PortName = portName;
-                this.rs232c.BaudRate = int.Parse(baudRate);
-                this.rs232c.DataBits = int.Parse(dataBits);
-
-                // パリティ設定 ***
-                if (indexParity == 0)               //None
-                {
-                    this.rs232c.Parity = Parity.None;
-                }
-                else if (indexParity == 1)          //Even
-                {
-                    this.rs232c.Parity = Parity.Even;
-                }
-                else                                //Odd
-                {
-                    this.rs232c.Parity = Parity.Odd;
-                }
-
-                // ストップビット設定 ***
-                if (indexStopBits == 0)             //1bit
-                {
-                    this.rs232c.StopBits = StopBits.One;
-                }
-                else                                //2bit
-                {
-                    this.rs232c.StopBits = StopBits.Two;
-                }
-
-                this.rs232c.ReadTimeout = 500;
-                this.rs232c.WriteTimeout = 500;
+                setPort(this.rs232c, portName, baudRate, dataBits, indexParity, indexStopBits);
                 this.rs232c.ReceivedBytesThreshold = 1; //バイナリデータ取得可能に
 
                 this.rs232c.Open();
@@ -78,6 +49,44 @@ namespace NodeMonitor
                 return 0;
             }
             catch { return 1; }
+        }
+
+        /// <summary>
+        /// Sets a port's name, speed, data bits, parity (0 None, 1 Even, else Odd), stop bits
+        /// (0 one, else two) and 500 ms timeouts; the Modbus RTU link uses it too.
+        /// </summary>
+        public static void setPort(SerialPort port, string portName, string baudRate, string dataBits, int indexParity, int indexStopBits)
+        {
+            port.PortName = portName;
+            port.BaudRate = int.Parse(baudRate);
+            port.DataBits = int.Parse(dataBits);
+
+            // パリティ設定 ***
+            if (indexParity == 0)               //None
+            {
+                port.Parity = Parity.None;
+            }
+            else if (indexParity == 1)          //Even
+            {
+                port.Parity = Parity.Even;
+            }
+            else                                //Odd
+            {
+                port.Parity = Parity.Odd;
+            }
+
+            // ストップビット設定 ***
+            if (indexStopBits == 0)             //1bit
+            {
+                port.StopBits = StopBits.One;
+            }
+            else                                //2bit
+            {
+                port.StopBits = StopBits.Two;
+            }
+
+            port.ReadTimeout = 500;
+            port.WriteTimeout = 500;
         }
 
         public void close()

@@ -25,36 +25,7 @@ namespace NodeMonitor
 
             try
             {
-                this.rs232c.PortName = portName;
-                this.rs232c.BaudRate = int.Parse(baudRate);
-                this.rs232c.DataBits = int.Parse(dataBits);
-
-                // パリティ設定 ***
-                if (indexParity == 0)               //None
-                {
-                    this.rs232c.Parity = Parity.None;
-                }
-                else if (indexParity == 1)          //Even
-                {
-                    this.rs232c.Parity = Parity.Even;
-                }
-                else                                //Odd
-                {
-                    this.rs232c.Parity = Parity.Odd;
-                }
-
-                // ストップビット設定 ***
-                if (indexStopBits == 0)             //1bit
-                {
-                    this.rs232c.StopBits = StopBits.One;
-                }
-                else                                //2bit
-                {
-                    this.rs232c.StopBits = StopBits.Two;
-                }
-
-                this.rs232c.ReadTimeout = 500;
-                this.rs232c.WriteTimeout = 500;
+                SerialClass.setPort(this.rs232c, portName, baudRate, dataBits, indexParity, indexStopBits);
                 this.rs232c.Handshake = Handshake.None;     //ハードウェアによるハンドシェークを使用しない
 
                 this.rs232c.Open();
