@@ -1176,6 +1176,9 @@ namespace NodeMonitor
 
         #region Sensor
 
+        /// <summary>Last coil value sent in demo mode (null before the first value).</summary>
+        private string demoCoil = null;
+
         /// <summary>
         /// Handles the temperature, humidity, illuminance, CO2, human and wind tabs (types 0, 1,
         /// 2, 3, 7 and 8), one channel per node id. The value is the field at
@@ -1228,6 +1231,21 @@ namespace NodeMonitor
                 int row = (type == 7) ? 1 : 0;
                 bool isFirst = true;
 
+                // 人感/風速: MAX and MIN follow the value, each VAL_LENGTH[type] characters wide;
+                // the error value leaves its field empty.
+                string data = val.ToString();
+                string[] maxMin = { "", "" };
+                if (type == 7 || type == 8) {
+                    for (int k = 0; k < 2; k++) {
+                        string s = recvStr.Substring(owner.config.VAL_START_INDEX[type] + owner.config.VAL_LENGTH[type] * (k + 1), owner.config.VAL_LENGTH[type]);
+                        double d;
+                        if (!s.Equals(errStr) && double.TryParse(s, out d)) {
+                            maxMin[k] = d.ToString();
+                        }
+                    }
+                    data += "," + maxMin[0] + "," + maxMin[1];
+                }
+
                 for (int j = 0; j < 10; j++) {
                     string chName = ComboChText(j);
                     if (chName.IndexOf(" ") >= 0) {
@@ -1247,11 +1265,29 @@ namespace NodeMonitor
 
                         TextChItemText(j, row, val.ToString());
 
-                        Thread th = new Thread(flush);
-                        th.Start(new chAndPos(j, row));
+                        if (type == 7 || type == 8) {
+                            TextChItemText(j, row + 1, maxMin[0]);
+                            TextChItemText(j, row + 2, maxMin[1]);
+                            Thread th = (type == 7) ? new Thread(flush4) : new Thread(flush3);
+                            th.Start(j);
+                        } else {
+                            Thread th = new Thread(flush);
+                            th.Start(new chAndPos(j, row));
+                        }
 
                         if (owner.isRecording) {
-                            recordData(thisTime, key.ToString(), val.ToString());
+                            recordData(thisTime, key.ToString(), data);
+                        }
+
+                        // Demo mode: channel 1's illuminance switches coil 0 of the Modbus slave
+                        // on below the threshold and off at or above it, once per crossing.
+                        if (type == 2 && j == 0 && option.demoMode) {
+                            string coil = (val < option.dDemoThreshold) ? "FF00" : "0000";
+                            if (!coil.Equals(demoCoil)) {
+                                demoCoil = coil;
+                                owner.tabModbus.demoSendModbus(owner.tabModbus.createDemoCmd(
+                                    int.Parse(option.demoModbusAddr).ToString("X2") + "05" + "0000" + coil));
+                            }
                         }
                     }
                 }

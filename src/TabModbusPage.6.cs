@@ -88,6 +88,18 @@ namespace NodeMonitor
 			listCmdQueue.Add(sCmd);
 		}
 
+		/// <summary>
+		/// Frames a request body (unit id, code, data) as createCmd does: the MBAP header in TCP,
+		/// the CRC appended in RTU.
+		/// </summary>
+		public string createDemoCmd(string sData)
+		{
+			if (option.isModbusRTU) {
+				return sData + createCrc(sData);
+			}
+			return tIdModbusTCP.ToString("X4") + "000000" + (sData.Length / 2).ToString("X2") + sData;
+		}
+
 		void menuItemLoadProgram_Click(object sender, EventArgs e)
 		{
 			/* プログラムファイルを開く */

@@ -77,6 +77,45 @@ namespace NodeMonitor.Tests
             }
         }
 
+        [Fact]
+        public void HumanAndWindFramesFillTheMaxMinRowsAndTheirRecordColumns()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "maxmin_test.csv");
+            File.Delete(path);
+            using (MainForm form = new MainForm())
+            {
+                form.startRecording(path);
+                TabGraphPage human = Show(form, CONFIG.TAB_HUMAN, 0x1B, "090000000000000125004000");
+                TabGraphPage wind = Show(form, CONFIG.TAB_WIND, 0x1C, "2400000000000035052FFF00");  // MIN is the error value
+                Assert.Equal(new[] { "1", "250", "40" }, new[] { Cell(human, 0, 1), Cell(human, 0, 2), Cell(human, 0, 3) });
+                Assert.Equal(new[] { "35", "52", "" }, new[] { Cell(wind, 0, 0), Cell(wind, 0, 1), Cell(wind, 0, 2) });
+            }
+            string[] lines = File.ReadAllLines(path, Encoding.GetEncoding(932));
+            File.Delete(path);
+            Assert.Contains(lines, l => l.EndsWith(",27,,,,,1,250,40"));        // 人感[ 回 ],検出幅MAX,検出幅MIN
+            Assert.Contains(lines, l => l.EndsWith(",28,,,,,,,,35,52,"));      // 平均風速,風速MAX,風速MIN
+        }
+
+        [Fact]
+        public void DemoModeSwitchesTheModbusCoilWhenChannelOnesIlluminanceCrossesTheThreshold()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.option.demoMode = true;
+                form.option.dDemoThreshold = 1000;
+                form.option.demoModbusAddr = "5";
+                form.option.isModbusRTU = true;
+                TestUtil.Field<Timer>(form.tabModbus, "timerCmdQueue").Stop();
+                form.tabModbus.connectedFunctionModbusRTU("COM1");
+                Show(form, CONFIG.TAB_ILLUM, 0x16, "020000000000000000000500");
+                form.receiveFunction(TestUtil.Frame(0x16, "020000000000000000000600", 3));
+                form.receiveFunction(TestUtil.Frame(0x16, "020000000000000000001500", 4));
+                form.receiveFunction(TestUtil.Frame(0x16, "020000000000000000001000", 5));
+                Assert.Equal(new[] { "05050000FF008DBE", "050500000000CC4E" },
+                    TestUtil.Field<System.Collections.Generic.List<string>>(form.tabModbus, "listCmdQueue"));
+            }
+        }
+
         /// <summary>Runs with a TCP listener as the base unit; body gets the form and a line reader.</summary>
         static void Linked(Action<MainForm, StreamReader, TcpClient> body)
         {
