@@ -102,8 +102,9 @@ namespace NodeMonitor
         private void btnOk_Click(object sender, EventArgs e)
         {
             double d;
-            // A threshold that is not a number keeps the dialog open.
-            if (double.TryParse(this.textThreshold.Text, out d))
+            int addr;
+            // A threshold or an address that is not a number keeps the dialog open.
+            if (double.TryParse(this.textThreshold.Text, out d) && int.TryParse(this.textModbusAddr.Text, out addr))
             {
                 this.option.dDemoThreshold = d;
                 this.option.demoModbusAddr = this.textModbusAddr.Text;

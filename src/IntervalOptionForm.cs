@@ -87,18 +87,6 @@ namespace NodeMonitor
             return this.comboInterval.SelectedIndex;
         }
 
-        private void Co2IntervalOptionForm_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Shown without ShowDialog, closing is cancelled and the form is only hidden, so the
-            // instance and its ID survive. The tabs show it modally and dispose it: there it closes,
-            // since a cancelled modal close leaves the owner window disabled under Mono.
-            if (!base.Modal)
-            {
-                e.Cancel = true;
-                base.Hide();
-            }
-        }
-
         private void Co2IntervalOptionForm_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
@@ -244,7 +232,6 @@ namespace NodeMonitor
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.Manual;
             this.Text = "Co2IntervalOptionForm";
-            base.FormClosing += new FormClosingEventHandler(this.Co2IntervalOptionForm_FormClosing);
             base.Shown += new EventHandler(this.IntervalOptionForm_Shown);
             base.MouseDown += new MouseEventHandler(this.Co2IntervalOptionForm_MouseDown);
             base.MouseMove += new MouseEventHandler(this.Co2IntervalOptionForm_MouseMove);

@@ -59,10 +59,8 @@ namespace NodeMonitor
 
         // 画面
         private TabControl tabControl;
-        private TabPage[] tabPages = new TabPage[23];
         private ToolStripMenuItem menuItemStart;
         private ToolStripMenuItem menuItemRecord;
-        private ToolStripMenuItem menuItemDisconnect;
         private ToolStripStatusLabel statusLabelConnect;
         private ToolStripStatusLabel statusLabelFileName;
         private ToolStripStatusLabel statusLabelTime;
@@ -97,7 +95,7 @@ namespace NodeMonitor
 
             serial = new SerialClass(this, option);
             tcp = new TcpClass(this);
-            portSelectView = new PortSelectForm(this, option);
+            portSelectView = new PortSelectForm(option);
 
             initializeControls();
 
@@ -123,30 +121,22 @@ namespace NodeMonitor
                 if (i != CONFIG.TAB_CURRENT)
                 {
                     tabGraph[i] = new TabGraphPage(this, i, option);
-                    addPage(i, config.TAB_PAGE_NAME_ARRAY[i], tabGraph[i]);
                 }
+                addPage(config.TAB_PAGE_NAME_ARRAY[i], (i == CONFIG.TAB_CURRENT) ? (Control)tabCurrent : tabGraph[i]);
             }
-            addPage(CONFIG.TAB_CURRENT, CONFIG.TAB_NAME_CURRENT, tabCurrent);
-            addPage(CONFIG.TAB_PICKUP, CONFIG.TAB_NAME_PICKUP, tabPickup);
-            addPage(CONFIG.TAB_COMPOWAY, CONFIG.TAB_NAME_COMPOWAY, tabCompoway);
-            addPage(CONFIG.TAB_MODBUS, CONFIG.TAB_NAME_MODBUS, tabModbus);
-            addPage(CONFIG.TAB_FLOWMETER, CONFIG.TAB_NAME_FLOWMETER, tabFlowmeter);
-            addPage(CONFIG.TAB_VIBRATION, CONFIG.TAB_NAME_VIBRATION, tabVibration);
-            addPage(CONFIG.TAB_AI, CONFIG.TAB_NAME_AI, tabAi);
-            addPage(CONFIG.TAB_AO, CONFIG.TAB_NAME_AO, tabAo);
-            addPage(CONFIG.TAB_DIO, CONFIG.TAB_NAME_DIO, tabDio);
-            addPage(CONFIG.TAB_ANALYZER, CONFIG.TAB_NAME_ANALYZER, tabAnalyzer);
-            addPage(CONFIG.TAB_RSSI, CONFIG.TAB_NAME_RSSI, tabRssi);
-            addPage(CONFIG.TAB_MESSAGE, CONFIG.TAB_NAME_MESSAGE, tabMessage);
-            addPage(CONFIG.TAB_UNITSCAN, CONFIG.TAB_NAME_UNITSCAN, tabUnitScan);
-            addPage(CONFIG.TAB_REMOTE, CONFIG.TAB_NAME_REMOTE, tabRemote);
-            foreach (TabPage page in tabPages)
-            {
-                if (page != null)
-                {
-                    tabControl.TabPages.Add(page);
-                }
-            }
+            addPage(CONFIG.TAB_NAME_PICKUP, tabPickup);
+            addPage(CONFIG.TAB_NAME_COMPOWAY, tabCompoway);
+            addPage(CONFIG.TAB_NAME_MODBUS, tabModbus);
+            addPage(CONFIG.TAB_NAME_FLOWMETER, tabFlowmeter);
+            addPage(CONFIG.TAB_NAME_VIBRATION, tabVibration);
+            addPage(CONFIG.TAB_NAME_AI, tabAi);
+            addPage(CONFIG.TAB_NAME_AO, tabAo);
+            addPage(CONFIG.TAB_NAME_DIO, tabDio);
+            addPage(CONFIG.TAB_NAME_ANALYZER, tabAnalyzer);
+            addPage(CONFIG.TAB_NAME_RSSI, tabRssi);
+            addPage(CONFIG.TAB_NAME_MESSAGE, tabMessage);
+            addPage(CONFIG.TAB_NAME_UNITSCAN, tabUnitScan);
+            addPage(CONFIG.TAB_NAME_REMOTE, tabRemote);
 
             loadLabel();
             setConnectString("未接続");
@@ -154,13 +144,13 @@ namespace NodeMonitor
             isWakeUp = true;
         }
 
-        private void addPage(int index, string name, Control page)
+        private void addPage(string name, Control page)
         {
             TabPage tabPage = new TabPage(name);
             tabPage.Name = name;
             page.Dock = DockStyle.Fill;
             tabPage.Controls.Add(page);
-            tabPages[index] = tabPage;
+            tabControl.TabPages.Add(tabPage);
         }
 
         private void initializeControls()
@@ -172,7 +162,7 @@ namespace NodeMonitor
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem menuFile = new ToolStripMenuItem("ファイル(&F)");
             ToolStripMenuItem menuItemConnect = new ToolStripMenuItem("通信設定...", null, menuItemConnect_Click);
-            menuItemDisconnect = new ToolStripMenuItem("切断", null, menuItemDisconnect_Click);
+            ToolStripMenuItem menuItemDisconnect = new ToolStripMenuItem("切断", null, menuItemDisconnect_Click);
             menuItemRecord = new ToolStripMenuItem("記録開始...", null, menuItemRecord_Click);
             ToolStripMenuItem menuItemExit = new ToolStripMenuItem("終了(&X)", null, delegate { Close(); });
             menuFile.DropDownItems.AddRange(new ToolStripItem[] { menuItemConnect, menuItemDisconnect, new ToolStripSeparator(), menuItemRecord, new ToolStripSeparator(), menuItemExit });
@@ -307,7 +297,6 @@ namespace NodeMonitor
                 tabAnalyzer.stopFunction();
                 menuItemStart.Text = "計測開始";
             }
-            setTabIcon();
         }
 
         private void menuItemRecord_Click(object sender, EventArgs e)
@@ -600,7 +589,7 @@ namespace NodeMonitor
             send(line);
         }
 
-        public static int crc16(byte[] data)
+        private static int crc16(byte[] data)
         {
             int crc = 0xFFFF;
             foreach (byte b in data)
@@ -735,13 +724,10 @@ namespace NodeMonitor
                         }
                         break;
                 }
-                // 送信間隔 (F1) と CO2高度の応答は設定ダイアログへ
-                if (payload.Substring(4, 2) == CONFIG.CODE_INTERVAL || (code == CONFIG.SENS_CO2 && payload.Substring(4, 2) == CONFIG.CO2_HEIGHT))
+                // 送信間隔 (F1) と CO2高度の応答は設定ダイアログへ (each dialog picks its own replies)
+                foreach (int t in new int[] { CONFIG.TAB_CO2, CONFIG.TAB_POWER, CONFIG.TAB_POWER_2, CONFIG.TAB_WIND })
                 {
-                    foreach (int t in new int[] { CONFIG.TAB_CO2, CONFIG.TAB_POWER, CONFIG.TAB_POWER_2, CONFIG.TAB_WIND })
-                    {
-                        tabGraph[t].receiveFunctionOption(line);
-                    }
+                    tabGraph[t].receiveFunctionOption(line);
                 }
             }
             catch

@@ -41,11 +41,6 @@ namespace NodeMonitor
             base.DialogResult = DialogResult.OK;
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            base.DialogResult = DialogResult.Cancel;
-        }
-
         private void checkArrowDelete_CheckedChanged(object sender, EventArgs e)
         {
             this.comboTime.Enabled = this.checkArrowDelete.Checked;
@@ -83,7 +78,7 @@ namespace NodeMonitor
             this.btnCancel.TabIndex = 1;
             this.btnCancel.Text = "キャンセル";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            this.btnCancel.DialogResult = DialogResult.Cancel;
             this.checkArrowDelete.AutoSize = true;
             this.checkArrowDelete.Location = new System.Drawing.Point(0x12, 0x12);
             this.checkArrowDelete.Name = "checkArrowDelete";

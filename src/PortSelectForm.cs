@@ -23,7 +23,7 @@ namespace NodeMonitor
         protected TextBox textIpAddr = new TextBox();
         protected TextBox textPortNum = new TextBox();
 
-        public PortSelectForm(MainForm owner, OptionClass op)
+        public PortSelectForm(OptionClass op)
             : this(op, CONFIG.PORT_SELECT_TITLE, "シリアル", "TCP")
         {
         }
@@ -96,13 +96,7 @@ namespace NodeMonitor
         protected void setPortNames()
         {
             comboPort.Items.Clear();
-            try
-            {
-                comboPort.Items.AddRange(SerialPort.GetPortNames());
-            }
-            catch
-            {
-            }
+            comboPort.Items.AddRange(SerialPort.GetPortNames());
         }
 
         /// <summary>Loads the controls from the option before the dialog is shown.</summary>
@@ -114,8 +108,8 @@ namespace NodeMonitor
             comboPort.Text = option.comPortName;
             comboBaudRate.Text = option.comBaudRate;
             comboDataBits.Text = option.comDataBits;
-            comboParity.SelectedIndex = Math.Max(0, Math.Min(2, option.indexComParity));
-            comboStopBits.SelectedIndex = Math.Max(0, Math.Min(1, option.indexComStopBits));
+            comboParity.SelectedIndex = option.indexComParity;
+            comboStopBits.SelectedIndex = option.indexComStopBits;
             textIpAddr.Text = option.ipAddr;
             textPortNum.Text = option.tcpPortNum;
         }
@@ -123,7 +117,6 @@ namespace NodeMonitor
         protected virtual void btnOk_Click(object sender, EventArgs e)
         {
             option.isSerial = radioSerial.Checked;
-            option.isTCP = radioTcp.Checked;
             option.comPortName = comboPort.Text;
             option.comBaudRate = comboBaudRate.Text;
             option.comDataBits = comboDataBits.Text;

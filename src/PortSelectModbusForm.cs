@@ -22,19 +22,14 @@ namespace NodeMonitor
             comboPort.Text = option.comPortNameModbusRTU;
             comboBaudRate.Text = option.comBaudRateModbusRTU;
             comboDataBits.Text = option.comDataBitsModbusRTU;
-            comboParity.SelectedIndex = Math.Max(0, Math.Min(2, option.indexComParityModbusRTU));
-            comboStopBits.SelectedIndex = Math.Max(0, Math.Min(1, option.indexComStopBitsModbusRTU));
+            comboParity.SelectedIndex = option.indexComParityModbusRTU;
+            comboStopBits.SelectedIndex = option.indexComStopBitsModbusRTU;
             textIpAddr.Text = option.ipAddrModbus;
             textPortNum.Text = option.tcpPortNumModbus;
         }
 
         protected override void btnOk_Click(object sender, EventArgs e)
         {
-            // The model and command lists were read for the protocol chosen at startup.
-            if (option.isModbusRTU != radioSerial.Checked)
-            {
-                MessageBox.Show(this, "モデル・コマンド一覧は次回起動時に切り替わります。", CONFIG.APP_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
             option.isModbusRTU = radioSerial.Checked;
             option.comPortNameModbusRTU = comboPort.Text;
             option.comBaudRateModbusRTU = comboBaudRate.Text;

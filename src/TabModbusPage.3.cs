@@ -528,9 +528,9 @@ namespace NodeMonitor
                 int code;
                 string ch_ID = ComboChText(ch);
                 //ID_label追加処理によってIDの後の文字列を削除
-                if (ch_ID.IndexOf(" ") >= 0)
+                if (ComboChTextIndexOf(" ", ch) >= 0)
                 {
-                    ch_ID = ch_ID.Substring(0, ch_ID.IndexOf(" "));
+                    ch_ID = ComboChTextSubstring(0, ComboChTextIndexOf(" ", ch), ch);
                 }
                 if (int.TryParse(ch_ID, out code))
                 {

@@ -790,7 +790,10 @@ namespace NodeMonitor {
             if (LogLinesLength() > 100) {
 	            int deleteIndex=GetLogText().IndexOf("\n");
 	            if (deleteIndex > 0) {
-	            	LogText(GetLogText().Remove(0, deleteIndex+1));
+	            	// Selecting the oldest line and replacing it with nothing; reassigning the whole
+	            	// Text takes most of a second under Mono.
+	            	LogSelect(0, deleteIndex+1);
+	            	LogText("");
 	                // Puts the caret at the end of the log so the newest line stays in view.
 	                LogSelect(LogTextLength() ,0);    
 	            }
@@ -874,8 +877,8 @@ namespace NodeMonitor {
                                 if (checkCh[i].Checked) {    // 設備がチェックされていたら
                                     string strId = ComboChText(i);
                                     //ID_label追加処理によってIDの後の文字列を削除
-                                    if (strId.IndexOf(" ") >= 0) {
-                                        strId = strId.Substring(0, strId.IndexOf(" "));
+                                    if (ComboChTextIndexOf(" ", i) >= 0) {
+                                        strId = ComboChTextSubstring(0, ComboChTextIndexOf(" ", i), i);
                                     }
                                     if (reId.ToString().Equals(strId) && 
                                         this.isMatchMsg(i, str, ComboModelChSeledtedIndex(i), out strValue, out strCode, out strResponseUnit)) {

@@ -788,7 +788,7 @@ namespace NodeMonitor {
                 this.BeginInvoke( d, o );
                 return;
             }
-            richTextLog.Text = str;
+            richTextLog.SelectedText = str;
         }
 
         private delegate int LogLinesLengthDelegate();
