@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -116,33 +114,6 @@ namespace NodeMonitor.Tests
             }
         }
 
-        /// <summary>Runs with a TCP listener as the base unit; body gets the form and a line reader.</summary>
-        static void Linked(Action<MainForm, StreamReader, TcpClient> body)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                using (MainForm form = new MainForm())
-                {
-                    form.option.isSerial = false;
-                    form.option.ipAddr = IPAddress.Loopback.ToString();
-                    form.option.tcpPortNum = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
-                    Assert.Equal(0, form.connect());
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    {
-                        client.ReceiveTimeout = 3000;
-                        body(form, new StreamReader(client.GetStream(), Encoding.ASCII), client);
-                    }
-                    form.disconnect();
-                }
-            }
-            finally
-            {
-                listener.Stop();
-            }
-        }
-
         /// <summary>Opens a channel dialog from the channel menu; inDialog runs while it is shown, then it closes.</summary>
         static void OpenChannelDialog(TabGraphPage page, string menu, string handler, string field, Action<Form> inDialog)
         {
@@ -165,18 +136,19 @@ namespace NodeMonitor.Tests
         [Fact]
         public void WindIntervalDialogWritesToTheNodeAndShowsItsReply()
         {
-            Linked((form, reader, client) =>
+            using (TestUtil.Link link = new TestUtil.Link())
             {
+                MainForm form = link.Form;
                 TabGraphPage page = form.tabGraph[CONFIG.TAB_WIND];
                 form.receiveFunction(TestUtil.Frame(0x1C, "240000000000003500000000"));
                 TestUtil.Field<ComboBox[]>(page, "comboCh")[0].SelectedIndex = 0;
                 string read = null, write = null, status = null, shown = null;
                 OpenChannelDialog(page, "contextItemInterval", "contextItemInterval_MouseDown", "intervalOptionView", dialog =>
                 {
-                    read = reader.ReadLine();
+                    read = link.Read();
                     TestUtil.Field<ComboBox>(dialog, "comboInterval").SelectedIndex = 2;
                     TestUtil.Field<Button>(dialog, "btnWrite").PerformClick();
-                    write = reader.ReadLine();
+                    write = link.Read();
                     TestUtil.Field<ComboBox>(dialog, "comboInterval").SelectedIndex = 0;
                     form.receiveFunction(TestUtil.Frame(0x1C, "24F102000000000000001102"));
                     status = TestUtil.Field<Label>(dialog, "labelStatus").Text;
@@ -186,39 +158,41 @@ namespace NodeMonitor.Tests
                 Assert.StartsWith("RID:0x1C,CMD:0x24F102000000000000001102,", write);
                 Assert.Equal("書込み完了", status);
                 Assert.Equal("5分", shown);
-            });
+            }
         }
 
         [Fact]
         public void Co2AltitudeDialogReadsAndWritesTheHeight()
         {
-            Linked((form, reader, client) =>
+            using (TestUtil.Link link = new TestUtil.Link())
             {
+                MainForm form = link.Form;
                 TabGraphPage page = form.tabGraph[CONFIG.TAB_CO2];
                 form.receiveFunction(TestUtil.Frame(0x18, "200000000000000000000450"));
                 TestUtil.Field<ComboBox[]>(page, "comboCh")[0].SelectedIndex = 0;
                 string read = null, shown = null, write = null;
                 OpenChannelDialog(page, "contextItemCo2Height", "contextItemCo2Height_MouseDown", "co2HeightOptionView", dialog =>
                 {
-                    read = reader.ReadLine();
+                    read = link.Read();
                     form.receiveFunction(TestUtil.Frame(0x18, "200101000000000000000384"));
                     TextBox height = TestUtil.Field<TextBox>(dialog, "textHeight");
                     shown = height.Text;
                     height.Text = "1000";
                     TestUtil.Field<Button>(dialog, "btnWrite").PerformClick();
-                    write = reader.ReadLine();
+                    write = link.Read();
                 });
                 Assert.StartsWith("RID:0x18,CMD:0x200101000000000000000000,", read);
                 Assert.Equal("900", shown);
                 Assert.StartsWith("RID:0x18,CMD:0x2001020000000000000003E8,", write);
-            });
+            }
         }
 
         [Fact]
         public void RequestIntervalsDriveTheCo2AndPowerRequests()
         {
-            Linked((form, reader, client) =>
+            using (TestUtil.Link link = new TestUtil.Link())
             {
+                MainForm form = link.Form;
                 Show(form, CONFIG.TAB_CO2, 0x18, "200000000000000000000450");
                 Show(form, CONFIG.TAB_POWER_2, 0x1A, "280800100000000000067890");
                 Show(form, CONFIG.TAB_POWER, 0x19, "210800100000000000123450");
@@ -232,13 +206,13 @@ namespace NodeMonitor.Tests
                     tick.Invoke(form, new object[] { null, EventArgs.Empty });
                 }
                 System.Threading.Thread.Sleep(200);
-                Assert.Equal(0, client.Available);
+                Assert.Equal(0, link.Client.Available);
                 tick.Invoke(form, new object[] { null, EventArgs.Empty });
-                Assert.StartsWith("RID:0x18,CMD:0x200001000000000000000000,", reader.ReadLine());
-                Assert.StartsWith("RID:0x1A,CMD:0x280800100100000000000000,", reader.ReadLine());
+                Assert.StartsWith("RID:0x18,CMD:0x200001000000000000000000,", link.Read());
+                Assert.StartsWith("RID:0x1A,CMD:0x280800100100000000000000,", link.Read());
                 System.Threading.Thread.Sleep(200);
-                Assert.Equal(0, client.Available);
-            });
+                Assert.Equal(0, link.Client.Available);
+            }
         }
     }
 }

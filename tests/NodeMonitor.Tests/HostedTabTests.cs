@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -16,38 +14,6 @@ namespace NodeMonitor.Tests
     /// <summary>The jobs of the hosted tabs, fed through MainForm.receiveFunction with lines as the base unit sends them.</summary>
     public class HostedTabTests
     {
-        /// <summary>MainForm connected over TCP to a listener that reads what the program sends.</summary>
-        class Link : IDisposable
-        {
-            public MainForm Form = new MainForm();
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            TcpClient client;
-            StreamReader reader;
-
-            public Link()
-            {
-                listener.Start();
-                Form.option.isSerial = false;
-                Form.option.ipAddr = "127.0.0.1";
-                Form.option.tcpPortNum = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
-                Assert.Equal(0, Form.connect());
-                client = listener.AcceptTcpClient();
-                client.ReceiveTimeout = 3000;
-                reader = new StreamReader(client.GetStream(), Encoding.ASCII);
-                Form.isRunning = true;
-            }
-
-            public string Read() { return reader.ReadLine(); }
-
-            public void Dispose()
-            {
-                Form.disconnect();
-                client.Close();
-                listener.Stop();
-                Form.Dispose();
-            }
-        }
-
         static MainForm Running()
         {
             MainForm form = new MainForm();
@@ -150,7 +116,7 @@ namespace NodeMonitor.Tests
         [Fact]
         public void AoShowsItsOutputsAndWritesOneFromItsButton()
         {
-            using (Link link = new Link())
+            using (TestUtil.Link link = new TestUtil.Link())
             {
                 TabAoPage ao = link.Form.tabAo;
                 Feed(link.Form, 9, "26030001000000000FA01194");
@@ -182,7 +148,7 @@ namespace NodeMonitor.Tests
         [Fact]
         public void DioShowsInputsAndOutputsAndSwitchesAnOutputOn()
         {
-            using (Link link = new Link())
+            using (TestUtil.Link link = new TestUtil.Link())
             {
                 TabDioPage dio = link.Form.tabDio;
                 Feed(link.Form, 10, "250201000000000000000053");
@@ -203,7 +169,7 @@ namespace NodeMonitor.Tests
         [Fact]
         public void CompowayPollsWithTheShippedFileAndShowsTheReply()
         {
-            using (Link link = new Link())
+            using (TestUtil.Link link = new TestUtil.Link())
             {
                 TabCompowayPage cw = link.Form.tabCompoway;
                 Feed(link.Form, 14, "220000000000000000000457");
@@ -226,7 +192,7 @@ namespace NodeMonitor.Tests
         [Fact]
         public void RemoteShowsTemperatureAndSendsItsCommandRowOn0D00()
         {
-            using (Link link = new Link())
+            using (TestUtil.Link link = new TestUtil.Link())
             {
                 TabRemoteControl rc = link.Form.tabRemote;
                 Feed(link.Form, 15, "0D0000000025304560000000");
@@ -247,7 +213,7 @@ namespace NodeMonitor.Tests
         public void MessageTabLogsSendsRunsAProgramAndRecords()
         {
             string path = Path.GetTempFileName();
-            using (Link link = new Link())
+            using (TestUtil.Link link = new TestUtil.Link())
             {
                 TabMessagePage msg = link.Form.tabMessage;
                 string line = TestUtil.Frame(24, "200000000000000000000450");

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,11 +13,6 @@ namespace NodeMonitor.Tests
         {
             return "RID:0x00,XXX:0x0000000000,MSG:0x" + code + "0000000000000000000000,SID:0x" + sid.ToString("X2")
                 + ",IDX:0x01,RT:0x" + hops.PadRight(10, 'F') + rssi.PadRight(10, 'F') + "\r\n";
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
         static MainForm Running()
@@ -36,15 +30,15 @@ namespace NodeMonitor.Tests
             using (MainForm form = Running())
             {
                 IDictionary dict = TestUtil.Field<IDictionary>(form.tabAnalyzer, "dict");
-                Assert.Equal<object>("DF", Call(dict[0], "getSens"));
-                Assert.Equal<object>("EF", Call(dict[0x10], "getSens"));
-                Assert.Equal<object>(0x10, Call(dict[7], "getArrowId", 0));
-                Assert.Equal<object>(12, Call(dict[7], "getArrowPow", 0));
-                Assert.Equal<object>(0, Call(dict[0x10], "getArrowId", 0));
+                Assert.Equal<object>("DF", TestUtil.Call(dict[0], "getSens"));
+                Assert.Equal<object>("EF", TestUtil.Call(dict[0x10], "getSens"));
+                Assert.Equal<object>(0x10, TestUtil.Call(dict[7], "getArrowId", 0));
+                Assert.Equal<object>(12, TestUtil.Call(dict[7], "getArrowPow", 0));
+                Assert.Equal<object>(0, TestUtil.Call(dict[0x10], "getArrowId", 0));
                 Assert.Equal(new[] { 0, 1, 2 }, new[] { form.getRssiNodeArray()[0], form.getRssiNodeArray()[0x10], form.getRssiNodeArray()[7] });
 
                 Label label = TestUtil.Field<Label[]>(form.tabAnalyzer, "label")[7];
-                Call(form.tabAnalyzer, "icon_MouseDown", label, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                TestUtil.Call(form.tabAnalyzer, "icon_MouseDown", label, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 Assert.Equal("温度\r\ncount:1", TestUtil.Field<ToolTip>(form.tabAnalyzer, "toolTip").GetToolTip(label));
             }
         }
@@ -104,21 +98,21 @@ namespace NodeMonitor.Tests
             using (MainForm form = Running())
             {
                 Form view = TestUtil.Field<Form>(form.tabAnalyzer, "optionLinkMonitorView");
-                Call(view, "setControl");
+                TestUtil.Call(view, "setControl");
                 TestUtil.Field<CheckBox>(view, "checkArrowDelete").Checked = true;
                 TestUtil.Field<ComboBox>(view, "comboTime").SelectedIndex = 0;
-                Call(view, "btnOk_Click", null, EventArgs.Empty);
+                TestUtil.Call(view, "btnOk_Click", null, EventArgs.Empty);
                 Assert.True(form.option.isArrowDelete);
                 Assert.Equal(0, form.option.arrowDeleteTime);
 
                 object node = TestUtil.Field<IDictionary>(form.tabAnalyzer, "dict")[7];
                 for (int i = 0; i < 5; i++)
                 {
-                    Call(form.tabAnalyzer, "minuteTimer_Tick", null, EventArgs.Empty);
+                    TestUtil.Call(form.tabAnalyzer, "minuteTimer_Tick", null, EventArgs.Empty);
                 }
-                Assert.Equal<object>(1, Call(node, "getArrowCount"));
-                Call(form.tabAnalyzer, "minuteTimer_Tick", null, EventArgs.Empty);
-                Assert.Equal<object>(0, Call(node, "getArrowCount"));
+                Assert.Equal<object>(1, TestUtil.Call(node, "getArrowCount"));
+                TestUtil.Call(form.tabAnalyzer, "minuteTimer_Tick", null, EventArgs.Empty);
+                Assert.Equal<object>(0, TestUtil.Call(node, "getArrowCount"));
             }
         }
 
@@ -133,7 +127,7 @@ namespace NodeMonitor.Tests
                 Assert.True(TestUtil.Field<ToolStripMenuItem>(form.tabAnalyzer, "menuItemArrowRightClick").Checked);
                 TestUtil.Field<ToolStripMenuItem>(form.tabAnalyzer, "menuItemMovePalette").PerformClick();
                 IDictionary dict = TestUtil.Field<IDictionary>(form.tabAnalyzer, "dict");
-                Assert.Equal<object>(0, Call(dict[7], "getArrowCount"));
+                Assert.Equal<object>(0, TestUtil.Call(dict[7], "getArrowCount"));
                 Assert.True(TestUtil.Field<Label[]>(form.tabAnalyzer, "label")[7].Top <= 26);
                 TestUtil.Field<ToolStripMenuItem>(form.tabAnalyzer, "menuItemDelete").PerformClick();
                 Assert.Empty(dict);

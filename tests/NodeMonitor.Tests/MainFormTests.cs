@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -11,8 +9,6 @@ namespace NodeMonitor.Tests
 {
     public class MainFormTests
     {
-        static string AppPath { get { return Path.GetDirectoryName(typeof(MainForm).Assembly.Location); } }
-
         [Fact]
         public void WindowStartsWithItsTabsInConfigOrder()
         {
@@ -30,7 +26,7 @@ namespace NodeMonitor.Tests
         [Fact]
         public void OptionsSurviveACloseAndRestart()
         {
-            File.Delete(AppPath + CONFIG.FILE_NAME_OPTION);
+            File.Delete(TestUtil.AppPath + CONFIG.FILE_NAME_OPTION);
             MainForm form = new MainForm();
             form.option.maxY[CONFIG.TAB_AI] = "77";
             form.option.tcpPortNum = "16123";
@@ -41,13 +37,13 @@ namespace NodeMonitor.Tests
                 Assert.Equal("16123", again.option.tcpPortNum);
                 Assert.Equal("77", again.option.maxY[CONFIG.TAB_AI]);
             }
-            File.Delete(AppPath + CONFIG.FILE_NAME_OPTION);
+            File.Delete(TestUtil.AppPath + CONFIG.FILE_NAME_OPTION);
         }
 
         [Fact]
         public void LabelCsvLabelsReachThePages()
         {
-            File.WriteAllText(AppPath + CONFIG.FILE_NAME_LABEL, "5,Room A\r\n5.1,Input one\r\n", Encoding.GetEncoding(932));
+            File.WriteAllText(TestUtil.AppPath + CONFIG.FILE_NAME_LABEL, "5,Room A\r\n5.1,Input one\r\n", Encoding.GetEncoding(932));
             try
             {
                 using (MainForm form = new MainForm())
@@ -61,7 +57,7 @@ namespace NodeMonitor.Tests
             }
             finally
             {
-                File.Delete(AppPath + CONFIG.FILE_NAME_LABEL);
+                File.Delete(TestUtil.AppPath + CONFIG.FILE_NAME_LABEL);
             }
         }
 
@@ -100,32 +96,14 @@ namespace NodeMonitor.Tests
         [Fact]
         public void SendCommandReachesATcpListener()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
+            using (TestUtil.Link link = new TestUtil.Link())
             {
-                using (MainForm form = new MainForm())
-                {
-                    form.option.isSerial = false;
-                    form.option.ipAddr = IPAddress.Loopback.ToString();
-                    form.option.tcpPortNum = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
-                    Assert.Equal(0, form.connect());
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    {
-                        form.sendCommand("0x05", "0x250201000000000000000000");
-                        form.sendCommand("0x05", "0x260301000000000000000000");
-                        form.sendCommandOpe("0x11", "0x0001");
-                        StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
-                        Assert.Equal("RID:0x05,CMD:0x250201000000000000000000,IDX:0x00", reader.ReadLine());
-                        Assert.Equal("RID:0x05,CMD:0x260301000000000000000000,IDX:0x01", reader.ReadLine());
-                        Assert.Equal("OPE:0x11,MSG:0x0001", reader.ReadLine());
-                    }
-                    form.disconnect();
-                }
-            }
-            finally
-            {
-                listener.Stop();
+                link.Form.sendCommand("0x05", "0x250201000000000000000000");
+                link.Form.sendCommand("0x05", "0x260301000000000000000000");
+                link.Form.sendCommandOpe("0x11", "0x0001");
+                Assert.Equal("RID:0x05,CMD:0x250201000000000000000000,IDX:0x00", link.Read());
+                Assert.Equal("RID:0x05,CMD:0x260301000000000000000000,IDX:0x01", link.Read());
+                Assert.Equal("OPE:0x11,MSG:0x0001", link.Read());
             }
         }
 

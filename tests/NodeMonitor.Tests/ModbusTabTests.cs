@@ -13,8 +13,6 @@ namespace NodeMonitor.Tests
     /// <summary>The Modbus tab's jobs, run through MainForm against an in-test Modbus TCP slave.</summary>
     public class ModbusTabTests
     {
-        static string AppPath { get { return Path.GetDirectoryName(typeof(MainForm).Assembly.Location); } }
-
         /// <summary>A Modbus TCP slave on 127.0.0.1: FC03 reads and FC06 writes one register table per unit.</summary>
         class Slave
         {
@@ -62,11 +60,6 @@ namespace NodeMonitor.Tests
             }
         }
 
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
-
         static bool Wait(Func<bool> done)
         {
             for (int i = 0; i < 300 && !done(); i++)
@@ -80,14 +73,14 @@ namespace NodeMonitor.Tests
         /// <summary>Starts MainForm in Modbus TCP mode and connects the Modbus tab through its dialog.</summary>
         static MainForm Open(Slave slave)
         {
-            File.WriteAllText(AppPath + CONFIG.FILE_NAME_OPTION, "<OptionClass><isModbusRTU>false</isModbusRTU></OptionClass>");
+            File.WriteAllText(TestUtil.AppPath + CONFIG.FILE_NAME_OPTION, "<OptionClass><isModbusRTU>false</isModbusRTU></OptionClass>");
             MainForm form = new MainForm();
-            File.Delete(AppPath + CONFIG.FILE_NAME_OPTION);
+            File.Delete(TestUtil.AppPath + CONFIG.FILE_NAME_OPTION);
             PortSelectModbusForm dialog = TestUtil.Field<PortSelectModbusForm>(form.tabModbus, "portSelectModbusView");
             TestUtil.Field<RadioButton>(dialog, "radioTcp").Checked = true;
             TestUtil.Field<TextBox>(dialog, "textIpAddr").Text = "127.0.0.1";
             TestUtil.Field<TextBox>(dialog, "textPortNum").Text = slave.Port.ToString();
-            Call(dialog, "btnOk_Click", null, EventArgs.Empty);
+            TestUtil.Call(dialog, "btnOk_Click", null, EventArgs.Empty);
             form.tabModbus.connectedFunction();
             form.isRunning = true;
             return form;
@@ -144,7 +137,7 @@ namespace NodeMonitor.Tests
                 TabModbusPage page = form.tabModbus;
                 TestUtil.Field<ComboBox>(page, "comboCode").SelectedIndex = 2;
                 Assert.Equal("100000000006010300000001", TestUtil.Field<TextBox>(page, "textBoxRequestCreated").Text);
-                Call(page, "btnSendModbusTCP_Click", null, EventArgs.Empty);
+                TestUtil.Call(page, "btnSendModbusTCP_Click", null, EventArgs.Empty);
                 TextBox result = TestUtil.Field<TextBox[]>(page, "textBoxResultsCh")[0];
                 Assert.True(Wait(() => result.Text == "100"), Log(form));
                 Assert.Equal("1000000000050103020064", TestUtil.Field<TextBox>(page, "textBoxResponse").Text);
@@ -161,7 +154,7 @@ namespace NodeMonitor.Tests
                 typeof(TabModbusPage).GetField("isRecording", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, true);
                 typeof(TabModbusPage).GetField("recordFileName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, csv);
                 TestUtil.Field<TextBox>(page, "textCmd").Text = "000700000006030300020002";
-                Call(page, "btnSend_Click", null, EventArgs.Empty);
+                TestUtil.Call(page, "btnSend_Click", null, EventArgs.Empty);
                 Assert.True(Wait(() => Log(form).Contains("000700000007030304012E012F")), Log(form));
             }
             string[] lines = File.ReadAllLines(csv);
@@ -179,7 +172,7 @@ namespace NodeMonitor.Tests
             {
                 TabModbusPage page = form.tabModbus;
                 TestUtil.Field<RichTextBox>(page, "richTextProg").Text = "000100000006010600050007\n000200000006010300050001\n";
-                Call(page, "btnStart_Click", null, EventArgs.Empty);
+                TestUtil.Call(page, "btnStart_Click", null, EventArgs.Empty);
                 Assert.True(Wait(() => Log(form).Contains("0002000000050103020007")), Log(form));
                 Assert.Equal(7, slave.regs[65536 + 5]);
             }
@@ -188,13 +181,13 @@ namespace NodeMonitor.Tests
         [Fact]
         public void RtuPollGetsItsCrcAndTheReplyIsMatched()
         {
-            File.Delete(AppPath + CONFIG.FILE_NAME_OPTION);
+            File.Delete(TestUtil.AppPath + CONFIG.FILE_NAME_OPTION);
             using (MainForm form = new MainForm())
             {
                 TabModbusPage page = form.tabModbus;
                 Assert.True(form.option.isModbusRTU);
                 TestUtil.Field<System.Windows.Forms.Timer>(page, "timerCmdQueue").Stop();
-                Assert.Equal("840A", Call(page, "createCrc", "010300000001"));
+                Assert.Equal("840A", TestUtil.Call(page, "createCrc", "010300000001"));
                 page.connectedFunctionModbusRTU("COM1");
                 TestUtil.Field<ComboBox[]>(page, "comboCh")[0].Text = "5";
                 TestUtil.Field<ComboBox[]>(page, "comboModelCh")[0].SelectedIndex = 0;
@@ -203,7 +196,7 @@ namespace NodeMonitor.Tests
                 TestUtil.Field<CheckBox[]>(page, "checkCh")[0].Checked = true;
                 page.timerUp(0);
                 Assert.Equal("050300000001858E", TestUtil.Field<List<string>>(page, "listCmdQueue")[0]);
-                object[] args = { 0, "050302007B" + Call(page, "createCrc", "050302007B"), 0, null, null, null };
+                object[] args = { 0, "050302007B" + TestUtil.Call(page, "createCrc", "050302007B"), 0, null, null, null };
                 Assert.True((bool)typeof(TabModbusPage).GetMethod("isMatchMsgRTU", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, args));
                 Assert.Equal("123", args[3]);
                 Assert.Equal("0x03", args[4]);
