@@ -1639,15 +1639,15 @@ namespace NodeMonitor
             for (int i = 0; i < count; i++)
             {
                 int key = keyColl2.ElementAt(i);
-                if (owner.dictIdLabel.ContainsKey(key))
+                if (owner.dictIdLabelPowerOrPulse.ContainsKey(key))
                 {
-                    // The key here is the combined ID, so its text has no dot, unlike the
-                    // "key.input" entries made in receiveFunction.
-                    dictIdList[key] = keyColl2.ElementAt(i).ToString() + " " + owner.dictIdLabel[key];
+                    // The key here is the combined ID, so it is written back in the same
+                    // "key.input[ label]" form as the entries made in receiveFunction.
+                    dictIdList[key] = (key / 10).ToString() + "." + (key % 10).ToString() + " " + owner.dictIdLabelPowerOrPulse[key];
                 }
                 else
                 {
-                    dictIdList[key] = key.ToString() + ":" + dict[key].getSensName();
+                    dictIdList[key] = (key / 10).ToString() + "." + (key % 10).ToString();
                 }
             }
 
@@ -1660,16 +1660,17 @@ namespace NodeMonitor
                 {
                     isSelect = true;
                     // The old selection is cut at the first space, or at ':' when there is no
-                    // space. An entry with neither character makes Substring throw, because
-                    // IndexOf returns -1.
+                    // space. An entry with neither character is used whole. The dot of the
+                    // "key.input" form is then removed to give the combined ID.
                     if(id.IndexOf(" ") >= 0)
                     {
                         id = id.Substring(0, id.IndexOf(" "));
                     }
-                    else
+                    else if (id.IndexOf(":") >= 0)
                     {
                         id = id.Substring(0, id.IndexOf(":"));
                     }
+                    id = id.Replace(".", "");
                 }
                 comboCh[ch].Items.Clear();
                 foreach (int key2 in dictIdList.Keys)
