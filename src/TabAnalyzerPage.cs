@@ -240,7 +240,7 @@ namespace NodeMonitor
                 {
                     hubRssi[3] = hubRssi[2];
                     hubRssi[2] = hubRssi[1];
-                    hubRssi[1] = "FF";
+                    hubRssi[1] = hubRssi[0];
                     hubRssi[0] = "FF";
                 }
             }
@@ -254,10 +254,9 @@ namespace NodeMonitor
             iRecvID = Convert.ToInt32(strRecvID, 16);
 
             strSens = strMessage.Substring(0x2, 2);
-            strTarget = strMessage.Substring(0x4, 2);
-            // Offset 5 is read three ways: as the second character of strTarget, as the
-            // one-character decimal-point nibble, and as the start of the three-character human
-            // and wind fields.
+            strTarget = strMessage.Substring(0x4, 1);
+            // Offset 5 is read two ways: as the one-character decimal-point nibble, and as the
+            // start of the three-character human and wind fields.
             strPoint = strMessage.Substring(0x5, 0x1);
             strVoltage = strMessage.Substring(0x6, 0x6);
 
@@ -291,7 +290,7 @@ namespace NodeMonitor
             {
                 strIllum = strMessage.Substring(0x15, 0x05);
             }
-            else if (strSens == "20" && strTarget == "00")
+            else if (strSens == "20" && strTarget == "0" && strPoint == "0")
             {
                 strCO2 = strMessage.Substring(0x12, 0x08);
             }
@@ -500,7 +499,7 @@ namespace NodeMonitor
                         {
                             dict[id].setIllum(strIllum);
                         }
-                        else if (strSens == "20" && strTarget == "00")
+                        else if (strSens == "20" && strTarget == "0" && strPoint == "0")
                         {
                             dict[id].setCo2(strCO2);
                         }

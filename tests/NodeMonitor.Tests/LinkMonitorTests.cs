@@ -44,6 +44,18 @@ namespace NodeMonitor.Tests
         }
 
         [Fact]
+        public void A5InTheFourthRssiSlotOfAFiveHopRouteKeepsEveryLinksStrength()
+        {
+            using (MainForm form = Running())
+            {
+                form.receiveFunction(Routed(7, "00", "0010111207", "1E140CA5"));
+                Assert.Equal(30, form.getRssiArray()[0x11, 0x10]);
+                Assert.Equal(20, form.getRssiArray()[0x12, 0x11]);
+                Assert.Equal(12, form.getRssiArray()[7, 0x12]);
+            }
+        }
+
+        [Fact]
         public void RssiTabShowsCurrentMinAndMaxOfEachLink()
         {
             using (MainForm form = Running())
