@@ -672,9 +672,9 @@ namespace NodeMonitor
         }
 
         /// <summary>
-        /// Each entry's display text is rebuilt. A known label gives "id label", otherwise
-        /// "id:sensor name". Every slot's list is then refilled, and the previous choice is put
-        /// back only when its prefix parses as an int key.
+        /// Each entry's display text is rebuilt as receiveFunction makes it: "node.ch", followed by
+        /// its label when one is known. Every slot's list is then refilled, and the previous choice
+        /// is put back only when its prefix, with the dot removed, parses as an int key.
         /// </summary>
         public void refreshIdLabel()
         {
@@ -684,13 +684,13 @@ namespace NodeMonitor
             for (int i = 0; i < keyColl.Count; ++i)
             {
                 int id = System.Linq.Enumerable.ElementAt(keyColl, i);
-                if (owner.dictIdLabel.ContainsKey(id))
+                if (owner.dictIdLabelPowerOrPulse.ContainsKey(id))
                 {
-                    dictIdList[id] = id.ToString() + " " + owner.dictIdLabel[id];
+                    dictIdList[id] = (id / 10).ToString() + "." + (id % 10).ToString() + " " + owner.dictIdLabelPowerOrPulse[id];
                 }
                 else
                 {
-                    dictIdList[id] = id.ToString() + ":" + dict[id].getSensName();
+                    dictIdList[id] = (id / 10).ToString() + "." + (id % 10).ToString();
                 }
             }
             for (int i = 0; i < 10; ++i)
@@ -704,10 +704,11 @@ namespace NodeMonitor
                     {
                         strConv = strConv.Substring(0, strConv.IndexOf(" "));
                     }
-                    else
+                    else if (strConv.IndexOf(":") >= 0)
                     {
                         strConv = strConv.Substring(0, strConv.IndexOf(":"));
                     }
+                    strConv = strConv.Replace(".", "");
                 }
                 comboCh[i].Items.Clear();
                 foreach (int itemKey in dictIdList.Keys)
