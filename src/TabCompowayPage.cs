@@ -120,6 +120,10 @@ namespace NodeMonitor
                         sAns = s.Substring(iStart + 1, iEnd - iStart - 1);
                         listModels.Add(sAns);
                         count++;
+                        if (count >= listFunction.Length)
+                        {
+                            Array.Resize(ref listFunction, count + 1);
+                        }
                         listFunction[count] = new List<List<string>>();
                     }
                     else
@@ -1213,7 +1217,7 @@ namespace NodeMonitor
             ZedGraph.GraphPane graphPane = graphView.GraphPane;
             for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
-                if (checkCh[i].Checked)
+                if (checkGraphCh[i].Checked)
                 {
                     graphRemove(i, false);
                     graphAdd(i, graphPane);
@@ -1503,10 +1507,10 @@ namespace NodeMonitor
                     comboCh[i].Items.Add(dictIdList[key]);
                 }
                 int cb_key;
-                if (isAssigned && int.TryParse(cb_str, out cb_key))
+                if (isAssigned && int.TryParse(cb_str, out cb_key) && dictIdList.ContainsKey(cb_key))
                 {
-                    // The ID parsed from the combo is always a key in dictIdList, because every
-                    // combo item came from it and checking a channel registers the ID.
+                    // Only an ID that is a key in dictIdList is written back. An ID typed into an
+                    // unchecked channel's combo is registered only when the channel is checked.
                     comboCh[i].Text = dictIdList[cb_key];
                     if (checkCh[i].Checked)
                     {

@@ -190,6 +190,25 @@ namespace NodeMonitor.Tests
         }
 
         [Fact]
+        public void CompowayListsEveryModelOfAFileWithMoreModelsThanChannels()
+        {
+            string file = TestUtil.AppPath + "/compoway.txt";
+            byte[] shipped = File.ReadAllBytes(file);
+            try
+            {
+                File.WriteAllLines(file, Enumerable.Range(1, CONFIG.CH_MAX + 1).Select(i => "<M" + i + ">"));
+                using (MainForm form = new MainForm())
+                {
+                    Assert.Equal(CONFIG.CH_MAX + 1, TestUtil.Field<ComboBox[]>(form.tabCompoway, "comboModelCh")[0].Items.Count);
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes(file, shipped);
+            }
+        }
+
+        [Fact]
         public void RemoteShowsTemperatureAndSendsItsCommandRowOn0D00()
         {
             using (TestUtil.Link link = new TestUtil.Link())
