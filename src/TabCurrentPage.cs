@@ -815,8 +815,8 @@ namespace NodeMonitor {
                 } else {
                     symbol = SymbolType.None;
                 }
-                // dict2 is read here, but this class never adds to it. The key must already be
-                // present or the lookup throws.
+                // dict2 is read here. It gets an entry for each id registered in
+                // receiveFunctionCurrent. The key must already be present or the lookup throws.
                 curve2[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), dict2[key].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol);
                 curve2[ch].Line.Width = 1;
                 if (isSymbol) {
@@ -1795,6 +1795,7 @@ namespace NodeMonitor {
                     if (!dict.ContainsKey(id)) {
                         NodeClass aNode = new NodeClass(id, sensName);
                         dict.Add(id, aNode);
+                        dict2.Add(id, new NodeClass(id, sensName));
                         string str2 = "";
                         if (owner.dictIdLabelPowerOrPulse.ContainsKey(id)) {
                             str2 = " " + owner.dictIdLabelPowerOrPulse[id];
