@@ -342,12 +342,11 @@ namespace NodeMonitor
                     //comboBox1のselectedText（ch）が半角空白（ラベルID付き）ならば
                     if (this.ComboChTextIndexOf(" ", nch) >= 0)
                     {
-                        // When the text has neither a space nor a colon, IndexOf returns -1 and
-                        // Substring(0, -1) throws ArgumentOutOfRangeException. An empty combo box
-                        // or hand-typed text without a separator therefore throws here.
+                        // When the text has neither a space nor a colon, nodem stays empty and
+                        // the parse below sends nothing.
                         nodem = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(" ", nch), nch); //node名の取得
                     }
-                    else
+                    else if (this.ComboChTextIndexOf(":", nch) >= 0)
                     {
                         nodem = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(":", nch), nch); //node名の取得
                     }
@@ -457,7 +456,7 @@ namespace NodeMonitor
                         {
                             nodem = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(" ", i), i); //node名の取得
                         }
-                        else
+                        else if (this.ComboChTextIndexOf(":", i) >= 0)
                         {
                             nodem = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(":", i), i); //node名の取得
                         }
