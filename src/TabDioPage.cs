@@ -603,11 +603,10 @@ namespace NodeMonitor
                             strTempCh = ComboChTextSubstring(0, ComboChTextIndexOf(":", ch), ch);
                         }
                         int keyTempCh;
-                        if (System.Int32.TryParse(strTempCh, out keyTempCh))
+                        if (System.Int32.TryParse(strTempCh, out keyTempCh) && dict.ContainsKey(keyTempCh))
                         {
-                            // The dictionary indexer is used directly, so the parsed key must
-                            // already be in dict. An entry whose key was never added, for example
-                            // after the node list reset, throws KeyNotFoundException here.
+                            // Only a parsed key already in dict is used. An entry whose key was
+                            // never added, for example after the node list reset, lights nothing.
                             if (dict[keyTempCh].getSensName().Equals("AI+DI"))
                             {
                                 // For "AI+DI" and "DI" nodes only the first two input labels are
