@@ -57,8 +57,11 @@ namespace NodeMonitor {
                     strFunction = ".." + strFunction.Substring( 2 );
                 }
                 // The reply is cut to the pattern length, so bytes past the pattern (such as the
-                // trailing check bytes) play no part in the match. The reply must be at least as
-                // long as the pattern, or Substring throws.
+                // trailing check bytes) play no part in the match. A reply shorter than the
+                // pattern cannot match, so it returns false.
+                if( sMsg.Length < iCmp ) {
+                    return false;
+                }
                 sMsg = sMsg.Substring( 0, iCmp );
 
                 if ( Regex.IsMatch( sMsg, strFunction ) ) {
