@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -726,13 +727,13 @@ namespace NodeMonitor
 			iLength = 0;
 			if (option.isModbusRTU) {
 				if ((iCode < 0x80) &&
-					Int32.TryParse(str.Substring(4, 2), out iLength) && (str.Length > 10)) {
+					Int32.TryParse(str.Substring(4, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out iLength) && (str.Length > 10)) {
 					str = str.Substring(6, iLength * 2);		//Crc以降をTrim
 					isOk = true;
 				}
 			} else {
 				if ((iCode < 0x80) &&
-					(str.Length > 12) && Int32.TryParse(str.Substring(8, 4), out i) &&
+					(str.Length > 12) && Int32.TryParse(str.Substring(8, 4), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out i) &&
 					(str.Length == (12 + (i * 2))) && (i >= 4)) {
 					iLength = i - 3;
 					//Transaction以外をTrim (除くByte,UnitID,Functcode,Bytesize)

@@ -141,6 +141,12 @@ namespace NodeMonitor.Tests
                 TextBox result = TestUtil.Field<TextBox[]>(page, "textBoxResultsCh")[0];
                 Assert.True(Wait(() => result.Text == "100"), Log(form));
                 Assert.Equal("1000000000050103020064", TestUtil.Field<TextBox>(page, "textBoxResponse").Text);
+
+                // Four registers: the reply's length field is 000B, a hex count.
+                TestUtil.Field<TextBox>(page, "textCmd").Text = "100800000006010300000004";
+                TestUtil.Call(page, "btnSend_Click", null, EventArgs.Empty);
+                TextBox fourth = TestUtil.Field<TextBox[]>(page, "textBoxResultsCh")[3];
+                Assert.True(Wait(() => fourth.Text == "103"), Log(form));
             }
         }
 
