@@ -71,8 +71,8 @@ namespace NodeMonitor
             // remoteCmd.txt読み込み
             this.appDir = appPath;
             // If the command file is missing from the application directory, a copy is taken from
-            // the current working directory; File.Copy throws if that file is absent too.
-            if (File.Exists(appDir + "\\remoteCmd.txt") == false)
+            // the current working directory when one exists there.
+            if (File.Exists(appDir + "\\remoteCmd.txt") == false && File.Exists("remoteCmd.txt"))
             {
                 File.Copy("remoteCmd.txt", appDir + "\\remoteCmd.txt");
             }
