@@ -277,8 +277,6 @@ namespace NodeMonitor
             {
                 try
                 {
-                    owner.is1stOpen = false;
-
                     if (numberOfSend > 0)
                     {
                         // Code page 932 is the Japanese Windows encoding, so the header text and
@@ -318,9 +316,12 @@ namespace NodeMonitor
 
                         sw.Close();
                     }
+
+                    owner.is1stOpen = false;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("RSSIの保存に失敗しました。\r\n" + ex.Message, "RSSIの保存", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
