@@ -1286,7 +1286,7 @@ namespace NodeMonitor
                                     scanUidCounter = scanBeginUid;
                                     loopCounter++;
 
-                                    if (loopCounter > 2)
+                                    if (checkExtraLoop.Checked && loopCounter > 4 || !checkExtraLoop.Checked && loopCounter > 2)
                                     {
                                         timer1sec.Stop();
                                     }
@@ -1778,6 +1778,7 @@ namespace NodeMonitor
                 {
                     Debug.WriteLine(e1.Message);
                     Debug.WriteLine(e1.StackTrace);
+                    MessageBoxShow("ファイルの保存に失敗しました。\n" + e1.Message);
                 }
             }
         }
