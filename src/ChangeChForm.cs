@@ -7,7 +7,7 @@ namespace NodeMonitor
 
     /// <summary>
     /// Dialog that shows and changes the base unit's radio channel. Replies arrive through
-    /// receiveFunction, possibly off the UI thread.
+    /// receiveFunction on the UI thread.
     /// </summary>
     public class ChangeChForm : Form
     {

@@ -7,7 +7,7 @@ namespace NodeMonitor
 
     /// <summary>
     /// Borderless, semi-transparent dialog that reads and writes one node's reporting interval.
-    /// Replies arrive through receiveFunction, which may run off the UI thread.
+    /// Replies arrive through receiveFunction on the UI thread.
     /// </summary>
     public class IntervalOptionForm : Form
     {

@@ -143,7 +143,9 @@ namespace NodeMonitor
                         receiveline = receiveline.TrimStart('@');
                         receiveline = receiveline.TrimEnd('@');
                         this.strReceive = this.strReceive.Remove(0, this.strReceive.IndexOf('\n') + 1);
-                        owner.receiveFunction(receiveline);
+                        // The line is handled on the UI thread, as the TCP link's timer does, so
+                        // the pages' node lists and graphs are never touched from two threads.
+                        owner.BeginInvoke(new Action<string>(owner.receiveFunction), receiveline);
                     }
                 }
             }

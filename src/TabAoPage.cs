@@ -1214,8 +1214,8 @@ namespace NodeMonitor
         }
 
         /// <summary>
-        /// This may be called off the UI thread, which is why controls are updated through the
-        /// marshalling helpers. comboCh Text and checkCh are still read directly.
+        /// This runs on the UI thread, for the serial link too. Controls are still updated through
+        /// the marshalling helpers.
         /// </summary>
         public void receiveFunction(string str, string sensName, int key, DateTime thisTime)
         {

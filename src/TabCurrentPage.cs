@@ -332,7 +332,7 @@ namespace NodeMonitor {
                     }
                 }
                 // After the manual limits are set, AxisChange recomputes the tic steps. The
-                // refresh is marshalled because this can run on the receive thread.
+                // refresh goes through the marshalling helper.
                 graph.AxisChange();                
                 this.ZedGraphRefresh(graph);
             }
@@ -2221,8 +2221,8 @@ namespace NodeMonitor {
         private string ToolStripComboXWidthText() {
             if (this.InvokeRequired) {
                 ToolStripComboXWidthTextDelegate deleg = new ToolStripComboXWidthTextDelegate(ToolStripComboXWidthText);
-                // changeAxisX and changeAxisY can run on the receive thread, which is why they
-                // read combo text through these helpers instead of reading it directly.
+                // changeAxisX and changeAxisY read combo text through these helpers instead of
+                // reading it directly.
                 IAsyncResult result = this.BeginInvoke(deleg);
                 //戻り値を受け取る場合はEndInvokeを使う
                 return (string)this.EndInvoke(result);

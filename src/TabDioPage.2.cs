@@ -866,8 +866,7 @@ namespace NodeMonitor
         private delegate string ComboChTextDelegate(int ch);
         /// <summary>
         /// The ComboCh readers block the same way as LabelGetBackColor until the UI thread runs
-        /// them, so receiveFunction, when called from a worker thread, depends on a responsive UI
-        /// thread.
+        /// them, when called from a worker thread.
         /// </summary>
         private string ComboChText(int ch)
         {

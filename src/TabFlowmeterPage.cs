@@ -1191,7 +1191,7 @@ namespace NodeMonitor {
 		/// Handles one received frame for node key. The payload is the 26 characters after "MSG:".
 		/// The command is at msg[4..5], the sub-ID at msg[6..7], and the value fields lie further
 		/// in. Commands "FE" and "DF" are dropped. "0A" carries the alarm status, "08" the total
-		/// flow and "18" the instantaneous flow. This can run off the UI thread, so control access
+		/// flow and "18" the instantaneous flow. This runs on the UI thread; control access still
 		/// goes through the Invoke helpers below.
 		/// </summary>
 		public void receiveFunction(string str, string sensName, int key, DateTime thisTime) {

@@ -1805,8 +1805,8 @@ namespace NodeMonitor
                             //値を入力（id検索）
                             //ノード値のグラフを描く
                             string tempStr;
-                            // Reading combo text from this worker thread goes through EndInvoke,
-                            // so each call waits for the UI thread to answer.
+                            // Combo text is read through the marshalling helpers, which call
+                            // straight through on the UI thread.
                             if (ComboChTextIndexOf(" ", i) >= 0)
                             {
                                 tempStr = ComboChTextSubstring(0, ComboChTextIndexOf(" ", i), i);

@@ -319,8 +319,7 @@ namespace NodeMonitor
                 }
                 for (int i = 0; i < SIZE_ARRAY_CH; ++i)
                 {
-                    // Goes through the bridge because this method may run off the UI thread; the
-                    // item is added later on the UI thread.
+                    // Goes through the bridge, which adds the item at once on the UI thread.
                     ComboChItemAdd(i, idAndName);
                 }
                 // dictIdList is sorted by node ID and is what refreshIdLabel rebuilds every

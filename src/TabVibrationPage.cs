@@ -1824,9 +1824,8 @@ namespace NodeMonitor
                             string id;
                             if (this.ComboChTextIndexOf(" ", k) >= 0)
                             {
-                                // This call may run on a worker thread, so the combo text is read
-                                // through the marshalling helpers. Each of them blocks on
-                                // EndInvoke until the UI thread answers.
+                                // The combo text is read through the marshalling helpers, which
+                                // call straight through on the UI thread.
                                 id = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(" ", k), k);
                             }
                             else
