@@ -286,7 +286,7 @@ namespace NodeMonitor
             {
                 strRSSI[3] = strRSSI[2];
                 strRSSI[2] = strRSSI[1];
-                strRSSI[1] = "FF";
+                strRSSI[1] = strRSSI[0];
                 strRSSI[0] = "FF";
             }
 
