@@ -90,10 +90,11 @@ namespace NodeMonitor
             toolStripComboMinY.Text = owner.option.minY[11];
             toolStripComboMaxY.Text = owner.option.maxY[11];
 
-            // The definition file is copied once from the working directory into appDir.
+            // The definition file is copied once from the working directory, when it is there,
+            // into appDir.
             // Afterwards the copy in appDir is the one read, so later edits to the
             // working-directory file are ignored.
-            if (!File.Exists(appDir + @"\compoway.txt"))
+            if (!File.Exists(appDir + @"\compoway.txt") && File.Exists("compoway.txt"))
             {
                 File.Copy("compoway.txt", appDir + @"\compoway.txt");
             }

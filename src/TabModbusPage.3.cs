@@ -193,11 +193,11 @@ namespace NodeMonitor
             // Missing per-user copies are seeded from the files next to the executable. Both
             // protocol files are copied whichever protocol is active, so switching modes later
             // finds its file.
-            if (!File.Exists(appDir + "\\modbusTcp.txt"))
+            if (!File.Exists(appDir + "\\modbusTcp.txt") && File.Exists("modbusTcp.txt"))
             {
                 File.Copy("modbusTcp.txt", appDir + "\\modbusTcp.txt");
             }
-            if (!File.Exists(appDir + "\\modbusRtu.txt"))
+            if (!File.Exists(appDir + "\\modbusRtu.txt") && File.Exists("modbusRTU.txt"))
             {
                 File.Copy("modbusRTU.txt", appDir + "\\modbusRtu.txt");
             }
@@ -348,11 +348,11 @@ namespace NodeMonitor
         }
         public void LoadCommand()
         {
-            if (!File.Exists(appDir + "\\modbusTcpCmd.txt"))
+            if (!File.Exists(appDir + "\\modbusTcpCmd.txt") && File.Exists("modbusTcpCmd.txt"))
             {
                 File.Copy("modbusTcpCmd.txt", appDir + "\\modbusTcpCmd.txt");
             }
-            if (!File.Exists(appDir + "\\modbusRtuCmd.txt"))
+            if (!File.Exists(appDir + "\\modbusRtuCmd.txt") && File.Exists("modbusRtuCmd.txt"))
             {
                 File.Copy("modbusRtuCmd.txt", appDir + "\\modbusRtuCmd.txt");
             }
