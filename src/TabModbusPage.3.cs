@@ -241,6 +241,10 @@ namespace NodeMonitor
                         name = l.Substring(tab + 1, tab2 - tab - 1);
                         listModels.Add(name);
                         model++;
+                        if (model >= listFunction.Length)
+                        {
+                            Array.Resize(ref listFunction, model + 1);
+                        }
                         // Function lists are indexed by model order in the file, matching the item
                         // order later added to comboModelCh.
                         listFunction[model] = new List<List<string>>();
