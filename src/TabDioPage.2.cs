@@ -673,7 +673,7 @@ namespace NodeMonitor
                         {
                             nodem = this.ComboChTextSubstring(0, ComboChTextIndexOf(" ", i), i); //node名の取得
                         }
-                        else
+                        else if (this.ComboChTextIndexOf(":", i) >= 0)
                         {
                             nodem = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(":", i), i); //node名の取得
                         }
@@ -754,7 +754,7 @@ namespace NodeMonitor
                         {
                             nodem = this.ComboChTextSubstring(0, ComboChTextIndexOf(" ", i), i); //node名の取得
                         }
-                        else
+                        else if (this.ComboChTextIndexOf(":", i) >= 0)
                         {
                             nodem = this.ComboChTextSubstring(0, this.ComboChTextIndexOf(":", i), i); //node名の取得
                         }

@@ -590,7 +590,7 @@ namespace NodeMonitor
                             textIdCh[ch].Text = comboCh[ch].Text;
                         }
                         textIdCh[ch].Visible = true;
-                        String strTempCh;
+                        String strTempCh = "";
                         // The node key is the text before the first space, or, when there is none,
                         // the text before the first colon. Only a value that parses as an integer
                         // is looked up.
@@ -598,7 +598,7 @@ namespace NodeMonitor
                         {
                             strTempCh = ComboChTextSubstring(0, ComboChTextIndexOf(" ", ch), ch);
                         }
-                        else
+                        else if (ComboChTextIndexOf(":", ch) >= 0)
                         {
                             strTempCh = ComboChTextSubstring(0, ComboChTextIndexOf(":", ch), ch);
                         }
