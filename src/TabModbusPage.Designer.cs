@@ -11,8 +11,7 @@ namespace NodeMonitor
     public partial class TabModbusPage : UserControl
     {
 		/// <summary>
-		/// Lays out the page; several positions and sizes reuse layout constants instead of literal
-		/// numbers.
+		/// Lays out the page. The first response row sits at YPOS_COMBO_TYPE_RESPONSE.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -210,7 +209,7 @@ namespace NodeMonitor
 			this.labelIdCh10.AutoEllipsis = true;
 			this.labelIdCh10.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh10.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh10.Location = new System.Drawing.Point(936, YPOS_DIFF);
+			this.labelIdCh10.Location = new System.Drawing.Point(936, 26);
 			this.labelIdCh10.Name = "labelIdCh10";
 			this.labelIdCh10.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh10.Size = new System.Drawing.Size(88, 18);
@@ -221,7 +220,7 @@ namespace NodeMonitor
 			this.labelIdCh9.AutoEllipsis = true;
 			this.labelIdCh9.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh9.Location = new System.Drawing.Point(846, YPOS_DIFF);
+			this.labelIdCh9.Location = new System.Drawing.Point(846, 26);
 			this.labelIdCh9.Name = "labelIdCh9";
 			this.labelIdCh9.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh9.Size = new System.Drawing.Size(88, 18);
@@ -232,7 +231,7 @@ namespace NodeMonitor
 			this.labelIdCh8.AutoEllipsis = true;
 			this.labelIdCh8.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh8.Location = new System.Drawing.Point(756, YPOS_DIFF);
+			this.labelIdCh8.Location = new System.Drawing.Point(756, 26);
 			this.labelIdCh8.Name = "labelIdCh8";
 			this.labelIdCh8.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh8.Size = new System.Drawing.Size(88, 18);
@@ -243,7 +242,7 @@ namespace NodeMonitor
 			this.labelIdCh7.AutoEllipsis = true;
 			this.labelIdCh7.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh7.Location = new System.Drawing.Point(666, YPOS_DIFF);
+			this.labelIdCh7.Location = new System.Drawing.Point(666, 26);
 			this.labelIdCh7.Name = "labelIdCh7";
 			this.labelIdCh7.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh7.Size = new System.Drawing.Size(88, 18);
@@ -254,7 +253,7 @@ namespace NodeMonitor
 			this.labelIdCh6.AutoEllipsis = true;
 			this.labelIdCh6.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh6.Location = new System.Drawing.Point(576, YPOS_DIFF);
+			this.labelIdCh6.Location = new System.Drawing.Point(576, 26);
 			this.labelIdCh6.Name = "labelIdCh6";
 			this.labelIdCh6.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh6.Size = new System.Drawing.Size(88, 18);
@@ -265,7 +264,7 @@ namespace NodeMonitor
 			this.labelIdCh5.AutoEllipsis = true;
 			this.labelIdCh5.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh5.Location = new System.Drawing.Point(486, YPOS_DIFF);
+			this.labelIdCh5.Location = new System.Drawing.Point(486, 26);
 			this.labelIdCh5.Name = "labelIdCh5";
 			this.labelIdCh5.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh5.Size = new System.Drawing.Size(88, 18);
@@ -276,7 +275,7 @@ namespace NodeMonitor
 			this.labelIdCh4.AutoEllipsis = true;
 			this.labelIdCh4.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh4.Location = new System.Drawing.Point(396, YPOS_DIFF);
+			this.labelIdCh4.Location = new System.Drawing.Point(396, 26);
 			this.labelIdCh4.Name = "labelIdCh4";
 			this.labelIdCh4.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh4.Size = new System.Drawing.Size(88, 18);
@@ -287,7 +286,7 @@ namespace NodeMonitor
 			this.labelIdCh3.AutoEllipsis = true;
 			this.labelIdCh3.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh3.Location = new System.Drawing.Point(306, YPOS_DIFF);
+			this.labelIdCh3.Location = new System.Drawing.Point(306, 26);
 			this.labelIdCh3.Name = "labelIdCh3";
 			this.labelIdCh3.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh3.Size = new System.Drawing.Size(88, 18);
@@ -298,7 +297,7 @@ namespace NodeMonitor
 			this.labelIdCh2.AutoEllipsis = true;
 			this.labelIdCh2.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh2.Location = new System.Drawing.Point(216, YPOS_DIFF);
+			this.labelIdCh2.Location = new System.Drawing.Point(216, 26);
 			this.labelIdCh2.Name = "labelIdCh2";
 			this.labelIdCh2.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh2.Size = new System.Drawing.Size(88, 18);
@@ -309,7 +308,7 @@ namespace NodeMonitor
 			this.labelIdCh1.AutoEllipsis = true;
 			this.labelIdCh1.BackColor = System.Drawing.SystemColors.Window;
 			this.labelIdCh1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.labelIdCh1.Location = new System.Drawing.Point(YPOS_PROGRESS_BAR, YPOS_DIFF);
+			this.labelIdCh1.Location = new System.Drawing.Point(126, 26);
 			this.labelIdCh1.Name = "labelIdCh1";
 			this.labelIdCh1.Padding = new System.Windows.Forms.Padding(1, 3, 0, 0);
 			this.labelIdCh1.Size = new System.Drawing.Size(88, 18);
@@ -672,7 +671,7 @@ namespace NodeMonitor
             this.toolStripLabelStatus});
 			this.toolStrip.Location = new System.Drawing.Point(0, 652);
 			this.toolStrip.Name = "toolStrip";
-			this.toolStrip.Size = new System.Drawing.Size(1029, YPOS_DIFF);
+			this.toolStrip.Size = new System.Drawing.Size(1029, 26);
 			this.toolStrip.TabIndex = 292;
 			this.toolStrip.Text = "toolStrip1";
 			// 
@@ -759,7 +758,7 @@ namespace NodeMonitor
 			// toolStripSeparator
 			// 
 			this.toolStripSeparator.Name = "toolStripSeparator";
-			this.toolStripSeparator.Size = new System.Drawing.Size(6, YPOS_DIFF);
+			this.toolStripSeparator.Size = new System.Drawing.Size(6, 26);
 			// 
 			// toolStripLabelConnect
 			// 
@@ -771,7 +770,7 @@ namespace NodeMonitor
 			// toolStripSeparator1
 			// 
 			this.toolStripSeparator1.Name = "toolStripSeparator1";
-			this.toolStripSeparator1.Size = new System.Drawing.Size(6, YPOS_DIFF);
+			this.toolStripSeparator1.Size = new System.Drawing.Size(6, 26);
 			// 
 			// toolStripLabelX
 			// 
@@ -790,7 +789,7 @@ namespace NodeMonitor
             "hour",
             "時刻"});
 			this.toolStripComboX.Name = "toolStripComboX";
-			this.toolStripComboX.Size = new System.Drawing.Size(60, YPOS_DIFF);
+			this.toolStripComboX.Size = new System.Drawing.Size(60, 26);
 			this.toolStripComboX.ToolTipText = "グラフX軸単位";
 			this.toolStripComboX.SelectedIndexChanged += new System.EventHandler(this.toolStripComboX_SelectedIndexChanged);
 			// 
@@ -818,14 +817,14 @@ namespace NodeMonitor
             "120",
             "VIEW"});
 			this.toolStripComboXWidth.Name = "toolStripComboXWidth";
-			this.toolStripComboXWidth.Size = new System.Drawing.Size(60, YPOS_DIFF);
+			this.toolStripComboXWidth.Size = new System.Drawing.Size(60, 26);
 			this.toolStripComboXWidth.ToolTipText = "X軸設定";
 			this.toolStripComboXWidth.SelectedIndexChanged += new System.EventHandler(this.toolStripComboXWidth_SelectedIndexChanged);
 			// 
 			// toolStripSeparator2
 			// 
 			this.toolStripSeparator2.Name = "toolStripSeparator2";
-			this.toolStripSeparator2.Size = new System.Drawing.Size(6, YPOS_DIFF);
+			this.toolStripSeparator2.Size = new System.Drawing.Size(6, 26);
 			// 
 			// toolStripLabelY
 			// 
@@ -842,7 +841,7 @@ namespace NodeMonitor
             "手動",
             "VIEW"});
 			this.toolStripComboYHeight.Name = "toolStripComboYHeight";
-			this.toolStripComboYHeight.Size = new System.Drawing.Size(60, YPOS_DIFF);
+			this.toolStripComboYHeight.Size = new System.Drawing.Size(60, 26);
 			this.toolStripComboYHeight.ToolTipText = "Y軸設定";
 			this.toolStripComboYHeight.SelectedIndexChanged += new System.EventHandler(this.toolStripComboYHeight_SelectedIndexChanged);
 			// 
@@ -858,7 +857,7 @@ namespace NodeMonitor
 			this.toolStripComboMinY.DropDownHeight = 135;
 			this.toolStripComboMinY.IntegralHeight = false;
 			this.toolStripComboMinY.Name = "toolStripComboMinY";
-			this.toolStripComboMinY.Size = new System.Drawing.Size(60, YPOS_DIFF);
+			this.toolStripComboMinY.Size = new System.Drawing.Size(60, 26);
 			this.toolStripComboMinY.ToolTipText = "Y軸最小値";
 			this.toolStripComboMinY.SelectedIndexChanged += new System.EventHandler(this.toolStripComboMinY_SelectedIndexChanged);
 			// 
@@ -874,14 +873,14 @@ namespace NodeMonitor
 			this.toolStripComboMaxY.DropDownHeight = 135;
 			this.toolStripComboMaxY.IntegralHeight = false;
 			this.toolStripComboMaxY.Name = "toolStripComboMaxY";
-			this.toolStripComboMaxY.Size = new System.Drawing.Size(60, YPOS_DIFF);
+			this.toolStripComboMaxY.Size = new System.Drawing.Size(60, 26);
 			this.toolStripComboMaxY.ToolTipText = "Y軸最大値";
 			this.toolStripComboMaxY.SelectedIndexChanged += new System.EventHandler(this.toolStripComboMaxY_SelectedIndexChanged);
 			// 
 			// toolStripSeparator3
 			// 
 			this.toolStripSeparator3.Name = "toolStripSeparator3";
-			this.toolStripSeparator3.Size = new System.Drawing.Size(6, YPOS_DIFF);
+			this.toolStripSeparator3.Size = new System.Drawing.Size(6, 26);
 			// 
 			// toolStripButtonRecord
 			// 
@@ -897,7 +896,7 @@ namespace NodeMonitor
 			// toolStripSeparator4
 			// 
 			this.toolStripSeparator4.Name = "toolStripSeparator4";
-			this.toolStripSeparator4.Size = new System.Drawing.Size(6, YPOS_DIFF);
+			this.toolStripSeparator4.Size = new System.Drawing.Size(6, 26);
 			// 
 			// toolStripLabelStatus
 			// 
@@ -1262,7 +1261,7 @@ namespace NodeMonitor
 			// 
 			// btnDebug
 			// 
-			this.btnDebug.Location = new System.Drawing.Point(QUEUE_MODBUS_SEND, 382);
+			this.btnDebug.Location = new System.Drawing.Point(98, 382);
 			this.btnDebug.Name = "btnDebug";
 			this.btnDebug.Size = new System.Drawing.Size(75, 23);
 			this.btnDebug.TabIndex = 102;
@@ -1488,7 +1487,7 @@ namespace NodeMonitor
 			this.textBoxRegister1.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister1.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister1.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, YPOS_COMBO_TYPE_RESPONSE);
+			this.textBoxRegister1.Location = new System.Drawing.Point(107, YPOS_COMBO_TYPE_RESPONSE);
 			this.textBoxRegister1.Name = "textBoxRegister1";
 			this.textBoxRegister1.ReadOnly = true;
 			this.textBoxRegister1.Size = new System.Drawing.Size(42, 19);
@@ -1537,7 +1536,7 @@ namespace NodeMonitor
 			this.textBoxRegister2.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister2.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister2.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 232);
+			this.textBoxRegister2.Location = new System.Drawing.Point(107, 232);
 			this.textBoxRegister2.Name = "textBoxRegister2";
 			this.textBoxRegister2.ReadOnly = true;
 			this.textBoxRegister2.Size = new System.Drawing.Size(42, 19);
@@ -1599,7 +1598,7 @@ namespace NodeMonitor
 			this.textBoxRegister3.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister3.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister3.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 258);
+			this.textBoxRegister3.Location = new System.Drawing.Point(107, 258);
 			this.textBoxRegister3.Name = "textBoxRegister3";
 			this.textBoxRegister3.ReadOnly = true;
 			this.textBoxRegister3.Size = new System.Drawing.Size(42, 19);
@@ -1659,7 +1658,7 @@ namespace NodeMonitor
 			this.textBoxRegister4.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister4.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister4.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 284);
+			this.textBoxRegister4.Location = new System.Drawing.Point(107, 284);
 			this.textBoxRegister4.Name = "textBoxRegister4";
 			this.textBoxRegister4.ReadOnly = true;
 			this.textBoxRegister4.Size = new System.Drawing.Size(42, 19);
@@ -1747,7 +1746,7 @@ namespace NodeMonitor
 			this.textBoxRegister5.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister5.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister5.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 310);
+			this.textBoxRegister5.Location = new System.Drawing.Point(107, 310);
 			this.textBoxRegister5.Name = "textBoxRegister5";
 			this.textBoxRegister5.ReadOnly = true;
 			this.textBoxRegister5.Size = new System.Drawing.Size(42, 19);
@@ -1821,7 +1820,7 @@ namespace NodeMonitor
 			this.textBoxRegister6.BackColor = System.Drawing.SystemColors.Window;
 			this.textBoxRegister6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.textBoxRegister6.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
-			this.textBoxRegister6.Location = new System.Drawing.Point(YPOS_TEXTBOX_REQUEST_CREATED, 336);
+			this.textBoxRegister6.Location = new System.Drawing.Point(107, 336);
 			this.textBoxRegister6.Name = "textBoxRegister6";
 			this.textBoxRegister6.ReadOnly = true;
 			this.textBoxRegister6.Size = new System.Drawing.Size(42, 19);
@@ -2040,7 +2039,7 @@ namespace NodeMonitor
 			this.textCmd.ForeColor = System.Drawing.SystemColors.ControlDark;
 			this.textCmd.Location = new System.Drawing.Point(60, 18);
 			this.textCmd.Name = "textCmd";
-			this.textCmd.Size = new System.Drawing.Size(YPOS_COMBO_TYPE_RESPONSE, 19);
+			this.textCmd.Size = new System.Drawing.Size(206, 19);
 			this.textCmd.TabIndex = 86;
 			this.textCmd.TextChanged += new System.EventHandler(this.textCmd_TextChanged);
 			this.textCmd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textCmd_KeyPress);
