@@ -28,13 +28,13 @@ namespace NodeMonitor
 
         private void btnChangeCh_Click(object sender, EventArgs e)
         {
-            int num;
+            int ch;
             // Channel text comes from an editable combo, so it is validated as a decimal number
             // from 25 to 75. Values outside that range are ignored with no message.
-            if (int.TryParse(this.comboCh.Text, out num) && ((0x19 <= num) && (num <= 0x4b)))
+            if (int.TryParse(this.comboCh.Text, out ch) && ((0x19 <= ch) && (ch <= 0x4b)))
             {
                 // The channel is sent as two hex digits, for example 30 becomes "1E".
-                string str = num.ToString("X2");
+                string str = ch.ToString("X2");
                 this.LabelStatusSetText("...変更中...");
                 this.owner.sendCommandOpe("0x12", "0x02" + str);
             }
@@ -177,16 +177,16 @@ namespace NodeMonitor
                     string strMSG = str.Substring(str.IndexOf("MSG:") + 8, 2);
                     // The two message characters are hex, for example "1E" becomes 30, and are
                     // shown in decimal.
-                    int num = Convert.ToInt32(strMSG, 0x10);
+                    int baseCh = Convert.ToInt32(strMSG, 0x10);
                     if (strOPE.Equals("10"))
                     {
-                        this.LabelStatusSetText("CH:" + num.ToString());
-                        this.ComboChSetText(num.ToString());
+                        this.LabelStatusSetText("CH:" + baseCh.ToString());
+                        this.ComboChSetText(baseCh.ToString());
                         // When a reply with operation code "10" arrives, the graphs and links are
                         // cleared before the new base channel is stored, so nothing collected on
                         // the old channel stays on screen.
                         this.owner.clearAllGraphAndLink();
-                        this.owner.setBaseChString(num.ToString());
+                        this.owner.setBaseChString(baseCh.ToString());
                     }
                 }
             }

@@ -107,10 +107,10 @@ namespace NodeMonitor
                 // the delta is taken from the press point, not from the previous move. For
                 // example, pressing at (10,10) and moving to (15,10) moves the form 5 px right,
                 // and the next event is measured from (10,10) again.
-                int num = e.X - this.dragX;
-                int num2 = e.Y - this.dragY;
-                this.thisPosX += num;
-                this.thisPosY += num2;
+                int dx = e.X - this.dragX;
+                int dy = e.Y - this.dragY;
+                this.thisPosX += dx;
+                this.thisPosY += dy;
                 base.Location = new Point(this.thisPosX, this.thisPosY);
             }
         }
@@ -140,20 +140,20 @@ namespace NodeMonitor
             this.isWrite = false;
             // The ID is sent as two uppercase hex digits, for example "12" becomes "0C". Values
             // above 255 give more than two digits.
-            string str = int.Parse(this.Id).ToString("X2");
-            string str2 = this.sensCode + "F101000000000000001100";
+            string destIdHex = int.Parse(this.Id).ToString("X2");
+            string payload = this.sensCode + "F101000000000000001100";
             // Sensor codes "21" and "28" use a different request body than all others.
             if (this.sensCode.Equals("21"))
             {
-                str2 = this.sensCode + "F100000100000000001100";
+                payload = this.sensCode + "F100000100000000001100";
             }
             if (this.sensCode.Equals("28"))
             {
-                str2 = this.sensCode + "F100000100000000001100";
+                payload = this.sensCode + "F100000100000000001100";
             }
             // Sending only starts the request. The combo and status text are updated later, when
             // receiveFunction sees the matching reply.
-            this.owner.sendCommand("0x" + str, "0x" + str2);
+            this.owner.sendCommand("0x" + destIdHex, "0x" + payload);
             this.LabelStatusText("読込み中・・・");
         }
 
@@ -282,31 +282,31 @@ namespace NodeMonitor
             // may throw to the caller.
             if ((str.Length == 0x66) || (str.Length == 0x71))
             {
-                string str2 = str.Substring(str.IndexOf("SID:", 0) + 6, 2);
-                string value = str.Substring(str.IndexOf("MSG:", 0) + 4, 0x1a);
-                string str4 = value.Substring(2, 2);
-                string str5 = value.Substring(4, 2);
+                string senderIdHex = str.Substring(str.IndexOf("SID:", 0) + 6, 2);
+                string msgBody = str.Substring(str.IndexOf("MSG:", 0) + 4, 0x1a);
+                string replySensCode = msgBody.Substring(2, 2);
+                string cmdCode = msgBody.Substring(4, 2);
                 // The last of the 26 message characters encodes the interval setting.
-                string str6 = value.Substring(0x19, 1);
-                if ((str4.Equals("20") || str4.Equals("21") || str4.Equals("28") || str4.Equals("24")) && str5.Equals("F1"))
+                string intervalCode = msgBody.Substring(0x19, 1);
+                if ((replySensCode.Equals("20") || replySensCode.Equals("21") || replySensCode.Equals("28") || replySensCode.Equals("24")) && cmdCode.Equals("F1"))
                 {
                     // Replies from other nodes are dropped by comparing the sender against this
                     // form's ID, in the same two-digit hex form used when sending.
-                    if (str2.Equals(int.Parse(this.Id).ToString("X2")))
+                    if (senderIdHex.Equals(int.Parse(this.Id).ToString("X2")))
                     {
-                        if (str6.Equals("1"))
+                        if (intervalCode.Equals("1"))
                         {
                             this.SetComboIntervalSelectedIndex(1);
                         }
-                        else if (str6.Equals("2"))
+                        else if (intervalCode.Equals("2"))
                         {
                             this.SetComboIntervalSelectedIndex(2);
                         }
-                        else if (str6.Equals("3"))
+                        else if (intervalCode.Equals("3"))
                         {
                             this.SetComboIntervalSelectedIndex(3);
                         }
-                        else if (str6.Equals("A"))
+                        else if (intervalCode.Equals("A"))
                         {
                             // The fifth option is added only once, the first time a node reports
                             // it. Because the add may be queued with BeginInvoke, the index 4
@@ -344,44 +344,44 @@ namespace NodeMonitor
         private void btnWrite_Click(object sender, EventArgs e)
         {
             this.isWrite = true;
-            string str = int.Parse(this.Id).ToString("X2");
-            string str2 = this.sensCode + "F1020000000000000011";
+            string destIdHex = int.Parse(this.Id).ToString("X2");
+            string payload = this.sensCode + "F1020000000000000011";
             if (this.sensCode.Equals("21"))
             {
-                str2 = this.sensCode + "F1000002000000000011";
+                payload = this.sensCode + "F1000002000000000011";
             }
             if (this.sensCode.Equals("28"))
             {
-                str2 = this.sensCode + "F1000002000000000011";
+                payload = this.sensCode + "F1000002000000000011";
             }
             // Nothing is sent while the combo text is empty.
             if (!this.comboInterval.Text.Equals(""))
             {
-                int num;
+                int intervalCode;
                 if (this.ComboIntervalSelectedIndex() == 1)
                 {
-                    num = 1;
+                    intervalCode = 1;
                 }
                 else if (this.ComboIntervalSelectedIndex() == 2)
                 {
-                    num = 2;
+                    intervalCode = 2;
                 }
                 else if (this.ComboIntervalSelectedIndex() == 3)
                 {
-                    num = 3;
+                    intervalCode = 3;
                 }
                 else if (this.ComboIntervalSelectedIndex() == 4)
                 {
                     // Index 4 is written as 10, which becomes "0A" with X2. That matches the "A"
                     // code that receiveFunction maps back to index 4.
-                    num = 10;
+                    intervalCode = 10;
                 }
                 else
                 {
-                    num = 0;
+                    intervalCode = 0;
                 }
                 // The chosen value is appended as two hex digits after the fixed command body.
-                this.owner.sendCommand("0x" + str, "0x" + str2 + num.ToString("X2"));
+                this.owner.sendCommand("0x" + destIdHex, "0x" + payload + intervalCode.ToString("X2"));
                 this.LabelStatusText("書込み中・・・");
             }
         }

@@ -30,8 +30,8 @@ namespace NodeMonitor
         public void receiveFunctionPulseDIO(string str, string sensName, int key, DateTime thisTime) {
             int val, val2;
             int ch, ch2, ch3, ch4;
-            int int1, int2, int3, int4;
-            int int5;
+            int subCh1, subCh2, subCh3, subCh4;
+            int bldValue;
 
             // Frames are cut to the 26 characters after "MSG:". If the marker is missing, IndexOf
             // returns -1 and the cut starts at index 3. A frame shorter than 26 characters after
@@ -54,19 +54,19 @@ namespace NodeMonitor
 
 
             if (cmdCode.Equals("03") || cmdCode.Equals("04") || cmdCode.Equals("02")) {
-                int1 = 1;
-                int2 = 2;
-                int3 = 3;
-                int4 = 4;
+                subCh1 = 1;
+                subCh2 = 2;
+                subCh3 = 3;
+                subCh4 = 4;
 
                 // The channel id packs the node key and the sub-channel as key*10+n. Node 12,
                 // sub-channel 3 gives 123. This stays unique only while n stays in the range 1 to
                 // 9.
-                ch = key * 10 + int1;
-                ch2 = key * 10 + int2;
+                ch = key * 10 + subCh1;
+                ch2 = key * 10 + subCh2;
 
-                ch3 = key * 10 + int3;
-                ch4 = key * 10 + int4;
+                ch3 = key * 10 + subCh3;
+                ch4 = key * 10 + subCh4;
 
 
                 // A channel is registered once: a NodeClass, a combo entry in all 10 rows and a
@@ -83,13 +83,13 @@ namespace NodeMonitor
                     // The display name is "key.n", followed by a space and the label if one
                     // exists. The row loops below cut the name at the first space and compare only
                     // "key.n", so a label must not change that prefix.
-                    string val3 = key.ToString() + "." + int1.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh1.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val3);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch, val3);
+                    dictIdList.Add(ch, comboItemText);
                 }
                 if (!dict.ContainsKey(ch2)) {
                     NodeClass record2 = new NodeClass(ch2, sensName);
@@ -99,13 +99,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch2)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch2];
                     }
-                    string val4 = key.ToString() + "." + int2.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh2.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val4);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch2, val4);
+                    dictIdList.Add(ch2, comboItemText);
                 }
 
                 if (!dict.ContainsKey(ch3)) {
@@ -116,13 +116,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch3)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch3];
                     }
-                    string val3 = key.ToString() + "." + int3.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh3.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val3);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch3, val3);
+                    dictIdList.Add(ch3, comboItemText);
                 }
                 if (!dict.ContainsKey(ch4)) {
                     NodeClass record2 = new NodeClass(ch4, sensName);
@@ -132,13 +132,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch4)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch4];
                     }
-                    string val4 = key.ToString() + "." + int4.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh4.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val4);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch4, val4);
+                    dictIdList.Add(ch4, comboItemText);
                 }
 
 
@@ -164,8 +164,8 @@ namespace NodeMonitor
                         // sub-numbers are swapped here so the shared code below handles both
                         // codes.
                         if (cmdCode.Equals("04")) {
-                            int1 = int3;
-                            int2 = int4;
+                            subCh1 = subCh3;
+                            subCh2 = subCh4;
                             ch = ch3;
                             ch2 = ch4;
                         }
@@ -183,28 +183,28 @@ namespace NodeMonitor
                                 // the graph point and bld update happen only once per frame, while
                                 // every matching row still gets its text refreshed and its data
                                 // recorded.
-                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1)) {
-                                    // int1
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh1)) {
+                                    // subCh1
 
                                     if (isFirst) {
                                         dict[ch].addPoint(owner.secCount, val, thisTime);
-                                        if (int.TryParse(bld, out int5)) {
-                                            dict[ch].setBld(int5);
+                                        if (int.TryParse(bld, out bldValue)) {
+                                            dict[ch].setBld(bldValue);
                                         }
                                         isFirst = false;
                                     }
 
                                     TextChItemText(j, 0, val.ToString());
 
-                                    double tmpA;
-                                    double tmpB;
-                                    double tmpC;
+                                    double coefficient;
+                                    double constant;
+                                    double scaled;
                                     // The scaled value is raw*A+B, with A and B taken from row
                                     // columns 1 and 2. With raw 250, A 0.5 and B 2 it shows 127.0.
                                     // If either column does not parse, column 3 is cleared.
-                                    if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
-                                        tmpC = val * tmpA + tmpB;
-                                        TextChItemText(j, 3, tmpC.ToString("f1"));
+                                    if (double.TryParse(textChItem[j, 1].Text, out coefficient) && double.TryParse(textChItem[j, 2].Text, out constant)) {
+                                        scaled = val * coefficient + constant;
+                                        TextChItemText(j, 3, scaled.ToString("f1"));
                                     } else {
                                         TextChItemText(j, 3, "");
                                     }
@@ -221,30 +221,30 @@ namespace NodeMonitor
 
 
                                     if (owner.isRecording) {
-                                        recordData(thisTime, key.ToString() + "." + int1, val.ToString());
+                                        recordData(thisTime, key.ToString() + "." + subCh1, val.ToString());
                                     }
                                 }
 
-                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh2))
                                 {
-                                    // int2
+                                    // subCh2
 
                                     if (isFirst2) {
                                         dict[ch2].addPoint(owner.secCount, val2, thisTime);
-                                        if (int.TryParse(bld, out int5)) {
-                                            dict[ch2].setBld(int5);
+                                        if (int.TryParse(bld, out bldValue)) {
+                                            dict[ch2].setBld(bldValue);
                                         }
                                         isFirst2 = false;
                                     }
 
                                     TextChItemText(j, 0, val2.ToString());
 
-                                    double tmpA;
-                                    double tmpB;
-                                    double tmpC;
-                                    if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
-                                        tmpC = val2 * tmpA + tmpB;
-                                        TextChItemText(j, 3, tmpC.ToString("f1"));
+                                    double coefficient;
+                                    double constant;
+                                    double scaled;
+                                    if (double.TryParse(textChItem[j, 1].Text, out coefficient) && double.TryParse(textChItem[j, 2].Text, out constant)) {
+                                        scaled = val2 * coefficient + constant;
+                                        TextChItemText(j, 3, scaled.ToString("f1"));
                                     } else {
                                         TextChItemText(j, 3, "");
                                     }
@@ -259,7 +259,7 @@ namespace NodeMonitor
 
 
                                     if (owner.isRecording) {
-                                        recordData(thisTime, key.ToString() + "." + int2, val2.ToString());
+                                        recordData(thisTime, key.ToString() + "." + subCh2, val2.ToString());
                                     }
                                 }
 
@@ -289,30 +289,30 @@ namespace NodeMonitor
                                 chName = chName.Substring(0, chName.IndexOf(" "));
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh1))
                             {
                                 // DI1
 
 
 
-                                string tmp = "";
+                                string diState = "";
                                 // Each input is tested by its own mask and compared against that
                                 // mask's value: 0x01 to 1, 0x02 to 2, 0x04 to 4, 0x08 to 8. Any
-                                // other result cannot happen, so tmp always ends up "on" or "off".
-                                int aaa = (val & 0x01);
-                                if (aaa == 0)
-                                    tmp = "off";
-                                if (aaa == 1)
-                                    tmp = "on";
+                                // other result cannot happen, so diState always ends up "on" or "off".
+                                int diBit = (val & 0x01);
+                                if (diBit == 0)
+                                    diState = "off";
+                                if (diBit == 1)
+                                    diState = "on";
 
                                 // For a DI channel only the DI state is stored. No graph point is
                                 // added.
                                 if (isFirst) {
-                                    dict[ch].setDi(tmp);
+                                    dict[ch].setDi(diState);
                                     isFirst = false;
                                 }
 
-                                TextChItemText(j, 5, tmp);
+                                TextChItemText(j, 5, diState);
 
 
                                 chAndPos arg;
@@ -325,29 +325,29 @@ namespace NodeMonitor
 
                                 if (owner.isRecording)
                                 {
-                                    recordDataDi(thisTime, key.ToString() + "." + int1, tmp);
+                                    recordDataDi(thisTime, key.ToString() + "." + subCh1, diState);
                                 }
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh2))
                             {
                                 // DI2
 
 
 
-                                string tmp2 = "";
-                                int bbb = (val & 0x02);
-                                if (bbb == 0)
-                                    tmp2 = "off";
-                                if (bbb == 2)
-                                    tmp2 = "on";
+                                string diState = "";
+                                int diBit = (val & 0x02);
+                                if (diBit == 0)
+                                    diState = "off";
+                                if (diBit == 2)
+                                    diState = "on";
 
                                 if (isFirst2) {
-                                    dict[ch2].setDi(tmp2);
+                                    dict[ch2].setDi(diState);
                                     isFirst2 = false;
                                 }
 
-                                TextChItemText(j, 5, tmp2);
+                                TextChItemText(j, 5, diState);
 
 
                                 chAndPos arg;
@@ -360,31 +360,31 @@ namespace NodeMonitor
 
                                 if (owner.isRecording)
                                 {
-                                    recordDataDi(thisTime, key.ToString() + "." + int2, tmp2);
+                                    recordDataDi(thisTime, key.ToString() + "." + subCh2, diState);
                                 }
                             }
 
 
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int3))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh3))
                             {
                                 // DI3
 
 
 
-                                string tmp = "";
-                                int aaa = (val & 0x04);
-                                if (aaa == 0)
-                                    tmp = "off";
-                                if (aaa == 4)
-                                    tmp = "on";
+                                string diState = "";
+                                int diBit = (val & 0x04);
+                                if (diBit == 0)
+                                    diState = "off";
+                                if (diBit == 4)
+                                    diState = "on";
 
                                 if (isFirst3) {
-                                    dict[ch3].setDi(tmp);
+                                    dict[ch3].setDi(diState);
                                     isFirst3 = false;
                                 }
 
-                                TextChItemText(j, 5, tmp);
+                                TextChItemText(j, 5, diState);
 
 
                                 chAndPos arg;
@@ -397,29 +397,29 @@ namespace NodeMonitor
 
                                 if (owner.isRecording)
                                 {
-                                    recordDataDi(thisTime, key.ToString() + "." + int3, tmp);
+                                    recordDataDi(thisTime, key.ToString() + "." + subCh3, diState);
                                 }
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int4))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh4))
                             {
                                 // DI4
 
 
 
-                                string tmp2 = "";
-                                int bbb = (val & 0x08);
-                                if (bbb == 0)
-                                    tmp2 = "off";
-                                if (bbb == 8)
-                                    tmp2 = "on";
+                                string diState = "";
+                                int diBit = (val & 0x08);
+                                if (diBit == 0)
+                                    diState = "off";
+                                if (diBit == 8)
+                                    diState = "on";
 
                                 if (isFirst4) {
-                                    dict[ch4].setDi(tmp2);
+                                    dict[ch4].setDi(diState);
                                     isFirst4 = false;
                                 }
 
-                                TextChItemText(j, 5, tmp2);
+                                TextChItemText(j, 5, diState);
 
 
                                 chAndPos arg;
@@ -432,7 +432,7 @@ namespace NodeMonitor
 
                                 if (owner.isRecording)
                                 {
-                                    recordDataDi(thisTime, key.ToString() + "." + int4, tmp2);
+                                    recordDataDi(thisTime, key.ToString() + "." + subCh4, diState);
                                 }
                             }
 
@@ -456,8 +456,8 @@ namespace NodeMonitor
         public void receiveFunctionPulse(string str, string sensName, int key, DateTime thisTime) {
             int val, val2;
             int ch, ch2;
-            int int1, int2;
-            int int3;
+            int subCh1, subCh2;
+            int bldValue;
 
             string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
 
@@ -474,11 +474,11 @@ namespace NodeMonitor
 
             if (cmdCode.Equals("00") || cmdCode.Equals("01") || cmdCode.Equals("02") || cmdCode.Equals("FE") || cmdCode.Equals("DF"))
             {
-                int1 = 1;
-                int2 = 2;
+                subCh1 = 1;
+                subCh2 = 2;
 
-                ch = key * 10 + int1;
-                ch2 = key * 10 + int2;
+                ch = key * 10 + subCh1;
+                ch2 = key * 10 + subCh2;
 
 
                 if (!dict.ContainsKey(ch)) {
@@ -489,13 +489,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch];
                     }
-                    string val3 = key.ToString() + "." + int1.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh1.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val3);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch, val3);
+                    dictIdList.Add(ch, comboItemText);
                 }
                 if (!dict.ContainsKey(ch2)) {
                     NodeClass record2 = new NodeClass(ch2, sensName);
@@ -505,13 +505,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch2)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch2];
                     }
-                    string val4 = key.ToString() + "." + int2.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh2.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val4);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch2, val4);
+                    dictIdList.Add(ch2, comboItemText);
                 }
 
 
@@ -540,24 +540,24 @@ namespace NodeMonitor
                                 chName = chName.Substring(0, chName.IndexOf(" "));
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh1))
                             {
                                 if (isFirst) {
                                     dict[ch].addPoint(owner.secCount, val, thisTime);
-                                    if (int.TryParse(bld, out int3)) {
-                                        dict[ch].setBld(int3);
+                                    if (int.TryParse(bld, out bldValue)) {
+                                        dict[ch].setBld(bldValue);
                                     }
                                     isFirst = false;
                                 }
 
                                 TextChItemText(j, 0, val.ToString());
 
-                                double tmpA;
-                                double tmpB;
-                                double tmpC;
-                                if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
-                                    tmpC = val * tmpA + tmpB;
-                                    TextChItemText(j, 3, tmpC.ToString("f1"));
+                                double coefficient;
+                                double constant;
+                                double scaled;
+                                if (double.TryParse(textChItem[j, 1].Text, out coefficient) && double.TryParse(textChItem[j, 2].Text, out constant)) {
+                                    scaled = val * coefficient + constant;
+                                    TextChItemText(j, 3, scaled.ToString("f1"));
                                 } else {
                                     TextChItemText(j, 3, "");
                                 }
@@ -573,28 +573,28 @@ namespace NodeMonitor
 
                                 if (owner.isRecording)
                                 {
-                                    recordData(thisTime, key.ToString() + "." + int1, val.ToString());
+                                    recordData(thisTime, key.ToString() + "." + subCh1, val.ToString());
                                 }
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh2))
                             {
                                 if (isFirst2) {
                                     dict[ch2].addPoint(owner.secCount, val2, thisTime);
-                                    if (int.TryParse(bld, out int3)) {
-                                        dict[ch2].setBld(int3);
+                                    if (int.TryParse(bld, out bldValue)) {
+                                        dict[ch2].setBld(bldValue);
                                     }
                                     isFirst2 = false;
                                 }
 
                                 TextChItemText(j, 0, val2.ToString());
 
-                                double tmpA;
-                                double tmpB;
-                                double tmpC;
-                                if (double.TryParse(textChItem[j, 1].Text, out tmpA) && double.TryParse(textChItem[j, 2].Text, out tmpB)) {
-                                    tmpC = val2 * tmpA + tmpB;
-                                    TextChItemText(j, 3, tmpC.ToString("f1"));
+                                double coefficient;
+                                double constant;
+                                double scaled;
+                                if (double.TryParse(textChItem[j, 1].Text, out coefficient) && double.TryParse(textChItem[j, 2].Text, out constant)) {
+                                    scaled = val2 * coefficient + constant;
+                                    TextChItemText(j, 3, scaled.ToString("f1"));
                                 } else {
                                     TextChItemText(j, 3, "");
                                 }
@@ -610,7 +610,7 @@ namespace NodeMonitor
 
                                 if (owner.isRecording)
                                 {
-                                    recordData(thisTime, key.ToString() + "." + int2, val2.ToString());
+                                    recordData(thisTime, key.ToString() + "." + subCh2, val2.ToString());
                                 }
                             }
 
@@ -639,32 +639,32 @@ namespace NodeMonitor
                                     chName = chName.Substring(0, chName.IndexOf(" "));
                                 }
 
-                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh1))
                                 {
                                     // DI1
 
-                                    string tmp = "";
+                                    string diState = "";
                                     if (val == 0)
-                                        tmp = "off";
+                                        diState = "off";
                                     else if (val == 1)
-                                        tmp = "on";
+                                        diState = "on";
                                     else if (val == 2)
-                                        tmp = "off";
+                                        diState = "off";
                                     else if (val == 3)
-                                        tmp = "on";
+                                        diState = "on";
 
 
                                     // In this two-channel DI path bld is stored together with the
                                     // DI state, unlike the four-channel DI path.
                                     if (isFirst) {
-                                        dict[ch].setDi(tmp);
-                                        if (int.TryParse(bld, out int3)) {
-                                            dict[ch].setBld(int3);
+                                        dict[ch].setDi(diState);
+                                        if (int.TryParse(bld, out bldValue)) {
+                                            dict[ch].setBld(bldValue);
                                         }
                                         isFirst = false;
                                     }
 
-                                    TextChItemText(j, 5, tmp);
+                                    TextChItemText(j, 5, diState);
 
 
                                     chAndPos arg;
@@ -677,34 +677,34 @@ namespace NodeMonitor
 
                                     if (owner.isRecording)
                                     {
-                                        recordDataDi(thisTime, key.ToString() + "." + int1, tmp);
+                                        recordDataDi(thisTime, key.ToString() + "." + subCh1, diState);
                                     }
                                 }
 
-                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                                if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh2))
                                 {
                                     // DI2
 
-                                    string tmp2 = "";
+                                    string diState = "";
                                     if (val == 0)
-                                        tmp2 = "off";
+                                        diState = "off";
                                     else if (val == 1)
-                                        tmp2 = "off";
+                                        diState = "off";
                                     else if (val == 2)
-                                        tmp2 = "on";
+                                        diState = "on";
                                     else if (val == 3)
-                                        tmp2 = "on";
+                                        diState = "on";
 
 
                                     if (isFirst2) {
-                                        dict[ch2].setDi(tmp2);
-                                        if (int.TryParse(bld, out int3)) {
-                                            dict[ch2].setBld(int3);
+                                        dict[ch2].setDi(diState);
+                                        if (int.TryParse(bld, out bldValue)) {
+                                            dict[ch2].setBld(bldValue);
                                         }
                                         isFirst2 = false;
                                     }
 
-                                    TextChItemText(j, 5, tmp2);
+                                    TextChItemText(j, 5, diState);
 
 
                                     chAndPos arg;
@@ -717,7 +717,7 @@ namespace NodeMonitor
 
                                     if (owner.isRecording)
                                     {
-                                        recordDataDi(thisTime, key.ToString() + "." + int2, tmp2);
+                                        recordDataDi(thisTime, key.ToString() + "." + subCh2, diState);
                                     }
                                 }
                             }
@@ -748,8 +748,8 @@ namespace NodeMonitor
         public void receiveFunctionCurrent(string str, string sensName, int key, DateTime thisTime, bool is200A600A) {
             int val, val2;
             int ch, ch2;
-            int int1, int2;
-            int int3;
+            int subCh1, subCh2;
+            int bldValue;
 
             string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
 
@@ -770,11 +770,11 @@ namespace NodeMonitor
             // Only codes 00 and FE get past this check, so the DF test below can never match.
             if (cmdCode.Equals("00") || cmdCode.Equals("FE"))
             {
-                int1 = 1;
-                int2 = 2;
+                subCh1 = 1;
+                subCh2 = 2;
 
-                ch = key * 10 + int1;
-                ch2 = key * 10 + int2;
+                ch = key * 10 + subCh1;
+                ch2 = key * 10 + subCh2;
 
 
                 if (!dict.ContainsKey(ch))
@@ -786,13 +786,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch];
                     }
-                    string val3 = key.ToString() + "." + int1.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh1.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val3);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch, val3);
+                    dictIdList.Add(ch, comboItemText);
                 }
                 if (!dict.ContainsKey(ch2))
                 {
@@ -803,13 +803,13 @@ namespace NodeMonitor
                     if (owner.dictIdLabelPowerOrPulse.ContainsKey(ch2)) {
                         label = " " + owner.dictIdLabelPowerOrPulse[ch2];
                     }
-                    string val4 = key.ToString() + "." + int2.ToString() + label;
+                    string comboItemText = key.ToString() + "." + subCh2.ToString() + label;
 
                     for (int j = 0; j < 10; j++) {
-                        ComboChItemAdd(j, val4);
+                        ComboChItemAdd(j, comboItemText);
                     }
 
-                    dictIdList.Add(ch2, val4);
+                    dictIdList.Add(ch2, comboItemText);
                 }
 
 
@@ -836,7 +836,7 @@ namespace NodeMonitor
                                 chName = chName.Substring(0, chName.IndexOf(" "));
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int1))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh1))
                             {
                                 // param_sub is a double, so this is floating-point division and
                                 // the fraction is kept.
@@ -846,8 +846,8 @@ namespace NodeMonitor
 
                                 if (isFirst) {
                                     dict[ch].addPoint(owner.secCount, tmpVal, thisTime);
-                                    if (int.TryParse(bld, out int3)) {
-                                        dict[ch].setBld(int3);
+                                    if (int.TryParse(bld, out bldValue)) {
+                                        dict[ch].setBld(bldValue);
                                     }
                                     isFirst = false;
                                 }
@@ -870,14 +870,14 @@ namespace NodeMonitor
                                 if (owner.isRecording)
                                 {
                                     if (is200A600A) {
-                                        recordData(thisTime, key.ToString() + "." + int1, tmpVal.ToString("f1"));
+                                        recordData(thisTime, key.ToString() + "." + subCh1, tmpVal.ToString("f1"));
                                     } else {
-                                        recordData(thisTime, key.ToString() + "." + int1, tmpVal.ToString("f2"));
+                                        recordData(thisTime, key.ToString() + "." + subCh1, tmpVal.ToString("f2"));
                                     }
                                 }
                             }
 
-                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + int2))
+                            if (checkCh[j].Checked && chName.Equals(key.ToString() + "." + subCh2))
                             {
                                 double tmpVal = val2 / param_sub;
 
@@ -885,8 +885,8 @@ namespace NodeMonitor
 
                                 if (isFirst2) {
                                     dict[ch2].addPoint(owner.secCount, tmpVal, thisTime);
-                                    if (int.TryParse(bld, out int3)) {
-                                        dict[ch2].setBld(int3);
+                                    if (int.TryParse(bld, out bldValue)) {
+                                        dict[ch2].setBld(bldValue);
                                     }
                                     isFirst2 = false;
                                 }
@@ -909,9 +909,9 @@ namespace NodeMonitor
                                 if (owner.isRecording)
                                 {
                                     if (is200A600A) {
-                                        recordData(thisTime, key.ToString() + "." + int2, tmpVal.ToString("f1"));
+                                        recordData(thisTime, key.ToString() + "." + subCh2, tmpVal.ToString("f1"));
                                     } else {
-                                        recordData(thisTime, key.ToString() + "." + int2, tmpVal.ToString("f2"));
+                                        recordData(thisTime, key.ToString() + "." + subCh2, tmpVal.ToString("f2"));
                                     }
                                 }
                             }
@@ -968,45 +968,45 @@ namespace NodeMonitor
 
 
 
-            string id42;
+            string subChannelDigits;
             // An F2 frame lists up to 8 sub-channel digits in characters 18 to 25. Each non-zero
             // digit registers channel key*10+digit, in both dict and dict2. A '0' or a character
             // that is not a digit is skipped.
             if (cmdCode.Equals("F2"))
             {
-                id42 = recvStr.Substring(18, 8);
+                subChannelDigits = recvStr.Substring(18, 8);
                 int i;
                 for (i = 0; i < 8; i++)
                 {
-                    if (!id42.Substring(i, 1).Equals("0") && int.TryParse(id42.Substring(i, 1), out val))
+                    if (!subChannelDigits.Substring(i, 1).Equals("0") && int.TryParse(subChannelDigits.Substring(i, 1), out val))
                     {
-                        int valA = key * 10 + val;
-                        if (!dict.ContainsKey(valA))
+                        int subChannelId = key * 10 + val;
+                        if (!dict.ContainsKey(subChannelId))
                         {
-                            NodeClass record = new NodeClass(valA, sensName);
-                            dict.Add(valA, record);
+                            NodeClass record = new NodeClass(subChannelId, sensName);
+                            dict.Add(subChannelId, record);
 
                             // The power channels have a second record, kept in dict2 under the
                             // same id. It holds a separate trend that is fed only for item 1
                             // below.
-                            NodeClass record_sub = new NodeClass(valA, sensName);
-                            dict2.Add(valA, record_sub);
+                            NodeClass record_sub = new NodeClass(subChannelId, sensName);
+                            dict2.Add(subChannelId, record_sub);
 
 
                             string label = "";
-                            if (owner.dictIdLabelPowerOrPulse.ContainsKey(valA))
+                            if (owner.dictIdLabelPowerOrPulse.ContainsKey(subChannelId))
                             {
-                                label = " " + owner.dictIdLabelPowerOrPulse[valA];
+                                label = " " + owner.dictIdLabelPowerOrPulse[subChannelId];
                             }
-                            string val2 = key.ToString() + "." + val.ToString() + label;
+                            string comboItemText = key.ToString() + "." + val.ToString() + label;
 
                             for (int j = 0; j < 10; j++)
                             {
-                                ComboChItemAdd(j, val2);
+                                ComboChItemAdd(j, comboItemText);
                             }
 
 
-                            dictIdList.Add(valA, val2);
+                            dictIdList.Add(subChannelId, comboItemText);
                         }
                     }
                 }
@@ -1025,30 +1025,30 @@ namespace NodeMonitor
                     // unique per node.
                     if (val > 0 && val < 10)
                     {
-                        int valA = key * 10 + val;
-                        if (!dict.ContainsKey(valA))
+                        int subChannelId = key * 10 + val;
+                        if (!dict.ContainsKey(subChannelId))
                         {
-                            NodeClass record = new NodeClass(valA, sensName);
-                            dict.Add(valA, record);
+                            NodeClass record = new NodeClass(subChannelId, sensName);
+                            dict.Add(subChannelId, record);
 
-                            NodeClass record_sub = new NodeClass(valA, sensName);
-                            dict2.Add(valA, record_sub);
+                            NodeClass record_sub = new NodeClass(subChannelId, sensName);
+                            dict2.Add(subChannelId, record_sub);
 
 
                             string label = "";
-                            if (owner.dictIdLabelPowerOrPulse.ContainsKey(valA))
+                            if (owner.dictIdLabelPowerOrPulse.ContainsKey(subChannelId))
                             {
-                                label = " " + owner.dictIdLabelPowerOrPulse[valA];
+                                label = " " + owner.dictIdLabelPowerOrPulse[subChannelId];
                             }
-                            string val2 = key.ToString() + "." + val.ToString() + label;
+                            string comboItemText = key.ToString() + "." + val.ToString() + label;
 
                             for (int j = 0; j < 10; j++)
                             {
-                                ComboChItemAdd(j, val2);
+                                ComboChItemAdd(j, comboItemText);
                             }
 
 
-                            dictIdList.Add(valA, val2);
+                            dictIdList.Add(subChannelId, comboItemText);
                         }
 
                         if (owner.isRunning)
@@ -1107,15 +1107,15 @@ namespace NodeMonitor
                                                 // 4 or 5 and the matching display option is enabled.
                                                 if (val3 == 0)
                                                 {
-                                                    dict[valA].addPoint(owner.secCount, tmpVal, thisTime);
+                                                    dict[subChannelId].addPoint(owner.secCount, tmpVal, thisTime);
                                                 }
                                                 if (type == 4 && val3 == 1 && owner.option.isItemPowDisplay[1])
                                                 {
-                                                    dict2[valA].addPoint(owner.secCount, tmpVal, thisTime);
+                                                    dict2[subChannelId].addPoint(owner.secCount, tmpVal, thisTime);
                                                 }                                                
                                                 if (type == 5 && val3 == 1 && owner.option.isItemPowDisplay2[1])
                                                 {
-                                                    dict2[valA].addPoint(owner.secCount, tmpVal, thisTime);
+                                                    dict2[subChannelId].addPoint(owner.secCount, tmpVal, thisTime);
                                                 }
 
                                                 isFirst = false;
@@ -1139,16 +1139,16 @@ namespace NodeMonitor
 
                                             if (owner.isRecording)
                                             {
-                                                string cc = "";
+                                                string leadingCommas = "";
                                                 // Each recorded value gets one leading comma per
                                                 // item number. This puts item k in the k-th field
                                                 // after the channel name. Item 2 is written as
                                                 // ",,value".
                                                 for (int i = 0; i < val3; i++)
                                                 {
-                                                    cc += ",";
+                                                    leadingCommas += ",";
                                                 }
-                                                recordData(thisTime, key.ToString() + "." + item, cc + tmpVal.ToString());
+                                                recordData(thisTime, key.ToString() + "." + item, leadingCommas + tmpVal.ToString());
                                                 
                                             }
                                         }
@@ -1188,7 +1188,7 @@ namespace NodeMonitor
         /// </summary>
         public void receiveFunction(string str, string sensName, int key, DateTime thisTime) {
             double val;
-            int int3;
+            int bldValue;
 
             string recvStr = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
 
@@ -1205,14 +1205,14 @@ namespace NodeMonitor
                 record.setEventType(sensCode.Equals(CONFIG.SENS_HUMAN_EVENTTYPE));
                 dict.Add(key, record);
 
-                string val2 = key.ToString() + ":" + sensName;
+                string comboItemText = key.ToString() + ":" + sensName;
                 if (owner.dictIdLabel.ContainsKey(key)) {
-                    val2 = key.ToString() + " " + owner.dictIdLabel[key];
+                    comboItemText = key.ToString() + " " + owner.dictIdLabel[key];
                 }
                 for (int j = 0; j < 10; j++) {
-                    ComboChItemAdd(j, val2);
+                    ComboChItemAdd(j, comboItemText);
                 }
-                dictIdList.Add(key, val2);
+                dictIdList.Add(key, comboItemText);
             }
 
             if (cmdCode.Equals("FE") || cmdCode.Equals("DF") || cmdCode.Equals(CONFIG.CODE_INTERVAL) || (type == 3 && !cmdCode.Equals(CONFIG.CO2_VAL))
@@ -1257,8 +1257,8 @@ namespace NodeMonitor
                     if (checkCh[j].Checked && chName.Equals(key.ToString())) {
                         if (isFirst) {
                             dict[key].addPoint(owner.secCount, val, thisTime);
-                            if (int.TryParse(bld, out int3)) {
-                                dict[key].setBld(int3);
+                            if (int.TryParse(bld, out bldValue)) {
+                                dict[key].setBld(bldValue);
                             }
                             isFirst = false;
                         }

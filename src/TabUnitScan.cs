@@ -312,34 +312,34 @@ namespace NodeMonitor
             // For unit type 0D, only data tag 00 is processed.
             if (strUnitType.Equals("0D") && !strDataTag.Equals("00")) return;
 
-            int tmp;
+            int hopUid;
             // Walks the route from hop 0 to hop 4. Each used hop is added to dict, its properties
             // are updated, and the link from the previous hop to this one is recorded.
             for (int i = 0; i < 5; i++)
             {
-                tmp = Convert.ToInt32(strRT[i], 16);
-                if (tmp != 255)
+                hopUid = Convert.ToInt32(strRT[i], 16);
+                if (hopUid != 255)
                 {
                     //辞書を更新
-                    if (!dict.ContainsKey(tmp))
+                    if (!dict.ContainsKey(hopUid))
                     {
-                        ScanNodeClass node = new ScanNodeClass(tmp);
-                        dict.Add(tmp, node);
+                        ScanNodeClass node = new ScanNodeClass(hopUid);
+                        dict.Add(hopUid, node);
                     }
 
                     //辞書のプロパティを更新
-                    if (tmp == sidInt)
+                    if (hopUid == sidInt)
                     {
-                        dict[tmp].setUnitType(strUnitType);
+                        dict[hopUid].setUnitType(strUnitType);
                         // A DF data tag is not counted as a real receive for this node's timing.
-                        if (!strDataTag.Equals("DF")) dict[tmp].setReceiveTime(thisTime, idx);
+                        if (!strDataTag.Equals("DF")) dict[hopUid].setReceiveTime(thisTime, idx);
                         if (strUnitType.Equals("20") || strUnitType.Equals("21"))
                         {
                             if (strDataTag.Equals("F1"))
                             {
-                                dict[tmp].setIntervalString(strIntervalString);
+                                dict[hopUid].setIntervalString(strIntervalString);
                             }
-                            else if (dict[tmp].getIntervalString().Equals(""))
+                            else if (dict[hopUid].getIntervalString().Equals(""))
                             {
                                 string dataTag = strUnitType + "F101000000000000001100";
                                 if (strUnitType.Equals("21")) dataTag = strUnitType + "F100000100000000001100";
@@ -348,45 +348,45 @@ namespace NodeMonitor
                         }
                         if (strUnitType.Equals("EF"))
                         {
-                            dict[tmp].setIsRouter();
+                            dict[hopUid].setIsRouter();
                         }
                     }
-                    else if (tmp == ridInt)
+                    else if (hopUid == ridInt)
                     {
                         // A hop equal to the receiver is marked with type DF.
-                        dict[tmp].setUnitType("DF");
+                        dict[hopUid].setUnitType("DF");
                     }
                     else
                     {
                         // Any hop in the middle of the route is relaying, so it is flagged as a
                         // router.
-                        dict[tmp].setIsRouter();
+                        dict[hopUid].setIsRouter();
                     }
 
                     //rssiを格納
                     if (i > 0)
                     {
 
-                        // tmp2 is the previous hop and tmp3 is the RSSI stored in the previous
-                        // slot. Together they describe the link tmp -> tmp2.
-                        int tmp2 = Convert.ToInt32(strRT[i - 1], 16);
-                        int tmp3 = Convert.ToInt32(strRSSI[i - 1], 16);
+                        // prevHopUid is the previous hop and linkRssi is the RSSI stored in the previous
+                        // slot. Together they describe the link hopUid -> prevHopUid.
+                        int prevHopUid = Convert.ToInt32(strRT[i - 1], 16);
+                        int linkRssi = Convert.ToInt32(strRSSI[i - 1], 16);
 
                         // FF means no RSSI. It is stored as -1, so the link still counts as
                         // existing for route search but scores lowest.
-                        if (tmp3 == 255) tmp3 = -1;
-                        if (tmp2 < 255 && tmp3 != 245)
+                        if (linkRssi == 255) linkRssi = -1;
+                        if (prevHopUid < 255 && linkRssi != 245)
                         {
                             // First sighting (the cell is still 256) stores the value even if it
                             // is -1. Later packets only raise it, so each cell keeps the best RSSI
                             // seen.
-                            if (rssiArray[tmp, tmp2] >= 255)
+                            if (rssiArray[hopUid, prevHopUid] >= 255)
                             {
-                                rssiArray[tmp, tmp2] = tmp3;
+                                rssiArray[hopUid, prevHopUid] = linkRssi;
                             }
-                            else if (tmp3 != -1 && rssiArray[tmp, tmp2] < tmp3)
+                            else if (linkRssi != -1 && rssiArray[hopUid, prevHopUid] < linkRssi)
                             {
-                                rssiArray[tmp, tmp2] = tmp3;
+                                rssiArray[hopUid, prevHopUid] = linkRssi;
                             }
                         }
                     }
@@ -574,12 +574,12 @@ namespace NodeMonitor
                     }
                 }
 
-                int tmp = lowestRssi[0];
+                int bestLowestRssi = lowestRssi[0];
                 for (int i = 1; i < routeList.Count; i++)
                 {
-                    if (tmp < lowestRssi[i])
+                    if (bestLowestRssi < lowestRssi[i])
                     {
-                        tmp = lowestRssi[i];
+                        bestLowestRssi = lowestRssi[i];
                         bestRouteIndex = i;
                     }
                 }
@@ -611,26 +611,26 @@ namespace NodeMonitor
                     strIsRouter[i] = "--";
                 }
 
-                List<List<int>> Array = new List<List<int>>();
+                List<List<int>> routes = new List<List<int>>();
                 List<int> temp = new List<int>();
                 temp.Add(intUid[i]);
-                Array.Add(temp);
+                routes.Add(temp);
 
                 //まずは20経路をすべて調べる
                 for (int j = 0; j < 20; j++)
                 {
-                    Array = searchNode(Array);
+                    routes = searchNode(routes);
                 }
 
-                if (Array.Count() > 0)
+                if (routes.Count() > 0)
                 {
-                    int bestRouteIndex = getBestRouteIndex(Array);
+                    int bestRouteIndex = getBestRouteIndex(routes);
                     int lowestRssi = 256;
-                    for (int j = 1; j < Array[bestRouteIndex].Count; j++)
+                    for (int j = 1; j < routes[bestRouteIndex].Count; j++)
                     {
-                        if (lowestRssi > rssiArray[Array[bestRouteIndex][j - 1], Array[bestRouteIndex][j]])
+                        if (lowestRssi > rssiArray[routes[bestRouteIndex][j - 1], routes[bestRouteIndex][j]])
                         {
-                            lowestRssi = rssiArray[Array[bestRouteIndex][j - 1], Array[bestRouteIndex][j]];
+                            lowestRssi = rssiArray[routes[bestRouteIndex][j - 1], routes[bestRouteIndex][j]];
                         }
                     }
 
@@ -645,14 +645,14 @@ namespace NodeMonitor
 
                     // The best route is written in reverse, so the base end lands in column 0,
                     // with each link's RSSI on its later node.
-                    int k = Array[bestRouteIndex].Count;
-                    for (int j = 0; j < Array[bestRouteIndex].Count; j++)
+                    int k = routes[bestRouteIndex].Count;
+                    for (int j = 0; j < routes[bestRouteIndex].Count; j++)
                     {
                         k--;
-                        intRoute[i, k] = Array[bestRouteIndex][j];
+                        intRoute[i, k] = routes[bestRouteIndex][j];
                         if (j > 0)
                         {
-                            intRssi[i, k] = rssiArray[Array[bestRouteIndex][j - 1], Array[bestRouteIndex][j]];
+                            intRssi[i, k] = rssiArray[routes[bestRouteIndex][j - 1], routes[bestRouteIndex][j]];
                         }
                     }
                 }
@@ -1061,19 +1061,19 @@ namespace NodeMonitor
                 Pen penThin = new Pen(Color.Black, 1);
                 Pen penThickly = new Pen(Color.Black, 2);
 
-                int tmp = posiStart.X;
+                int lineX = posiStart.X;
                 // Vertical separators after columns 0..4. The line before the route area is drawn
                 // thick further below.
                 for (int i = 0; i < 5; i++)
                 {
-                    tmp += cellWidth[i];
-                    e.Graphics.DrawLine(penThin, new Point(tmp, posiStart.Y - cellHeight), new Point(tmp, posiStart.Y + cellHeight * numberOfUnit));
+                    lineX += cellWidth[i];
+                    e.Graphics.DrawLine(penThin, new Point(lineX, posiStart.Y - cellHeight), new Point(lineX, posiStart.Y + cellHeight * numberOfUnit));
                 }
-                tmp += cellWidth[5];
+                lineX += cellWidth[5];
                 for (int i = 0; i < routeLength; i++)
                 {
-                    tmp += cellWidth[6];
-                    e.Graphics.DrawLine(penThin, new Point(tmp, posiStart.Y), new Point(tmp, posiStart.Y + cellHeight * numberOfUnit));
+                    lineX += cellWidth[6];
+                    e.Graphics.DrawLine(penThin, new Point(lineX, posiStart.Y), new Point(lineX, posiStart.Y + cellHeight * numberOfUnit));
                 }
 
                 for (int i = 1; i < numberOfUnit; i++)
@@ -1115,11 +1115,11 @@ namespace NodeMonitor
         /// </summary>
         private bool isOkScanChValue(string str)
         {
-            int tmp;
-            if (int.TryParse(str, out tmp))
+            int ch;
+            if (int.TryParse(str, out ch))
             {
-                if (25 <= tmp && tmp <= 60
-                    || 64 <= tmp && tmp <= 75)
+                if (25 <= ch && ch <= 60
+                    || 64 <= ch && ch <= 75)
                 {
                     return true;
                 }
