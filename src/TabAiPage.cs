@@ -976,11 +976,11 @@ namespace NodeMonitor
             for (int i = 0; i < 10; i++)
             {
                 // Row 15 of the Y presets and stored limits fills the manual min/max drop-downs.
-                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[15, i]);
-                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[15, i]);
+                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_AI, i]);
+                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_AI, i]);
             }
-            toolStripComboMinY.Text = owner.option.minY[15];
-            toolStripComboMaxY.Text = owner.option.maxY[15];
+            toolStripComboMinY.Text = owner.option.minY[CONFIG.TAB_AI];
+            toolStripComboMaxY.Text = owner.option.maxY[CONFIG.TAB_AI];
 
             this.toolStripLabelStatus.Image = imageRecord;
 

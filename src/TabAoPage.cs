@@ -77,11 +77,11 @@ namespace NodeMonitor
             toolStripComboX.SelectedIndex = unitX;
             for (int i = 0; i < 10; ++i)
             {
-                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[16, i]);
-                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[16, i]);
+                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_AO, i]);
+                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_AO, i]);
             }
-            toolStripComboMinY.Text = owner.option.minY[16];
-            toolStripComboMaxY.Text = owner.option.maxY[16];
+            toolStripComboMinY.Text = owner.option.minY[CONFIG.TAB_AO];
+            toolStripComboMaxY.Text = owner.option.maxY[CONFIG.TAB_AO];
             toolStripLabelStatus.Image = imageRecord;
         }
 

@@ -60,7 +60,7 @@ namespace NodeMonitor
             for (int i = 0; i < CONFIG.CH_MAX; i++)
             {
                 NodeClass nc = new NodeClass(i, i.ToString());
-                dict.Add((int)i, nc);
+                dict.Add(i, nc);
             }
 
             setControlArray();
@@ -84,25 +84,25 @@ namespace NodeMonitor
             {
                 // Row 11 of the shared Y-range tables and options belongs to this tab. The same
                 // index is used in changeAxisY and in the min/max handlers.
-                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[11, i]);
-                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[11, i]);
+                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_COMPOWAY, i]);
+                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_COMPOWAY, i]);
             }
-            toolStripComboMinY.Text = owner.option.minY[11];
-            toolStripComboMaxY.Text = owner.option.maxY[11];
+            toolStripComboMinY.Text = owner.option.minY[CONFIG.TAB_COMPOWAY];
+            toolStripComboMaxY.Text = owner.option.maxY[CONFIG.TAB_COMPOWAY];
 
             // The definition file is copied once from the working directory, when it is there,
             // into appDir.
             // Afterwards the copy in appDir is the one read, so later edits to the
             // working-directory file are ignored.
-            if (!File.Exists(appDir + @"\compoway.txt") && File.Exists("compoway.txt"))
+            if (!File.Exists(appDir + CONFIG.FILE_NAME_FUNCTION) && File.Exists(CONFIG.FILE_NAME_FUNCTION_SOURCE))
             {
-                File.Copy("compoway.txt", appDir + @"\compoway.txt");
+                File.Copy(CONFIG.FILE_NAME_FUNCTION_SOURCE, appDir + CONFIG.FILE_NAME_FUNCTION);
             }
-            if (File.Exists(appDir + @"\compoway.txt"))
+            if (File.Exists(appDir + CONFIG.FILE_NAME_FUNCTION))
             {
                 // Code page 932 is Shift-JIS, so the definition file must be saved in that
                 // encoding for Japanese names to load.
-                StreamReader sr = new StreamReader(appDir + @"\compoway.txt", Encoding.GetEncoding(932));
+                StreamReader sr = new StreamReader(appDir + CONFIG.FILE_NAME_FUNCTION, Encoding.GetEncoding(932));
                 string s, sAns;
 
                 // count is the index of the current model. Lines before the first "<model>" header
@@ -1401,7 +1401,7 @@ namespace NodeMonitor
                 int a, b;
                 // The manual range uses the stored option strings, and only whole numbers are
                 // accepted. If either fails to parse, the previous scale is kept.
-                if (int.TryParse(owner.option.minY[11], out a) && int.TryParse(owner.option.maxY[11], out b))
+                if (int.TryParse(owner.option.minY[CONFIG.TAB_COMPOWAY], out a) && int.TryParse(owner.option.maxY[CONFIG.TAB_COMPOWAY], out b))
                 {
                     graphPane.YAxis.Scale.Min = a;
                     graphPane.YAxis.Scale.Max = b;
@@ -1447,7 +1447,7 @@ namespace NodeMonitor
                 // input such as "-" leaves the option unchanged.
                 if (int.TryParse(sAxis1, out iAxis1))
                 {
-                    owner.option.minY[11] = toolStripComboMinY.Text;
+                    owner.option.minY[CONFIG.TAB_COMPOWAY] = toolStripComboMinY.Text;
                     changeAxisY();
                 }
             }
@@ -1461,7 +1461,7 @@ namespace NodeMonitor
                 string sAxis2 = toolStripComboMaxY.Text;
                 if (int.TryParse(sAxis2, out iAxis2))
                 {
-                    owner.option.maxY[11] = toolStripComboMaxY.Text;
+                    owner.option.maxY[CONFIG.TAB_COMPOWAY] = toolStripComboMaxY.Text;
                     changeAxisY();
                 }
             }

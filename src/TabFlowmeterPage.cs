@@ -77,13 +77,13 @@ namespace NodeMonitor {
 			toolStripComboX.SelectedIndex = unitX;
 
 			for (int i = 0; i < 10; i++) {
-				toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[13, i]);
-				toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[13, i]);
-				toolStripComboMinY2.Items.Add(owner.config.STR_ARRAY_Y[13, i]);
-				toolStripComboMaxY2.Items.Add(owner.config.STR_ARRAY_Y[13, i]);
+				toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_FLOWMETER, i]);
+				toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_FLOWMETER, i]);
+				toolStripComboMinY2.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_FLOWMETER, i]);
+				toolStripComboMaxY2.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_FLOWMETER, i]);
 			}
-			toolStripComboMinY.Text = owner.option.minY[13];
-			toolStripComboMaxY.Text = owner.option.maxY[13];
+			toolStripComboMinY.Text = owner.option.minY[CONFIG.TAB_FLOWMETER];
+			toolStripComboMaxY.Text = owner.option.maxY[CONFIG.TAB_FLOWMETER];
 
 			toolStripComboMinY2.Text = owner.option.minY2flowmeter;
 			toolStripComboMaxY2.Text = owner.option.maxY2flowmeter;
@@ -318,7 +318,7 @@ namespace NodeMonitor {
 				} else if (ToolStripComboYHeightText() == "手動") {
 					double yMin, yMax;
 					double y2Min, y2Max;
-					if (double.TryParse(owner.option.minY[13], out yMin) && double.TryParse(owner.option.maxY[13], out yMax)) {
+					if (double.TryParse(owner.option.minY[CONFIG.TAB_FLOWMETER], out yMin) && double.TryParse(owner.option.maxY[CONFIG.TAB_FLOWMETER], out yMax)) {
 						pane.YAxis.Scale.Min = yMin;
 						pane.YAxis.Scale.Max = yMax;
 					}
@@ -812,7 +812,7 @@ namespace NodeMonitor {
 		private void initGraph(ZedGraphControl graph) {
 			GraphPane pane = graph.GraphPane;
 
-			pane.YAxis.Title.Text = config.GRAPH_YAXIS_TITLE[13];
+			pane.YAxis.Title.Text = config.GRAPH_YAXIS_TITLE[CONFIG.TAB_FLOWMETER];
 			pane.Title.IsVisible = false;
 			pane.YAxis.Title.FontSpec.IsAntiAlias = true;
 			pane.YAxis.Title.FontSpec.FontColor = owner.config.THEME_COLOR;
@@ -1146,7 +1146,7 @@ namespace NodeMonitor {
 				double n;
 				string str = toolStripComboMinY.Text;
 				if (double.TryParse(str, out n)) {
-					owner.option.minY[13] = toolStripComboMinY.Text;
+					owner.option.minY[CONFIG.TAB_FLOWMETER] = toolStripComboMinY.Text;
 					changeAxisY();
 				}
 			}
@@ -1157,7 +1157,7 @@ namespace NodeMonitor {
 				double n;
 				string str = toolStripComboMaxY.Text;
 				if (double.TryParse(str, out n)) {
-					owner.option.maxY[13] = toolStripComboMaxY.Text;
+					owner.option.maxY[CONFIG.TAB_FLOWMETER] = toolStripComboMaxY.Text;
 					changeAxisY();
 				}
 			}

@@ -735,13 +735,13 @@ namespace NodeMonitor
             
             /*-------------------------------------------設定ここから---------------------------------------*/
             //サンプル用ファイル格納
-            if (!File.Exists(appDir + "\\" + "messageCmd.txt") && File.Exists("messageCmd.txt"))
+            if (!File.Exists(appDir + CONFIG.FILE_NAME_MESSAGE_COMMAND) && File.Exists(CONFIG.FILE_NAME_MESSAGE_COMMAND_SOURCE))
             {
-                File.Copy("messageCmd.txt", appDir + "\\" + "messageCmd.txt");
+                File.Copy(CONFIG.FILE_NAME_MESSAGE_COMMAND_SOURCE, appDir + CONFIG.FILE_NAME_MESSAGE_COMMAND);
             }
 
             //コマンドをファイルから作成
-            if (File.Exists(appDir + "\\" + "messageCmd.txt"))
+            if (File.Exists(appDir + CONFIG.FILE_NAME_MESSAGE_COMMAND))
             {
                 int num2;
                 string input, name, cmd;
@@ -750,7 +750,7 @@ namespace NodeMonitor
                 // Lines with no comma, or starting with one, are skipped. All spaces, full-width
                 // spaces and tabs are removed from the command, and anything after a second comma
                 // is dropped. Lines whose command ends up empty are skipped.
-                StreamReader sr = new StreamReader(appDir + "\\" + "messageCmd.txt", Encoding.GetEncoding(932));
+                StreamReader sr = new StreamReader(appDir + CONFIG.FILE_NAME_MESSAGE_COMMAND, Encoding.GetEncoding(932));
 
 				while (sr.EndOfStream == false)
                 {

@@ -171,11 +171,11 @@ namespace NodeMonitor
 
             for (int i = 0; i < 10; i++)
             {
-                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[12, i]);
-                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[12, i]);
+                toolStripComboMinY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_MODBUS, i]);
+                toolStripComboMaxY.Items.Add(owner.config.STR_ARRAY_Y[CONFIG.TAB_MODBUS, i]);
             }
-            toolStripComboMinY.Text = owner.option.minY[12];
-            toolStripComboMaxY.Text = owner.option.maxY[12];
+            toolStripComboMinY.Text = owner.option.minY[CONFIG.TAB_MODBUS];
+            toolStripComboMaxY.Text = owner.option.maxY[CONFIG.TAB_MODBUS];
             // Polling runs only when the page is shown, since the queue timer drives all sends.
             if (isVisible)
             {
@@ -193,23 +193,23 @@ namespace NodeMonitor
             // Missing per-user copies are seeded from the files next to the executable. Both
             // protocol files are copied whichever protocol is active, so switching modes later
             // finds its file.
-            if (!File.Exists(appDir + "\\modbusTcp.txt") && File.Exists("modbusTcp.txt"))
+            if (!File.Exists(appDir + CONFIG.FILE_NAME_MODBUS_TCP_FUNCTION) && File.Exists(CONFIG.FILE_NAME_MODBUS_TCP_FUNCTION_SOURCE))
             {
-                File.Copy("modbusTcp.txt", appDir + "\\modbusTcp.txt");
+                File.Copy(CONFIG.FILE_NAME_MODBUS_TCP_FUNCTION_SOURCE, appDir + CONFIG.FILE_NAME_MODBUS_TCP_FUNCTION);
             }
-            if (!File.Exists(appDir + "\\modbusRtu.txt") && File.Exists("modbusRTU.txt"))
+            if (!File.Exists(appDir + CONFIG.FILE_NAME_MODBUS_RTU_FUNCTION) && File.Exists(CONFIG.FILE_NAME_MODBUS_RTU_FUNCTION_SOURCE))
             {
-                File.Copy("modbusRTU.txt", appDir + "\\modbusRtu.txt");
+                File.Copy(CONFIG.FILE_NAME_MODBUS_RTU_FUNCTION_SOURCE, appDir + CONFIG.FILE_NAME_MODBUS_RTU_FUNCTION);
             }
             string n;
             string pt;
             if (option.isModbusRTU)
             {
-                pt = "\\modbusRtu.txt";
+                pt = CONFIG.FILE_NAME_MODBUS_RTU_FUNCTION;
             }
             else
             {
-                pt = "\\modbusTcp.txt";
+                pt = CONFIG.FILE_NAME_MODBUS_TCP_FUNCTION;
             }
             if (File.Exists(appDir + pt))
             {
@@ -352,24 +352,24 @@ namespace NodeMonitor
         }
         public void LoadCommand()
         {
-            if (!File.Exists(appDir + "\\modbusTcpCmd.txt") && File.Exists("modbusTcpCmd.txt"))
+            if (!File.Exists(appDir + CONFIG.FILE_NAME_MODBUS_TCP_COMMAND) && File.Exists(CONFIG.FILE_NAME_MODBUS_TCP_COMMAND_SOURCE))
             {
-                File.Copy("modbusTcpCmd.txt", appDir + "\\modbusTcpCmd.txt");
+                File.Copy(CONFIG.FILE_NAME_MODBUS_TCP_COMMAND_SOURCE, appDir + CONFIG.FILE_NAME_MODBUS_TCP_COMMAND);
             }
-            if (!File.Exists(appDir + "\\modbusRtuCmd.txt") && File.Exists("modbusRtuCmd.txt"))
+            if (!File.Exists(appDir + CONFIG.FILE_NAME_MODBUS_RTU_COMMAND) && File.Exists(CONFIG.FILE_NAME_MODBUS_RTU_COMMAND_SOURCE))
             {
-                File.Copy("modbusRtuCmd.txt", appDir + "\\modbusRtuCmd.txt");
+                File.Copy(CONFIG.FILE_NAME_MODBUS_RTU_COMMAND_SOURCE, appDir + CONFIG.FILE_NAME_MODBUS_RTU_COMMAND);
             }
             string l;
             int tab;
             string pt;
             if (option.isModbusRTU)
             {
-                pt = "\\modbusRtuCmd.txt";
+                pt = CONFIG.FILE_NAME_MODBUS_RTU_COMMAND;
             }
             else
             {
-                pt = "\\modbusTcpCmd.txt";
+                pt = CONFIG.FILE_NAME_MODBUS_TCP_COMMAND;
             }
             if (File.Exists(appDir + pt))
             {

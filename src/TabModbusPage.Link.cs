@@ -436,7 +436,7 @@ namespace NodeMonitor {
                 if (ToolStripComboYHeightText() == "手動") {
                     // Index 12 of minY and maxY holds the manual range. If either value isn't an
                     // integer, the Y scale is left as it was.
-                    if (int.TryParse(owner.option.minY[12], out min) && int.TryParse(owner.option.maxY[12], out max)) {
+                    if (int.TryParse(owner.option.minY[CONFIG.TAB_MODBUS], out min) && int.TryParse(owner.option.maxY[CONFIG.TAB_MODBUS], out max)) {
                         graphPane.YAxis.Scale.Min = min;
                         graphPane.YAxis.Scale.Max = max;
                     }
@@ -702,7 +702,7 @@ namespace NodeMonitor {
                          (   option.isModbusRTU && sendingCmdChNumber == QUEUE_MODBUS_TCP)
                     ) {
                         isStarted = true;
-                        ProgressBarSetMaximum((int)TIMEOUT_READ);
+                        ProgressBarSetMaximum(TIMEOUT_READ);
                         ProgressBarSetValue(0);
                         ProgressBarSetVisible(true);
                     }
@@ -722,7 +722,7 @@ namespace NodeMonitor {
                                 ProgressBarSetValue(timerInt);
                             }
                             else {
-                                ProgressBarSetValue((int)TIMEOUT_READ);
+                                ProgressBarSetValue(TIMEOUT_READ);
                             }
                         }
                         if (timer.Ticks-startTime.Ticks > 50000000) {

@@ -432,7 +432,7 @@ namespace NodeMonitor {
                 int unit = 0;
                 string sVal = toolStripComboMinY.Text;
                 if ( int.TryParse( sVal, out unit ) ) {
-                    owner.option.minY[12] = toolStripComboMinY.Text;
+                    owner.option.minY[CONFIG.TAB_MODBUS] = toolStripComboMinY.Text;
                     changeAxisY();
                 }
             }
@@ -444,7 +444,7 @@ namespace NodeMonitor {
                 int unit = 0;
                 string sVal = toolStripComboMaxY.Text;
                 if ( int.TryParse( sVal, out unit ) ) {
-                    owner.option.maxY[12] = toolStripComboMaxY.Text;
+                    owner.option.maxY[CONFIG.TAB_MODBUS] = toolStripComboMaxY.Text;
                     changeAxisY();
                 }
             }

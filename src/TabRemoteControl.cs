@@ -72,12 +72,12 @@ namespace NodeMonitor
             this.appDir = appPath;
             // If the command file is missing from the application directory, a copy is taken from
             // the current working directory when one exists there.
-            if (File.Exists(appDir + "\\remoteCmd.txt") == false && File.Exists("remoteCmd.txt"))
+            if (File.Exists(appDir + CONFIG.FILE_NAME_REMOTE_COMMAND) == false && File.Exists(CONFIG.FILE_NAME_REMOTE_COMMAND_SOURCE))
             {
-                File.Copy("remoteCmd.txt", appDir + "\\remoteCmd.txt");
+                File.Copy(CONFIG.FILE_NAME_REMOTE_COMMAND_SOURCE, appDir + CONFIG.FILE_NAME_REMOTE_COMMAND);
             }
 
-            if (File.Exists(appDir + "\\remoteCmd.txt") == true)
+            if (File.Exists(appDir + CONFIG.FILE_NAME_REMOTE_COMMAND) == true)
             {
                 String s;
                 int ltpos;
@@ -87,7 +87,7 @@ namespace NodeMonitor
                 StreamReader reader;
                 // Code page 932 is Shift_JIS, so the command file must be saved in that encoding
                 // for Japanese names to read correctly.
-                reader = new StreamReader(appDir + "\\remoteCmd.txt", Encoding.GetEncoding(932));
+                reader = new StreamReader(appDir + CONFIG.FILE_NAME_REMOTE_COMMAND, Encoding.GetEncoding(932));
                 while (reader.EndOfStream == false)
                 {
                     s = reader.ReadLine();
