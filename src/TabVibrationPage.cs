@@ -127,13 +127,13 @@ namespace NodeMonitor
             this.toolStripComboX.SelectedIndex = this.unitX;
             for (int i = 0; i < 10; i++)
             {
-                this.toolStripComboMinY.Items.Add(this.owner.config.STR_ARRAY_Y[14, i]);
-                this.toolStripComboMaxY.Items.Add(this.owner.config.STR_ARRAY_Y[14, i]);
-                this.toolStripComboMinY2.Items.Add(this.owner.config.STR_ARRAY_Y[0, i]);
-                this.toolStripComboMaxY2.Items.Add(this.owner.config.STR_ARRAY_Y[0, i]);
+                this.toolStripComboMinY.Items.Add(this.owner.config.STR_ARRAY_Y[CONFIG.TAB_VIBRATION, i]);
+                this.toolStripComboMaxY.Items.Add(this.owner.config.STR_ARRAY_Y[CONFIG.TAB_VIBRATION, i]);
+                this.toolStripComboMinY2.Items.Add(this.owner.config.STR_ARRAY_Y[CONFIG.TAB_TEMP, i]);
+                this.toolStripComboMaxY2.Items.Add(this.owner.config.STR_ARRAY_Y[CONFIG.TAB_TEMP, i]);
             }
-            this.toolStripComboMinY.Text = this.owner.option.minY[14];
-            this.toolStripComboMaxY.Text = this.owner.option.maxY[14];
+            this.toolStripComboMinY.Text = this.owner.option.minY[CONFIG.TAB_VIBRATION];
+            this.toolStripComboMaxY.Text = this.owner.option.maxY[CONFIG.TAB_VIBRATION];
             this.toolStripComboMinY2.Text = this.owner.option.minY2vibration;
             this.toolStripComboMaxY2.Text = this.owner.option.maxY2vibration;
             this.toolStripLabelStatus.Image = this.imageRecord;
@@ -151,16 +151,16 @@ namespace NodeMonitor
 
         public void setTabIcon()
         {
-            bool flag = false;
+            bool anyChecked = false;
             for (int i = 0; i < 10; i++)
             {
                 if (this.checkCh[i].Checked)
                 {
-                    flag = true;
+                    anyChecked = true;
                     break;
                 }
             }
-            if (flag)
+            if (anyChecked)
             {
                 if (this.owner.isRecording)
                 {
@@ -203,7 +203,7 @@ namespace NodeMonitor
                     this.graphView.IsEnableWheelZoom = false;
                     this.graphView.ContextMenuStrip = null;
                 }
-                double num3;
+                double xMin;
                 if (this.unitX == 3)
                 {
                     myPane.XAxis.Type = AxisType.Date;
@@ -224,11 +224,11 @@ namespace NodeMonitor
                         // 24. For example, a width of "2" spans 0.0833 days. Before the recording
                         // has run that long, the window starts at startDate and extends forward.
                         double xdateBottom = xdateTop - (double.Parse(this.ToolStripComboXWidthText()) / 24.0);
-                        double num2 = new XDate(this.owner.startDate);
-                        if (xdateBottom < num2)
+                        double startX = new XDate(this.owner.startDate);
+                        if (xdateBottom < startX)
                         {
-                            xdateBottom = num2;
-                            xdateTop = num2 + (double.Parse(this.ToolStripComboXWidthText()) / 24.0);
+                            xdateBottom = startX;
+                            xdateTop = startX + (double.Parse(this.ToolStripComboXWidthText()) / 24.0);
                         }
                         myPane.XAxis.Scale.Min = xdateBottom;
                         myPane.XAxis.Scale.Max = xdateTop;
@@ -246,51 +246,51 @@ namespace NodeMonitor
                     }
                     else
                     {
-                        double num;
+                        double xMax;
                         if (this.unitX == 1)
                         {
-                            num = this.owner.secCount / 60L;
+                            xMax = this.owner.secCount / 60L;
                             if ((this.owner.secCount % 60L) > 0L)
                             {
-                                num += 1.0;
+                                xMax += 1.0;
                             }
                             // The right edge is rounded up to a whole unit. For example, a
                             // secCount of 61 in minute mode gives a right edge of 2. The window is
                             // then [right - width, right], pinned to [0, width] until enough time
                             // has passed.
-                            num3 = num - int.Parse(this.ToolStripComboXWidthText());
-                            if (num3 < 0.0)
+                            xMin = xMax - int.Parse(this.ToolStripComboXWidthText());
+                            if (xMin < 0.0)
                             {
-                                num3 = 0.0;
-                                num = int.Parse(this.ToolStripComboXWidthText());
+                                xMin = 0.0;
+                                xMax = int.Parse(this.ToolStripComboXWidthText());
                             }
                         }
                         else if (this.unitX == 2)
                         {
-                            num = this.owner.secCount / 3600L;
+                            xMax = this.owner.secCount / 3600L;
                             if ((this.owner.secCount % 3600L) > 0L)
                             {
-                                num += 1.0;
+                                xMax += 1.0;
                             }
-                            num3 = num - int.Parse(this.ToolStripComboXWidthText());
-                            if (num3 < 0.0)
+                            xMin = xMax - int.Parse(this.ToolStripComboXWidthText());
+                            if (xMin < 0.0)
                             {
-                                num3 = 0.0;
-                                num = int.Parse(this.ToolStripComboXWidthText());
+                                xMin = 0.0;
+                                xMax = int.Parse(this.ToolStripComboXWidthText());
                             }
                         }
                         else
                         {
-                            num = this.owner.secCount;
-                            num3 = this.owner.secCount - int.Parse(this.ToolStripComboXWidthText());
-                            if (num3 < 0.0)
+                            xMax = this.owner.secCount;
+                            xMin = this.owner.secCount - int.Parse(this.ToolStripComboXWidthText());
+                            if (xMin < 0.0)
                             {
-                                num3 = 0.0;
-                                num = int.Parse(this.ToolStripComboXWidthText());
+                                xMin = 0.0;
+                                xMax = int.Parse(this.ToolStripComboXWidthText());
                             }
                         }
-                        myPane.XAxis.Scale.Min = num3;
-                        myPane.XAxis.Scale.Max = num;
+                        myPane.XAxis.Scale.Min = xMin;
+                        myPane.XAxis.Scale.Max = xMax;
                     }
                 }
                 graph.AxisChange();
@@ -328,20 +328,20 @@ namespace NodeMonitor
                 }
                 else if (this.ToolStripComboYHeightText() == "手動")
                 {
-                    double num;
-                    double num2;
+                    double yMin;
+                    double yMax;
                     // Slot 14 of the shared minY and maxY option arrays belongs to this tab.
-                    if (double.TryParse(this.owner.option.minY[14], out num) && double.TryParse(this.owner.option.maxY[14], out num2))
+                    if (double.TryParse(this.owner.option.minY[CONFIG.TAB_VIBRATION], out yMin) && double.TryParse(this.owner.option.maxY[CONFIG.TAB_VIBRATION], out yMax))
                     {
-                        myPane.YAxis.Scale.Min = num;
-                        myPane.YAxis.Scale.Max = num2;
+                        myPane.YAxis.Scale.Min = yMin;
+                        myPane.YAxis.Scale.Max = yMax;
                     }
-                    double num3;
-                    double num4;
-                    if (double.TryParse(this.owner.option.minY2vibration, out num3) && double.TryParse(this.owner.option.maxY2vibration, out num4))
+                    double y2Min;
+                    double y2Max;
+                    if (double.TryParse(this.owner.option.minY2vibration, out y2Min) && double.TryParse(this.owner.option.maxY2vibration, out y2Max))
                     {
-                        myPane.Y2Axis.Scale.Min = num3;
-                        myPane.Y2Axis.Scale.Max = num4;
+                        myPane.Y2Axis.Scale.Min = y2Min;
+                        myPane.Y2Axis.Scale.Max = y2Max;
                     }
                 }
                 this.graphView.AxisChange();
@@ -361,12 +361,12 @@ namespace NodeMonitor
         /// </summary>
         private void checkCh_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = true;
+            bool noneChecked = true;
             GraphPane graphPane = this.graphView.GraphPane;
-            CheckBox box = (CheckBox)sender;
+            CheckBox changedBox = (CheckBox)sender;
             for (int i = 0; i < 10; i++)
             {
-                if (this.checkCh[i].Equals(box))
+                if (this.checkCh[i].Equals(changedBox))
                 {
                     if (this.checkCh[i].Checked)
                     {
@@ -421,17 +421,17 @@ namespace NodeMonitor
                         }
                     }
                 }
-                // flag ends up true only when no channel is checked. It selects the tab icon, and
+                // noneChecked ends up true only when no channel is checked. It selects the tab icon, and
                 // this follows the same rule as setTabIcon.
                 if (this.checkCh[i].Checked)
                 {
-                    flag = false;
+                    noneChecked = false;
                 }
             }
             this.graphView.AxisChange();
             this.graphView.Refresh();
             this.ThisRefresh();
-            if (flag)
+            if (noneChecked)
             {
                 this.owner.setTabImage("振動センサ", -1);
                 this.toolStripLabelStatus.Visible = false;
@@ -542,40 +542,40 @@ namespace NodeMonitor
 
         /// <summary>
         /// Each unchecked channel, from left to right, takes the next list index that no checked
-        /// channel uses. Indexes already given out in this pass are skipped because num3 only moves
+        /// channel uses. Indexes already given out in this pass are skipped because nextIndex only moves
         /// forward. Exceptions are ignored.
         /// </summary>
         private void contextItemSelectNode10_MouseDown(object sender, MouseEventArgs e)
         {
             int count = this.comboCh[0].Items.Count;
-            int num3 = 0;
+            int nextIndex = 0;
             try
             {
                 for (int i = 0; i < 10; i++)
                 {
                     if (!this.checkCh[i].Checked)
                     {
-                        while (count > num3)
+                        while (count > nextIndex)
                         {
-                            bool flag = false;
+                            bool indexInUse = false;
                             for (int j = 0; j < 10; j++)
                             {
-                                if (this.checkCh[j].Checked && (this.comboCh[j].SelectedIndex == num3))
+                                if (this.checkCh[j].Checked && (this.comboCh[j].SelectedIndex == nextIndex))
                                 {
-                                    flag = true;
+                                    indexInUse = true;
                                 }
                             }
-                            if (!flag)
+                            if (!indexInUse)
                             {
                                 break;
                             }
-                            num3++;
+                            nextIndex++;
                         }
-                        if (count > num3)
+                        if (count > nextIndex)
                         {
-                            this.comboCh[i].SelectedIndex = num3;
+                            this.comboCh[i].SelectedIndex = nextIndex;
                         }
-                        num3++;
+                        nextIndex++;
                     }
                 }
             }
@@ -595,13 +595,13 @@ namespace NodeMonitor
             {
                 for (int i = 0; i < 10; i++)
                 {
-                    string text = this.comboCh[i].Text;
+                    string selectedText = this.comboCh[i].Text;
                     this.comboCh[i].Items.Clear();
-                    foreach (int num2 in this.dictIdList.Keys)
+                    foreach (int key in this.dictIdList.Keys)
                     {
-                        this.comboCh[i].Items.Add(this.dictIdList[num2]);
+                        this.comboCh[i].Items.Add(this.dictIdList[key]);
                     }
-                    this.comboCh[i].Text = text;
+                    this.comboCh[i].Text = selectedText;
                 }
             }
             catch
@@ -618,15 +618,15 @@ namespace NodeMonitor
             {
                 if (this.contextMenu[i].Equals(sender))
                 {
-                    bool flag = true;
+                    bool noneChecked = true;
                     for (int j = 0; j < 10; j++)
                     {
                         if (this.checkCh[j].Checked)
                         {
-                            flag = false;
+                            noneChecked = false;
                         }
                     }
-                    this.contextItemResetNodeList[i].Enabled = flag;
+                    this.contextItemResetNodeList[i].Enabled = noneChecked;
                 }
             }
         }
@@ -693,27 +693,27 @@ namespace NodeMonitor
         /// </summary>
         private int graph2Add(int ch, GraphPane graphPane)
         {
-            string text;
+            string id;
             if (this.comboCh[ch].Text.IndexOf(" ") >= 0)
             {
-                text = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(" "));
+                id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(" "));
             }
             else
             {
-                text = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
+                id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
             }
             // The id is everything before the first space, or before the colon when there is no
             // space. int.Parse throws if the text matches neither form.
-            int num = int.Parse(text);
-            SymbolType none = this.isSymbol ? this.symbolCh[ch] : SymbolType.None;
+            int key = int.Parse(id);
+            SymbolType symbol = this.isSymbol ? this.symbolCh[ch] : SymbolType.None;
             // The series is read in the current X unit, so the curve must be rebuilt whenever
             // unitX changes.
-            this.curve2[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), this.dict2[num].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[ch], none);
+            this.curve2[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), this.dict2[key].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[ch], symbol);
             this.curve2[ch].Line.Width = 1f;
-            this.curve2[ch].Symbol.Size = 6f;
+            this.curve2[ch].Symbol.Size = SYMBOL_SIZE;
             this.curve2[ch].IsY2Axis = true;
             this.curve2[ch].Line.IsVisible = true;
-            return num;
+            return key;
         }
 
         /// <summary>
@@ -722,7 +722,7 @@ namespace NodeMonitor
         /// </summary>
         private void graph2DataRemove(int ch)
         {
-            string text = this.comboCh[ch].Text;
+            string comboText = this.comboCh[ch].Text;
             if (!this.comboCh[ch].Text.Equals(""))
             {
                 string id;
@@ -735,16 +735,16 @@ namespace NodeMonitor
                     id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
                 }
                 int key = int.Parse(id);
-                bool flag = true;
+                bool canClear = true;
                 for (int i = 0; i < 10; i++)
                 {
-                    if (this.checkCh[i].Checked && (!this.comboCh[i].Text.Equals("") && text.Equals(this.comboCh[i].Text)))
+                    if (this.checkCh[i].Checked && (!this.comboCh[i].Text.Equals("") && comboText.Equals(this.comboCh[i].Text)))
                     {
-                        flag = false;
+                        canClear = false;
                         break;
                     }
                 }
-                if (flag)
+                if (canClear)
                 {
                     this.dict2[key].clear();
                 }
@@ -757,7 +757,7 @@ namespace NodeMonitor
         /// </summary>
         private void graph2Remove(int ch, GraphPane graphPane, bool graphClear)
         {
-            string text = this.comboCh[ch].Text;
+            string comboText = this.comboCh[ch].Text;
             if (graphPane.CurveList.Contains(this.curve2[ch]))
             {
                 graphPane.CurveList.Remove(this.curve2[ch]);
@@ -774,16 +774,16 @@ namespace NodeMonitor
                     id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
                 }
                 int key = int.Parse(id);
-                bool flag = true;
+                bool canClear = true;
                 for (int i = 0; i < 10; i++)
                 {
-                    if (this.checkCh[i].Checked && (!this.comboCh[i].Text.Equals("") && text.Equals(this.comboCh[i].Text)))
+                    if (this.checkCh[i].Checked && (!this.comboCh[i].Text.Equals("") && comboText.Equals(this.comboCh[i].Text)))
                     {
-                        flag = false;
+                        canClear = false;
                         break;
                     }
                 }
-                if (flag)
+                if (canClear)
                 {
                     this.dict2[key].clear();
                 }
@@ -796,11 +796,11 @@ namespace NodeMonitor
         /// </summary>
         public void graph2RemoveAll()
         {
-            Dictionary<int, NodeClass>.KeyCollection enumerator = this.dict2.Keys;
-            for (int i = 0; i < enumerator.Count; i++)
+            Dictionary<int, NodeClass>.KeyCollection keys = this.dict2.Keys;
+            for (int i = 0; i < keys.Count; i++)
             {
-                NodeClass @class = this.dict2[enumerator.ElementAt<int>(i)];
-                @class.clear();
+                NodeClass node = this.dict2[keys.ElementAt<int>(i)];
+                node.clear();
             }
             this.changeAxisY();
             this.changeAxisX(this.graphView);
@@ -809,21 +809,21 @@ namespace NodeMonitor
 
         private int graphAdd(int ch, GraphPane graphPane)
         {
-            string text;
+            string id;
             if (this.comboCh[ch].Text.IndexOf(" ") >= 0)
             {
-                text = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(" "));
+                id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(" "));
             }
             else
             {
-                text = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
+                id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
             }
-            int num = int.Parse(text);
-            SymbolType none = this.isSymbol ? this.symbolCh[ch] : SymbolType.None;
-            this.curve[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), this.dict[num].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[ch], none);
+            int key = int.Parse(id);
+            SymbolType symbol = this.isSymbol ? this.symbolCh[ch] : SymbolType.None;
+            this.curve[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), this.dict[key].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[ch], symbol);
             this.curve[ch].Line.Width = 1f;
-            this.curve[ch].Symbol.Size = 6f;
-            return num;
+            this.curve[ch].Symbol.Size = SYMBOL_SIZE;
+            return key;
         }
 
         /// <summary>
@@ -832,7 +832,7 @@ namespace NodeMonitor
         /// </summary>
         private void graphRemove(int ch, GraphPane graphPane, bool graphClear)
         {
-            string text = this.comboCh[ch].Text;
+            string comboText = this.comboCh[ch].Text;
             if (graphPane.CurveList.Contains(this.curve[ch]))
             {
                 graphPane.CurveList.Remove(this.curve[ch]);
@@ -849,16 +849,16 @@ namespace NodeMonitor
                     id = this.comboCh[ch].Text.Substring(0, this.comboCh[ch].Text.IndexOf(":"));
                 }
                 int key = int.Parse(id);
-                bool flag = true;
+                bool canClear = true;
                 for (int i = 0; i < 10; i++)
                 {
-                    if (this.checkCh[i].Checked && (!this.comboCh[i].Text.Equals("") && text.Equals(this.comboCh[i].Text)))
+                    if (this.checkCh[i].Checked && (!this.comboCh[i].Text.Equals("") && comboText.Equals(this.comboCh[i].Text)))
                     {
-                        flag = false;
+                        canClear = false;
                         break;
                     }
                 }
-                if (flag)
+                if (canClear)
                 {
                     this.dict[key].clear();
                 }
@@ -871,11 +871,11 @@ namespace NodeMonitor
         /// </summary>
         public void graphRemoveAll()
         {
-            Dictionary<int, NodeClass>.KeyCollection enumerator = this.dict.Keys;
-            for (int i = 0; i < enumerator.Count; i++)
+            Dictionary<int, NodeClass>.KeyCollection keys = this.dict.Keys;
+            for (int i = 0; i < keys.Count; i++)
             {
-                NodeClass @class = this.dict[enumerator.ElementAt<int>(i)];
-                @class.clear();
+                NodeClass node = this.dict[keys.ElementAt<int>(i)];
+                node.clear();
             }
             this.changeAxisY();
             this.changeAxisX(this.graphView);
@@ -1594,27 +1594,27 @@ namespace NodeMonitor
             GraphPane graphPane = this.graphView.GraphPane;
             for (int i = 0; i < 10; i++)
             {
-                SymbolType type;
-                SymbolType none;
+                SymbolType symbol;
+                SymbolType symbol2;
                 if (this.isSymbol)
                 {
-                    type = this.symbolCh[i];
-                    none = this.symbolCh[i];
+                    symbol = this.symbolCh[i];
+                    symbol2 = this.symbolCh[i];
                 }
                 else
                 {
-                    type = SymbolType.None;
-                    none = SymbolType.None;
+                    symbol = SymbolType.None;
+                    symbol2 = SymbolType.None;
                 }
                 if (graphPane.CurveList.Contains(this.curve[i]))
                 {
-                    this.curve[i].Symbol = new Symbol(type, this.owner.config.GRAPH_COLOR_CH[i]);
-                    this.curve[i].Symbol.Size = 6f;
+                    this.curve[i].Symbol = new Symbol(symbol, this.owner.config.GRAPH_COLOR_CH[i]);
+                    this.curve[i].Symbol.Size = SYMBOL_SIZE;
                 }
                 if (graphPane.CurveList.Contains(this.curve2[i]))
                 {
-                    this.curve2[i].Symbol = new Symbol(none, this.owner.config.GRAPH_COLOR_CH[i]);
-                    this.curve2[i].Symbol.Size = 6f;
+                    this.curve2[i].Symbol = new Symbol(symbol2, this.owner.config.GRAPH_COLOR_CH[i]);
+                    this.curve2[i].Symbol.Size = SYMBOL_SIZE;
                 }
             }
             this.graphView.Refresh();
@@ -1680,21 +1680,21 @@ namespace NodeMonitor
             {
                 try
                 {
-                    int num;
+                    int datePart;
                     string recordFileName = this.owner.recordFileName;
                     // The name is rewritten only when its first eight characters look like a date:
                     // a four-digit year above 2000, a month from 1 to 12, and then a day from 1 to
                     // 31. Any other name is written to as it stands.
-                    if (((recordFileName.Length > 8) && int.TryParse(recordFileName.Substring(0, 4), out num)) && (((num > 0x7d0) && int.TryParse(recordFileName.Substring(4, 2), out num)) && ((1 <= num) && (num <= 12))))
+                    if (((recordFileName.Length > 8) && int.TryParse(recordFileName.Substring(0, 4), out datePart)) && (((datePart > 0x7d0) && int.TryParse(recordFileName.Substring(4, 2), out datePart)) && ((1 <= datePart) && (datePart <= 12))))
                     {
-                        if (int.TryParse(recordFileName.Substring(6, 2), out num) && (1 <= num) && (num <= 0x1f))
+                        if (int.TryParse(recordFileName.Substring(6, 2), out datePart) && (1 <= datePart) && (datePart <= 0x1f))
                         {
                             // The date prefix is replaced with the reading's own date, so a
                             // recording that runs past midnight moves on to a new file for each
                             // day. The rest of the name after the first eight characters is kept.
-                            string text2 = dt.ToString("yyyyMMdd");
+                            string datePrefix = dt.ToString("yyyyMMdd");
                             recordFileName = recordFileName.Remove(0, 8);
-                            recordFileName = text2 + recordFileName;
+                            recordFileName = datePrefix + recordFileName;
                             this.owner.recordFileName = recordFileName;
                             // The status label is refreshed on every rewrite, even when the date
                             // has not changed, because the rewrite does not check whether the name
@@ -1730,17 +1730,17 @@ namespace NodeMonitor
             {
                 try
                 {
-                    int num;
+                    int datePart;
                     string recordFileName = this.owner.recordFileName;
                     // This is the same date-prefix rule as in recordData, so any change to one
                     // method must be made in the other as well.
-                    if (((recordFileName.Length > 8) && int.TryParse(recordFileName.Substring(0, 4), out num)) && (((num > 0x7d0) && int.TryParse(recordFileName.Substring(4, 2), out num)) && ((1 <= num) && (num <= 12))))
+                    if (((recordFileName.Length > 8) && int.TryParse(recordFileName.Substring(0, 4), out datePart)) && (((datePart > 0x7d0) && int.TryParse(recordFileName.Substring(4, 2), out datePart)) && ((1 <= datePart) && (datePart <= 12))))
                     {
-                        if (int.TryParse(recordFileName.Substring(6, 2), out num) && (1 <= num) && (num <= 0x1f))
+                        if (int.TryParse(recordFileName.Substring(6, 2), out datePart) && (1 <= datePart) && (datePart <= 0x1f))
                         {
-                            string text2 = dt.ToString("yyyyMMdd");
+                            string datePrefix = dt.ToString("yyyyMMdd");
                             recordFileName = recordFileName.Remove(0, 8);
-                            recordFileName = text2 + recordFileName;
+                            recordFileName = datePrefix + recordFileName;
                             this.owner.recordFileName = recordFileName;
                             this.owner.setStatusLabelFileName();
                         }
@@ -1770,33 +1770,33 @@ namespace NodeMonitor
             // effect is to throw when the input is too short or is not hex, which stops processing
             // before anything is stored.
             str.Substring(0x20, 2);
-            int num;
+            int bld;
             // The message body is the 26 characters that follow "MSG:". Characters 4 to 5 give the
             // record kind, 6 to 7 are passed to setBld, and the payload starts at offset 8. If the
             // string is shorter than this, Substring throws and the caller gets the exception.
             string s = str.Substring(str.IndexOf("MSG:", 0) + 4, 0x1a);
-            string text2 = s.Substring(4, 2);
-            string xdt = s.Substring(6, 2);
-            string text4 = str.Substring(str.IndexOf("IDX:", 0) + 6, 2);
-            Convert.ToInt32(text4, 0x10);
+            string recordKind = s.Substring(4, 2);
+            string bldText = s.Substring(6, 2);
+            string idxHex = str.Substring(str.IndexOf("IDX:", 0) + 6, 2);
+            Convert.ToInt32(idxHex, 0x10);
             // The first message from a node creates both series, one in dict for acceleration and
             // one in dict2 for temperature. It also adds the node to every channel's list, so the
             // three collections always hold the same keys.
             if (!this.dict.ContainsKey(key))
             {
-                NodeClass class2 = new NodeClass(key, sensName);
-                this.dict.Add(key, class2);
-                NodeClass class3 = new NodeClass(key, sensName);
-                this.dict2.Add(key, class3);
-                string str4 = "";
+                NodeClass accelNode = new NodeClass(key, sensName);
+                this.dict.Add(key, accelNode);
+                NodeClass tempNode = new NodeClass(key, sensName);
+                this.dict2.Add(key, tempNode);
+                string labelSuffix = "";
                 string item;
                 if (this.owner.dictIdLabel.ContainsKey(key))
                 {
-                    str4 = " " + this.owner.dictIdLabel[key];
+                    labelSuffix = " " + this.owner.dictIdLabel[key];
                     // A node with a user label is listed as "id label", separated by a space. A
                     // node without one is listed as "id:sensName". Every parser in this class
                     // finds the id by looking for the space first and then the colon.
-                    item = key.ToString() + str4;
+                    item = key.ToString() + labelSuffix;
                 }
                 else
                 {
@@ -1809,14 +1809,14 @@ namespace NodeMonitor
                 this.dictIdList.Add(key, item);
             }
             // Records of kind FE or DF register the node but never update values or graphs.
-            if (!(text2.Equals("FE") || text2.Equals("DF")))
+            if (!(recordKind.Equals("FE") || recordKind.Equals("DF")))
             {
                 if (this.owner.isRunning)
                 {
-                    // flag ensures that a reading is added to the series only once, even when
+                    // notYetAdded ensures that a reading is added to the series only once, even when
                     // several channels show the same node. The text boxes of every such channel
                     // are still updated.
-                    bool flag = true;
+                    bool notYetAdded = true;
                     for (int k = 0; k < 10; k++)
                     {
                         if (this.checkCh[k].Checked)
@@ -1836,30 +1836,30 @@ namespace NodeMonitor
                             {
                                 // Kinds 00 and 02 to 05 carry three 6-character axis fields. Each
                                 // field is divided by 1000, so "001234" is shown as 1.234.
-                                if (((text2.Equals("00") || text2.Equals("02")) || (text2.Equals("03") || text2.Equals("04"))) || text2.Equals("05"))
+                                if (((recordKind.Equals("00") || recordKind.Equals("02")) || (recordKind.Equals("03") || recordKind.Equals("04"))) || recordKind.Equals("05"))
                                 {
-                                    string text6 = s.Substring(8, 6);
-                                    string text7 = s.Substring(14, 6);
-                                    string text8 = s.Substring(20, 6);
+                                    string xText = s.Substring(8, 6);
+                                    string yText = s.Substring(14, 6);
+                                    string zText = s.Substring(20, 6);
                                     double valueX;
                                     double valueY;
                                     double valueZ;
-                                    if ((double.TryParse(text6, out valueX) && double.TryParse(text7, out valueY)) && double.TryParse(text8, out valueZ))
+                                    if ((double.TryParse(xText, out valueX) && double.TryParse(yText, out valueY)) && double.TryParse(zText, out valueZ))
                                     {
                                         valueX /= 1000.0;
                                         valueY /= 1000.0;
                                         valueZ /= 1000.0;
-                                        if (flag)
+                                        if (notYetAdded)
                                         {
                                             this.dict[key].addPoint(this.owner.secCount, valueX, thisTime);
-                                            if (int.TryParse(xdt, out num))
+                                            if (int.TryParse(bldText, out bld))
                                             {
                                                 // The value parsed from characters 6 to 7 goes to
                                                 // the acceleration series, even for a temperature
                                                 // record.
-                                                this.dict[key].setBld(num);
+                                                this.dict[key].setBld(bld);
                                             }
-                                            flag = false;
+                                            notYetAdded = false;
                                         }
                                         this.TextChItemText(k, 0, valueX.ToString("f3"));
                                         this.TextChItemText(k, 1, valueY.ToString("f3"));
@@ -1867,8 +1867,8 @@ namespace NodeMonitor
                                         // Each flash runs on its own thread, so the sleep inside
                                         // it does not block the receive path. Readings that arrive
                                         // quickly can therefore start flashes that overlap.
-                                        System.Threading.Thread thread3 = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.flush3));
-                                        thread3.Start(k);
+                                        System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.flush3));
+                                        thread.Start(k);
                                         if (this.owner.isRecording)
                                         {
                                             this.recordData(thisTime, key.ToString(), valueX.ToString("f3"), valueY.ToString("f3"), valueZ.ToString("f3"));
@@ -1879,33 +1879,33 @@ namespace NodeMonitor
                                         this.TextChItemText(k, 0, "ERROR");
                                         this.TextChItemText(k, 1, "ERROR");
                                         this.TextChItemText(k, 2, "ERROR");
-                                        System.Threading.Thread thread2 = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.flush3));
-                                        thread2.Start(k);
+                                        System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.flush3));
+                                        thread.Start(k);
                                     }
                                 }
-                                if (text2.Equals("01"))
+                                if (recordKind.Equals("01"))
                                 {
                                     // A temperature record holds a sign flag at character 11 and
                                     // three digits at characters 12 to 14, in tenths of a degree.
                                     // For example, sign "1" with "253" gives -25.3.
                                     string sign = s.Substring(11, 1);
-                                    string text9 = s.Substring(12, 3);
+                                    string tempText = s.Substring(12, 3);
                                     double temp;
-                                    if (double.TryParse(text9, out temp))
+                                    if (double.TryParse(tempText, out temp))
                                     {
                                         temp /= 10.0;
                                         if (sign.Equals("1"))
                                         {
                                             temp *= -1.0;
                                         }
-                                        if (flag)
+                                        if (notYetAdded)
                                         {
                                             this.dict2[key].addPoint(this.owner.secCount, temp, thisTime);
-                                            if (int.TryParse(xdt, out num))
+                                            if (int.TryParse(bldText, out bld))
                                             {
-                                                this.dict[key].setBld(num);
+                                                this.dict[key].setBld(bld);
                                             }
-                                            flag = false;
+                                            notYetAdded = false;
                                         }
                                         this.TextChItemText(k, 3, temp.ToString("f1"));
                                         chAndPos pos;
@@ -1921,11 +1921,11 @@ namespace NodeMonitor
                                     else
                                     {
                                         this.TextChItemText(k, 3, "ERROR");
-                                        chAndPos pos2;
-                                        pos2.ch = k;
-                                        pos2.pos = 3;
-                                        System.Threading.Thread thread4 = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.flush));
-                                        thread4.Start(pos2);
+                                        chAndPos pos;
+                                        pos.ch = k;
+                                        pos.pos = 3;
+                                        System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(this.flush));
+                                        thread.Start(pos);
                                     }
                                 }
                             }
@@ -1964,29 +1964,29 @@ namespace NodeMonitor
             }
             for (int j = 0; j < 10; j++)
             {
-                bool flag = false;
-                string text = this.comboCh[j].Text;
-                if (!text.Equals(""))
+                bool hasSelection = false;
+                string comboText = this.comboCh[j].Text;
+                if (!comboText.Equals(""))
                 {
-                    flag = true;
-                    if (text.IndexOf(" ") >= 0)
+                    hasSelection = true;
+                    if (comboText.IndexOf(" ") >= 0)
                     {
-                        text = text.Substring(0, text.IndexOf(" "));
+                        comboText = comboText.Substring(0, comboText.IndexOf(" "));
                     }
                     else
                     {
-                        text = text.Substring(0, text.IndexOf(":"));
+                        comboText = comboText.Substring(0, comboText.IndexOf(":"));
                     }
                 }
                 this.comboCh[j].Items.Clear();
-                foreach (int num2 in this.dictIdList.Keys)
+                foreach (int key in this.dictIdList.Keys)
                 {
-                    this.comboCh[j].Items.Add(this.dictIdList[num2]);
+                    this.comboCh[j].Items.Add(this.dictIdList[key]);
                 }
-                int num3;
-                if (flag && int.TryParse(text, out num3))
+                int selectedKey;
+                if (hasSelection && int.TryParse(comboText, out selectedKey))
                 {
-                    this.comboCh[j].Text = this.dictIdList[num3];
+                    this.comboCh[j].Text = this.dictIdList[selectedKey];
                     if (this.checkCh[j].Checked)
                     {
                         if (this.comboCh[j].Text.IndexOf(" ") >= 0)
@@ -2008,14 +2008,14 @@ namespace NodeMonitor
         /// </summary>
         private void refreshItem()
         {
-            int num = 0;
+            int visibleRows = 0;
             for (int i = 0; i < 8; i++)
             {
                 if (i <= 3)
                 {
                     this.labelItem[i].Visible = true;
-                    this.labelItem[i].Location = new Point(5, (num * 19) + 47);
-                    num++;
+                    this.labelItem[i].Location = new Point(5, (visibleRows * 19) + 47);
+                    visibleRows++;
                 }
                 else
                 {
@@ -2031,11 +2031,11 @@ namespace NodeMonitor
                     {
                         this.textChItem[j, i].Visible = false;
                     }
-                    this.textChItem[j, i].Location = new Point((j * 90) + 125, ((num * 19) + 45) - 19);
+                    this.textChItem[j, i].Location = new Point((j * 90) + 125, ((visibleRows * 19) + 45) - 19);
                 }
             }
-            this.graphView.Location = new Point(this.graphView.Location.X, (num * 19) + 51);
-            this.graphView.Size = new Size(this.graphView.Width, ((base.Height - 96) + 19) - (num * 19));
+            this.graphView.Location = new Point(this.graphView.Location.X, (visibleRows * 19) + 51);
+            this.graphView.Size = new Size(this.graphView.Width, ((base.Height - 96) + 19) - (visibleRows * 19));
         }
 
         /// <summary>
@@ -2219,23 +2219,23 @@ namespace NodeMonitor
                     }
                     else
                     {
-                        string text;
+                        string id;
                         if (this.comboCh[i].Text.IndexOf(" ") >= 0)
                         {
-                            text = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(" "));
+                            id = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(" "));
                         }
                         else
                         {
-                            text = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(":"));
+                            id = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(":"));
                         }
-                        int num2 = int.Parse(text);
-                        SymbolType none = this.isSymbol ? this.symbolCh[i] : SymbolType.None;
+                        int key = int.Parse(id);
+                        SymbolType symbol = this.isSymbol ? this.symbolCh[i] : SymbolType.None;
                         if (graphPane.CurveList.Contains(this.curve[i]))
                         {
                             graphPane.CurveList.Remove(this.curve[i]);
-                            this.curve[i] = graphPane.AddCurve("Ch" + (i + 1).ToString(), this.dict[num2].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[i], none);
+                            this.curve[i] = graphPane.AddCurve("Ch" + (i + 1).ToString(), this.dict[key].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[i], symbol);
                             this.curve[i].Line.Width = 1f;
-                            this.curve[i].Symbol.Size = 6f;
+                            this.curve[i].Symbol.Size = SYMBOL_SIZE;
                         }
                     }
                 }
@@ -2279,23 +2279,23 @@ namespace NodeMonitor
                     }
                     else
                     {
-                        string text;
+                        string id;
                         if (this.comboCh[i].Text.IndexOf(" ") >= 0)
                         {
-                            text = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(" "));
+                            id = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(" "));
                         }
                         else
                         {
-                            text = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(":"));
+                            id = this.comboCh[i].Text.Substring(0, this.comboCh[i].Text.IndexOf(":"));
                         }
-                        int num2 = int.Parse(text);
-                        SymbolType none = this.isSymbol ? this.symbolCh[i] : SymbolType.None;
+                        int key = int.Parse(id);
+                        SymbolType symbol = this.isSymbol ? this.symbolCh[i] : SymbolType.None;
                         if (graphPane.CurveList.Contains(this.curve2[i]))
                         {
                             graphPane.CurveList.Remove(this.curve2[i]);
-                            this.curve2[i] = graphPane.AddCurve("Ch" + (i + 1).ToString(), this.dict2[num2].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[i], none);
+                            this.curve2[i] = graphPane.AddCurve("Ch" + (i + 1).ToString(), this.dict2[key].getPointPair(this.unitX), this.owner.config.GRAPH_COLOR_CH[i], symbol);
                             this.curve2[i].Line.Width = 1f;
-                            this.curve2[i].Symbol.Size = 6f;
+                            this.curve2[i].Symbol.Size = SYMBOL_SIZE;
                             this.curve2[i].IsY2Axis = true;
                             this.curve2[i].Line.IsVisible = true;
                         }
@@ -2343,9 +2343,9 @@ namespace NodeMonitor
         {
             if (!this.toolStripComboMaxY2.Text.Equals(""))
             {
-                double num;
+                double value;
                 string s = this.toolStripComboMaxY2.Text;
-                if (double.TryParse(s, out num))
+                if (double.TryParse(s, out value))
                 {
                     this.owner.option.maxY2vibration = this.toolStripComboMaxY2.Text;
                     this.changeAxisY();
@@ -2357,11 +2357,11 @@ namespace NodeMonitor
         {
             if (!this.toolStripComboMaxY.Text.Equals(""))
             {
-                double num;
+                double value;
                 string s = this.toolStripComboMaxY.Text;
-                if (double.TryParse(s, out num))
+                if (double.TryParse(s, out value))
                 {
-                    this.owner.option.maxY[14] = this.toolStripComboMaxY.Text;
+                    this.owner.option.maxY[CONFIG.TAB_VIBRATION] = this.toolStripComboMaxY.Text;
                     this.changeAxisY();
                 }
             }
@@ -2371,9 +2371,9 @@ namespace NodeMonitor
         {
             if (!this.toolStripComboMinY2.Text.Equals(""))
             {
-                double num;
+                double value;
                 string s = this.toolStripComboMinY2.Text;
-                if (double.TryParse(s, out num))
+                if (double.TryParse(s, out value))
                 {
                     this.owner.option.minY2vibration = this.toolStripComboMinY2.Text;
                     this.changeAxisY();
@@ -2389,11 +2389,11 @@ namespace NodeMonitor
         {
             if (!this.toolStripComboMinY.Text.Equals(""))
             {
-                int num;
+                int value;
                 string s = this.toolStripComboMinY.Text;
-                if (int.TryParse(s, out num))
+                if (int.TryParse(s, out value))
                 {
-                    this.owner.option.minY[14] = this.toolStripComboMinY.Text;
+                    this.owner.option.minY[CONFIG.TAB_VIBRATION] = this.toolStripComboMinY.Text;
                     this.changeAxisY();
                 }
             }
