@@ -1230,12 +1230,12 @@ namespace NodeMonitor
                 minuteArrowCount++;
                 minutePlayCount++;
 
-                // iS and iM split minutePlayCount into hours and minutes; for example 125 gives iM
-                // = 2 and iS = 05.
-                int iS = minutePlayCount % 60;
-                int iM = (minutePlayCount - iS) / 60;
+                // mins and hours split minutePlayCount into hours and minutes; for example 125
+                // gives hours = 2 and mins = 05.
+                int mins = minutePlayCount % 60;
+                int hours = (minutePlayCount - mins) / 60;
 
-                string strS = iS.ToString();
+                string strS = mins.ToString();
                 if (strS.Length == 1)
                 {
                     strS = "0" + strS;

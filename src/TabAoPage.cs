@@ -798,7 +798,7 @@ namespace NodeMonitor
         private void contextItemSelectNode10_MouseDown(object sender, MouseEventArgs e)
         {
             int notChecked, index;
-            bool flag;
+            bool indexTaken;
             int end = comboCh[0].Items.Count;
             int index2 = 0;
             try
@@ -809,15 +809,15 @@ namespace NodeMonitor
                     {
                         for (; end > index2; ++index2)
                         {
-                            flag = false;
+                            indexTaken = false;
                             for (notChecked = 0; notChecked < 10; ++notChecked)
                             {
                                 if (checkCh[notChecked].Checked && (comboCh[notChecked].SelectedIndex == index2))
                                 {
-                                    flag = true;
+                                    indexTaken = true;
                                 }
                             }
-                            if (!flag)
+                            if (!indexTaken)
                             {
                                 break;
                             }
@@ -1223,36 +1223,36 @@ namespace NodeMonitor
             int tempInt, id;
             // The fields are read at fixed offsets within the 26 characters that follow "MSG:". A
             // shorter payload throws here, before anything is updated.
-            string tempID = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
-            string tempHou = tempID.Substring(4, 2);
-            string tempBld = tempID.Substring(6, 2);
-            string tempCh = tempID.Substring(8, 2);
-            byte b = System.Convert.ToByte(tempCh, 16);
+            string msgBody = str.Substring(str.IndexOf("MSG:", 0) + 4, 26);
+            string tempHou = msgBody.Substring(4, 2);
+            string tempBld = msgBody.Substring(6, 2);
+            string tempCh = msgBody.Substring(8, 2);
+            byte unitBits = System.Convert.ToByte(tempCh, 16);
             string[] tempData = new string[4];
             // The four data slots are stored in reverse. Channel 1 (index 0) reads characters
             // 22-25 and channel 2 reads 18-21.
-            tempData[3] = tempID.Substring(10, 4);
-            tempData[2] = tempID.Substring(14, 4);
-            tempData[1] = tempID.Substring(18, 4);
-            tempData[0] = tempID.Substring(22, 4);
+            tempData[3] = msgBody.Substring(10, 4);
+            tempData[2] = msgBody.Substring(14, 4);
+            tempData[1] = msgBody.Substring(18, 4);
+            tempData[0] = msgBody.Substring(22, 4);
             // Bits 0-1 of the channel byte give channel 1's unit and bits 2-3 give channel 2's.
             // For example, a byte of 0x0D gives 01 (V) for channel 1 and 11 (℃) for channel 2. A
             // code of 2 is not handled and ends the loop, so channel 2 is skipped whenever channel
             // 1 is code 2.
             for (int i = 0, count = 2; i < count; ++i  )
             {
-                byte b2 = (byte)((b) >> (i * 2));
-                b2 &= 0x03;
+                byte unitCode = (byte)((unitBits) >> (i * 2));
+                unitCode &= 0x03;
                 string unit = "";
-                if (b2 == 0)
+                if (unitCode == 0)
                 {
                     unit = "mA";
                 }
-                else if (b2 == 1)
+                else if (unitCode == 1)
                 {
                     unit = "V";
                 }
-                else if (b2 == 3)
+                else if (unitCode == 3)
                 {
                     unit = "℃";
                 }
@@ -1308,7 +1308,7 @@ namespace NodeMonitor
                             if (comboChText.Equals(key.ToString() + "." + (i + 1).ToString()))
                             {
                                 string dataStr = "";
-                                if (b2 == 0)
+                                if (unitCode == 0)
                                 {
                                     // mA and V values are unsigned hex in thousandths. For
                                     // example, "0FA0" = 4000 becomes 4.000.
@@ -1316,13 +1316,13 @@ namespace NodeMonitor
                                     convNum =(double)tempInt/1000.0d;
                                     dataStr = convNum.ToString("f3");
                                 }
-                                else if (b2 == 1)
+                                else if (unitCode == 1)
                                 {
                                     tempInt = System.Convert.ToInt32(tempData[i], 16);
                                     convNum = (double)tempInt / 1000.0d;
                                     dataStr = convNum.ToString("f3");
                                 }
-                                else if (b2 == 3)
+                                else if (unitCode == 3)
                                 {
                                     Int16 tempInt16;
                                     // ℃ values are parsed as a signed 16-bit number in hundredths.
@@ -1383,16 +1383,16 @@ namespace NodeMonitor
             {
                 try
                 {
-                    int inter;
+                    int datePart;
                     string fileName = owner.recordFileName;
                     // If the log name starts with a plausible yyyyMMdd date, that prefix is
                     // replaced with the reading's date. This starts a new file when the day
                     // changes. Names without such a prefix are used unchanged.
-                    if (fileName.Length > 8 && int.TryParse(fileName.Substring(0, 4),out inter) && inter>2000 && int.TryParse(fileName.Substring(4, 2), out inter) && 1<= inter && inter <=12 && int.TryParse(fileName.Substring(6, 2), out inter) && 1 <= inter && inter <= 31)
+                    if (fileName.Length > 8 && int.TryParse(fileName.Substring(0, 4),out datePart) && datePart>2000 && int.TryParse(fileName.Substring(4, 2), out datePart) && 1<= datePart && datePart <=12 && int.TryParse(fileName.Substring(6, 2), out datePart) && 1 <= datePart && datePart <= 31)
                     {
-                        string temp = dt.ToString("yyyyMMdd");
+                        string datePrefix = dt.ToString("yyyyMMdd");
                         fileName = fileName.Remove(0, 8);
-                        fileName = temp + fileName;
+                        fileName = datePrefix + fileName;
                         owner.recordFileName = fileName;
                         owner.setStatusLabelFileName();
                     }

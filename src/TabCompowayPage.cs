@@ -1583,7 +1583,7 @@ namespace NodeMonitor
             }
         }
 
-        //サブスレッドからのZedGarphリフレッシュ処理
+        //サブスレッドからのZedGraphリフレッシュ処理
         delegate void ZedGraphRefreshDelegate(ZedGraph.ZedGraphControl zg);
         private void ZedGraphRefresh(ZedGraph.ZedGraphControl zg)
         {

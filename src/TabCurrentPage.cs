@@ -269,8 +269,8 @@ namespace NodeMonitor {
                         myPane.XAxis.Scale.MaxAuto = true;
                     } else {
                         // 手動スケール
-                        XDate RightToday = new ZedGraph.XDate(System.DateTime.Now);
-                        double max = (double)RightToday;
+                        XDate now = new ZedGraph.XDate(System.DateTime.Now);
+                        double max = (double)now;
 
                         // The width combo holds only "AUTO", numbers and "VIEW", and the first two
                         // are handled elsewhere, so this Parse receives a number.
@@ -1373,13 +1373,13 @@ namespace NodeMonitor {
                         contextItemInterval[id].Visible = true;
                     }
 
-                    bool flag = true;
+                    bool noneChecked = true;
                     for (int i = 0; i < 10; i++) {
                         if (checkCh[i].Checked) {
-                            flag = false;
+                            noneChecked = false;
                         }
                     }
-                    if (flag) {
+                    if (noneChecked) {
                         contextItemResetNodeList[id].Enabled = true;
                     } else {
                         contextItemResetNodeList[id].Enabled = false;
@@ -1734,7 +1734,7 @@ namespace NodeMonitor {
         /// </summary> 
         public void receiveFunctionCurrent(string str, string sensName, int key, DateTime thisTime, bool is200A600A) {
             int id;
-            int id2;
+            int bld;
 
             string dataStr;
             string dataH;
@@ -1796,14 +1796,14 @@ namespace NodeMonitor {
                         NodeClass aNode = new NodeClass(id, sensName);
                         dict.Add(id, aNode);
                         dict2.Add(id, new NodeClass(id, sensName));
-                        string str2 = "";
+                        string labelSuffix = "";
                         if (owner.dictIdLabelPowerOrPulse.ContainsKey(id)) {
-                            str2 = " " + owner.dictIdLabelPowerOrPulse[id];
+                            labelSuffix = " " + owner.dictIdLabelPowerOrPulse[id];
                         }
                         // The combo text format is "key.input", optionally followed by a space and
                         // a label. Every parser in this class relies on the first space (or the
                         // dot) to split the id off.
-                        string s = key.ToString() + "." + (i + 1).ToString() + str2;
+                        string s = key.ToString() + "." + (i + 1).ToString() + labelSuffix;
                         for (int ch = 0; ch < 10; ch++) {
                             // The entry is added to all ten combos so that any channel can select
                             // the new input. ComboChItemAdd marshals the call when this runs off
@@ -1864,14 +1864,14 @@ namespace NodeMonitor {
                                                 if (dataH.Equals("02") || dataH.Equals("F2")) {
                                                     dict[id].addPoint(owner.secCount, power, thisTime);
                                                 }
-                                                if (int.TryParse(dataL, out id2)) { // 子機ハードウェア異常Pフラグを解析
-                                                    dict[id].setBld(id2);
+                                                if (int.TryParse(dataL, out bld)) { // 子機ハードウェア異常Pフラグを解析
+                                                    dict[id].setBld(bld);
                                                 }
                                                 isFirstLabel = false;
                                             }
 
-                                            TabCurrentPage.chAndPos tmp;
-                                            tmp.ch = ch; tmp.pos = 0;
+                                            TabCurrentPage.chAndPos cell;
+                                            cell.ch = ch; cell.pos = 0;
                                             string strID = "";
                                             string unitStr = "A";
                                             if (dataH.Equals("04") || dataH.Equals("F4")) {
@@ -1879,17 +1879,17 @@ namespace NodeMonitor {
                                                 // current goes in row 0. The two leading commas in
                                                 // strID shift the logged value into a later CSV
                                                 // column.
-                                                tmp.pos = 2; //平均電力
+                                                cell.pos = 2; //平均電力
                                                 strID = ",,";
                                                 unitStr = "kW";
                                             }
-                                            TextChItemText(ch, tmp.pos, power.ToString("f1") + unitStr);
+                                            TextChItemText(ch, cell.pos, power.ToString("f1") + unitStr);
                                             // The flash runs on its own thread because flush
                                             // sleeps for the flash time. Sleeping here would stall
                                             // the receive path. One thread is started per
                                             // displayed value.
-                                            Thread tmpth = new Thread(this.flush);
-                                            tmpth.Start(tmp);
+                                            Thread flashThread = new Thread(this.flush);
+                                            flashThread.Start(cell);
                                             if (owner.isRecording) {
                                                 this.recordData(thisTime, (key.ToString() + "." + (i + 1).ToString()), strID + power.ToString("f1"));
                                             }
@@ -1923,20 +1923,20 @@ namespace NodeMonitor {
                                             power /= 10.0D;
 
                                             if (isFirstLabel) {
-                                                if (int.TryParse(dataL, out id2)) { // 子機ハードウェア異常Pフラグを解析
-                                                    dict[id].setBld(id2);
+                                                if (int.TryParse(dataL, out bld)) { // 子機ハードウェア異常Pフラグを解析
+                                                    dict[id].setBld(bld);
                                                 }
                                                 isFirstLabel = false;
                                             }
 
-                                            TabCurrentPage.chAndPos tmp;
+                                            TabCurrentPage.chAndPos cell;
                                             // Cumulative energy goes in row 4. The four leading
                                             // commas in strID place it in its own CSV column.
-                                            tmp.ch = ch; tmp.pos = 4; //積算電力
+                                            cell.ch = ch; cell.pos = 4; //積算電力
                                             string unitStr = "kWh";
-                                            TextChItemText(ch, tmp.pos, power.ToString("f1") + unitStr);
-                                            Thread tmpth = new Thread(this.flush);
-                                            tmpth.Start(tmp);
+                                            TextChItemText(ch, cell.pos, power.ToString("f1") + unitStr);
+                                            Thread flashThread = new Thread(this.flush);
+                                            flashThread.Start(cell);
                                             string strID = ",,,,";
                                             if (owner.isRecording) {
                                                 this.recordData(thisTime, (key.ToString() + "." + (i + 1).ToString()), strID + power.ToString("f1"));

@@ -638,16 +638,16 @@ namespace NodeMonitor
                     }
                     else
                     {
-                        string num = null;
+                        string idText = null;
                         // For these tab types the id text contains a "." that is removed, and the
                         // id ends at the first space. For example, "1.23 xxx" becomes "123". The
                         // text must contain a "." or Remove throws.
                         if (type == 4 || type == 5 || type == 9 || type == 6)
                         {
-                            num = comboCh[j].Text.Remove(comboCh[j].Text.IndexOf("."), 1);
-                            if (num.IndexOf(" ") >= 0)
+                            idText = comboCh[j].Text.Remove(comboCh[j].Text.IndexOf("."), 1);
+                            if (idText.IndexOf(" ") >= 0)
                             {
-                                num = num.Substring(0, num.IndexOf(" "));
+                                idText = idText.Substring(0, idText.IndexOf(" "));
                             }
                         }
                         else
@@ -656,15 +656,15 @@ namespace NodeMonitor
                             // at the first ':'. One of the two must be present.
                             if (comboCh[j].Text.IndexOf(" ") >= 0)
                             {
-                                num = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(" "));
+                                idText = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(" "));
                             }
                             else
                             {
-                                num = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(":"));
+                                idText = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(":"));
                             }
                         }
                         // The parsed id must be a key in dict, or the lookup below throws.
-                        int id = int.Parse(num);
+                        int id = int.Parse(idText);
                         SymbolType symbolType = SymbolType.None;
                         if (isSymbol)
                         {
@@ -733,27 +733,27 @@ namespace NodeMonitor
                     }
                     else
                     {
-                        string num = null;
+                        string idText = null;
                         if (type == 4 || type == 5 || type == 9 || type == 6)
                         {
-                            num = comboCh[j].Text.Remove(comboCh[j].Text.IndexOf("."), 1);
-                            if (num.IndexOf(" ") >= 0)
+                            idText = comboCh[j].Text.Remove(comboCh[j].Text.IndexOf("."), 1);
+                            if (idText.IndexOf(" ") >= 0)
                             {
-                                num = num.Substring(0, num.IndexOf(" "));
+                                idText = idText.Substring(0, idText.IndexOf(" "));
                             }
                         }
                         else
                         {
                             if (comboCh[j].Text.IndexOf(" ") >= 0)
                             {
-                                num = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(" "));
+                                idText = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(" "));
                             }
                             else
                             {
-                                num = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(":"));
+                                idText = comboCh[j].Text.Substring(0, comboCh[j].Text.IndexOf(":"));
                             }
                         }
-                        int id = int.Parse(num);
+                        int id = int.Parse(idText);
                         SymbolType symbolType = SymbolType.None;
                         if (isSymbol)
                         {

@@ -765,12 +765,12 @@ namespace NodeMonitor
 
                 for (int i = 0; i < 10; i++)
                 {
-                    bool lastSelectFGFlag = false;
+                    bool hadSelection = false;
 
                     string lastSelectText = this.comboCh[i].Text;
                     if (!lastSelectText.Equals(""))
                     {
-                        lastSelectFGFlag = true;
+                        hadSelection = true;
                         // The previous selection is reduced to its numeric id so it can be
                         // re-selected under its new label text.
                         lastSelectText = lastSelectText.Remove(lastSelectText.IndexOf("."), 1);
@@ -786,7 +786,7 @@ namespace NodeMonitor
                         this.comboCh[i].Items.Add(this.dictIdList[id]);
                     }
                     int lastSelectID;
-                    if (lastSelectFGFlag && Int32.TryParse(lastSelectText, out lastSelectID))
+                    if (hadSelection && Int32.TryParse(lastSelectText, out lastSelectID))
                     {
                         // Restores the selection using the rebuilt text, so a renamed label shows
                         // at once on the combo and, for checked channels, on the id text box.
@@ -823,12 +823,12 @@ namespace NodeMonitor
 
                 for (int i = 0; i < 10; i++)
                 {
-                    bool lastSelectFGFlag = false;
+                    bool hadSelection = false;
 
                     string lastSelectText = this.comboCh[i].Text;
                     if (!lastSelectText.Equals(""))
                     {
-                        lastSelectFGFlag = true;
+                        hadSelection = true;
                         // Same id extraction as graphAdd for non-dotted types: before the first
                         // space, otherwise before the colon.
                         if (lastSelectText.IndexOf(" ") >= 0)
@@ -847,7 +847,7 @@ namespace NodeMonitor
                         this.comboCh[i].Items.Add(this.dictIdList[id]);
                     }
                     int lastSelectID;
-                    if (lastSelectFGFlag && Int32.TryParse(lastSelectText, out lastSelectID))
+                    if (hadSelection && Int32.TryParse(lastSelectText, out lastSelectID))
                     {
                         this.comboCh[i].Text = this.dictIdList[lastSelectID];
                         if (this.checkCh[i].Checked)
@@ -882,19 +882,19 @@ namespace NodeMonitor
                 {
                     if(!this.checkCh[i].Checked)
                     {
-                        bool SelFlag = false;
+                        bool indexTaken = false;
                         while (nowIndex < itemCount)
                         {
-                            SelFlag = false;
+                            indexTaken = false;
                             for (int j = 0; j < 10; j++)
                             {
                                 if (this.checkCh[j].Checked && this.comboCh[j].SelectedIndex == nowIndex)
                                 {
-                                    SelFlag = true; 
+                                    indexTaken = true; 
                                 }
                             }
 
-                            if (!SelFlag)
+                            if (!indexTaken)
                             {
                                 break;
                             }

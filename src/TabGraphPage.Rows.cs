@@ -445,7 +445,7 @@ namespace NodeMonitor
                 if (comboCh[i].Equals(comboChObj) && ! comboCh[i].Text.Equals("")) // ブランク以外を選択した場合
                 {
                     string str = "";
-                    int iConvertedCode = 0;
+                    int id = 0;
 
                     //--------------------
                     // 人感センサ
@@ -464,10 +464,10 @@ namespace NodeMonitor
                             str = comboCh[i].Text.Substring(0, comboCh[i].Text.IndexOf(":"));
                         }
 
-                        iConvertedCode = int.Parse(str);
+                        id = int.Parse(str);
 
                         // イベントドリブンセンサはイベントドリブンセンサ、ポーリングセンサはポーリングセンサと表示する (バグ対応: 外観文字位置調整)
-                        if (dict[iConvertedCode].getEventType())
+                        if (dict[id].getEventType())
                         {
                             textChItem[i, 0].Text = "イベントドリブン";
                         }
@@ -488,14 +488,14 @@ namespace NodeMonitor
                         {
                             str = str.Substring(0, str.IndexOf(" "));
                         }
-                        iConvertedCode = int.Parse(str);
+                        id = int.Parse(str);
 
                         // Filling these boxes raises their TextChanged handlers, which write the
                         // same values back into dict and copy them to every other channel showing
                         // the same entry.
-                        textChItem[i, 1].Text = (dict[iConvertedCode]).getCoefficient();
-                        textChItem[i, 2].Text = (dict[iConvertedCode]).getConstant();
-                        textChItem[i, 4].Text = (dict[iConvertedCode]).getUnit();
+                        textChItem[i, 1].Text = (dict[id]).getCoefficient();
+                        textChItem[i, 2].Text = (dict[id]).getConstant();
+                        textChItem[i, 4].Text = (dict[id]).getUnit();
                     }
                 }
             }
@@ -515,9 +515,9 @@ namespace NodeMonitor
                     {
                         str = str.Substring(0, str.IndexOf(" "));
                     }
-                    int iConvertedCode = int.Parse(str); // 選択されているIDを配列に保存する
+                    int id = int.Parse(str); // 選択されているIDを配列に保存する
 
-                    dict[iConvertedCode].setCoefficient(textChItem[i, 1].Text);
+                    dict[id].setCoefficient(textChItem[i, 1].Text);
 
                     // 引き続いて同じ項目を選択している場合には値を書き換える
                     for (int j = 0; j < 10; j++)
@@ -548,9 +548,9 @@ namespace NodeMonitor
                     {
                         str = str.Substring(0, str.IndexOf(" "));
                     }
-                    int iConvertedCode = int.Parse(str); // 選択されているIDを配列に保存する
+                    int id = int.Parse(str); // 選択されているIDを配列に保存する
 
-                    dict[iConvertedCode].setConstant(textChItem[i, 2].Text);
+                    dict[id].setConstant(textChItem[i, 2].Text);
 
                     // 引き続いて同じ項目を選択している場合には値を書き換える
                     for (int j = 0; j < 10; j++)
@@ -580,9 +580,9 @@ namespace NodeMonitor
                     {
                         str = str.Substring(0, str.IndexOf(" "));
                     }
-                    int iConvertedCode = int.Parse(str); // 選択されているIDを配列に保存する
+                    int id = int.Parse(str); // 選択されているIDを配列に保存する
 
-                    dict[iConvertedCode].setUnit(textChItem[i, 4].Text);
+                    dict[id].setUnit(textChItem[i, 4].Text);
 
                     // 引き続いて同じ項目を選択している場合には値を書き換える
                     for (int j = 0; j < 10; j++)
@@ -664,7 +664,7 @@ namespace NodeMonitor
         /// </summary>
         public void sendRequestCo2Function()
         {
-            int ConvertedCode = 0;
+            int nodeId = 0;
             List<int> Code = new List<int>();
 
             // 情報要求の送信
@@ -686,17 +686,17 @@ namespace NodeMonitor
                         str = ComboChTextSubstring(0, ComboChTextIndexOf(":", i), i);
                     }
 
-                    if (int.TryParse(str, out ConvertedCode))
+                    if (int.TryParse(str, out nodeId))
                     {
                         // Several channels can show the same node. Code collects ids already sent,
                         // so each node gets at most one request per call.
-                        if (!Code.Contains(ConvertedCode))
+                        if (!Code.Contains(nodeId))
                         {
-                            Code.Add(ConvertedCode);
+                            Code.Add(nodeId);
 
                             // The node id is formatted as two uppercase hex digits, for example 26
                             // becomes "0x1A".
-                            owner.sendCommand("0x" + ConvertedCode.ToString("X2"), "0x200001000000000000000000");
+                            owner.sendCommand("0x" + nodeId.ToString("X2"), "0x200001000000000000000000");
                         }
                     }
                 }
@@ -712,7 +712,7 @@ namespace NodeMonitor
             // polled and countItem is the next item index within it. Each call sends at most one
             // request and then advances countItem, so repeated calls walk every checked item of
             // every checked channel.
-            int ConvertedCode = countCh; // 呼出し
+            int targetCh = countCh; // 呼出し
             int requestCh = 0;
             bool check = false, isCheckItem = false;
 
@@ -772,8 +772,8 @@ namespace NodeMonitor
                     if (checkCh[i1].Checked)
                     {
                         isCheckItem = true;
-                        ConvertedCode = i1; // 呼出し(保存してと同時に上記の記録)
-                        countCh = ConvertedCode;
+                        targetCh = i1; // 呼出し(保存してと同時に上記の記録)
+                        countCh = targetCh;
                         break;
                     }
                 }
@@ -786,8 +786,8 @@ namespace NodeMonitor
                         if (checkCh[i1].Checked)
                         {
                             isCheckItem = true;
-                            ConvertedCode = i1; // 呼出し(保存してと同時に上記の記録)
-                            countCh = ConvertedCode;
+                            targetCh = i1; // 呼出し(保存してと同時に上記の記録)
+                            countCh = targetCh;
                             break;
                         }
                     }
@@ -796,30 +796,30 @@ namespace NodeMonitor
             //-----------------------------
             if (check || isCheckItem)
             {
-                if (checkCh[ConvertedCode].Checked) // 要求ch調査
+                if (checkCh[targetCh].Checked) // 要求ch調査
                 {
-                    int num1 = 0, num2 = 0, num3 = 0;
-                    // The combo text is expected to look like "<id>.<digit>...". num2 is the node
+                    int num1 = 0, nodeId = 0, chDigit = 0;
+                    // The combo text is expected to look like "<id>.<digit>...". nodeId is the node
                     // id sent as the destination, and the single digit after the dot is embedded
                     // in the payload. For example, "12.3 ..." sends to 0x0C with strCh2Char "3".
                     // If the dot is missing, IndexOf returns -1, so strCh2Char is the first
                     // character and strCh is empty. The TryParse checks then fail and nothing is
                     // sent.
-                    string strCh2Char = ComboChTextSubstring(ComboChTextIndexOf(".", ConvertedCode) + 1, 1, ConvertedCode);
-                    string strCh = ComboChTextSubstring(0, ComboChTextIndexOf(".", ConvertedCode), ConvertedCode);
+                    string strCh2Char = ComboChTextSubstring(ComboChTextIndexOf(".", targetCh) + 1, 1, targetCh);
+                    string strCh = ComboChTextSubstring(0, ComboChTextIndexOf(".", targetCh), targetCh);
                     string str = strCh + strCh2Char;
-                    if (Int32.TryParse(str, out num1) && Int32.TryParse(strCh, out num2) && Int32.TryParse(strCh2Char, out num3))
+                    if (Int32.TryParse(str, out num1) && Int32.TryParse(strCh, out nodeId) && Int32.TryParse(strCh2Char, out chDigit))
                     {
                         if (type == 4)
                         {
                             // Payload is "0x", then a function byte (21 for type 4, 28 for type
                             // 5), then the two-digit item code from createPowerCode, then "00",
                             // the channel digit, and a fixed tail.
-                            owner.sendCommand("0x" + num2.ToString("X2"), "0x21" + createPowerCode(requestCh) + "00" + strCh2Char + "00100000000000000");
+                            owner.sendCommand("0x" + nodeId.ToString("X2"), "0x21" + createPowerCode(requestCh) + "00" + strCh2Char + "00100000000000000");
                         }
                         if (type == 5)
                         {
-                            owner.sendCommand("0x" + num2.ToString("X2"), "0x28" + createPowerCode(requestCh) + "00" + strCh2Char + "00100000000000000");
+                            owner.sendCommand("0x" + nodeId.ToString("X2"), "0x28" + createPowerCode(requestCh) + "00" + strCh2Char + "00100000000000000");
                         }
                         // countItem only advances when a request is actually built. If parsing
                         // fails, the same channel and item are retried on the next call.

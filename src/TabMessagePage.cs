@@ -743,7 +743,7 @@ namespace NodeMonitor
             //コマンドをファイルから作成
             if (File.Exists(appDir + CONFIG.FILE_NAME_MESSAGE_COMMAND))
             {
-                int num2;
+                int commaIndex;
                 string input, name, cmd;
                 
                 // The file is read as code page 932. Each line is "name,command[,ignored...]".
@@ -755,12 +755,12 @@ namespace NodeMonitor
 				while (sr.EndOfStream == false)
                 {
                     input = sr.ReadLine();
-                    num2 = input.IndexOf(",");
+                    commaIndex = input.IndexOf(",");
 
-                    if (num2 > 0)
+                    if (commaIndex > 0)
                     {
-                        name = input.Substring(0, num2);
-                        cmd = input.Substring(num2 + 1);
+                        name = input.Substring(0, commaIndex);
+                        cmd = input.Substring(commaIndex + 1);
 
                         cmd = cmd.Replace(" ", "");
                         cmd = cmd.Replace("　", "");
@@ -768,10 +768,10 @@ namespace NodeMonitor
 
                         if (cmd.Length > 0)
                         {
-                            num2 = cmd.IndexOf(",");
-                            if (num2 > 0)
+                            commaIndex = cmd.IndexOf(",");
+                            if (commaIndex > 0)
                             {
-                                cmd = cmd.Substring(0, num2);
+                                cmd = cmd.Substring(0, commaIndex);
                             }
 
                             List<string> l = new List<string> { name, cmd };

@@ -14,12 +14,12 @@ namespace NodeMonitor
 		void toolStripButtonRecord_Click(object sender, EventArgs e)
 		{
 			int i;
-			bool isString = false;
+			bool anyChannelChecked = false;
 			// Checks whether any of the ten channels is selected, so that stopping a recording can
 			// pick the right tab icon.
 			for (i = 0; i < 10; i++) {
 				if (checkCh[i].Checked == true) {
-					isString = true;
+					anyChannelChecked = true;
 					break;
 				}
 			}
@@ -29,7 +29,7 @@ namespace NodeMonitor
 				toolStripButtonRecord.Image = imageRecord;
 				toolStripLabelStatus.Text = "";
 				toolStripLabelStatus.Image = null;
-				if (isString == true) {
+				if (anyChannelChecked == true) {
 					owner.setTabImage("Modbus", 2);
 				} else {
 					owner.setTabImage("Modbus", -1);

@@ -564,16 +564,16 @@ namespace NodeMonitor
                         int id = int.Parse(strTemp);
 
                         //SymbolTypeTypeを作成
-                        SymbolType SymbolType1;
+                        SymbolType symbol;
 
                         //マーカー表示の場合
                         if (isSymbol)
                         {
-                            SymbolType1 = symbolCh[i];
+                            symbol = symbolCh[i];
                         }
                         else //マーカー非表示の場合
                         {
-                            SymbolType1 = SymbolType.None;
+                            symbol = SymbolType.None;
                         }
 
                         // Curves other than the hovered one are re-added, which moves them in the
@@ -582,7 +582,7 @@ namespace NodeMonitor
                         if (myPane.CurveList.Contains(curve[i]))
                         {
                             myPane.CurveList.Remove(curve[i]);
-                            curve[i] = myPane.AddCurve("Ch" + (i + 1).ToString(), dict[id].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[i], SymbolType1);
+                            curve[i] = myPane.AddCurve("Ch" + (i + 1).ToString(), dict[id].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[i], symbol);
                             curve[i].Line.Width = 1;
                             curve[i].Symbol.Size = SYMBOL_SIZE;
                         }
@@ -774,19 +774,19 @@ namespace NodeMonitor
             int id = int.Parse(strTemp);
 
             //SymbolTypeTypeを作成
-            SymbolType SymbolType1;
+            SymbolType symbol;
 
             //マーカー表示の場合
             if (isSymbol)
             {
-                SymbolType1 = symbolCh[ch];
+                symbol = symbolCh[ch];
             }
             else //マーカー非表示の場合
             {
-                SymbolType1 = SymbolType.None;
+                symbol = SymbolType.None;
             }
 
-            curve[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), dict[id].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], SymbolType1);
+            curve[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), dict[id].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol);
             curve[ch].Line.Width = 1;
             curve[ch].Symbol.Size = SYMBOL_SIZE;
 
@@ -812,19 +812,19 @@ namespace NodeMonitor
             int id = int.Parse(strTemp);
 
             //SymbolTypeTypeを作成
-            SymbolType SymbolType1;
+            SymbolType symbol;
 
             //マーカー表示の場合
             if (isSymbol)
             {
-                SymbolType1 = symbolCh[ch];
+                symbol = symbolCh[ch];
             }
             else //マーカー非表示の場合
             {
-                SymbolType1 = SymbolType.None;
+                symbol = SymbolType.None;
             }
 
-            curve2[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), dict2[id].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], SymbolType1);
+            curve2[ch] = graphPane.AddCurve("Ch" + (ch + 1).ToString(), dict2[id].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol);
             curve2[ch].Line.Width = 1;
             curve2[ch].Symbol.Size = SYMBOL_SIZE;
             curve2[ch].IsY2Axis = true;
