@@ -1525,8 +1525,8 @@ namespace NodeMonitor
         private void changeChAndUidThread()
         {
             // Configuration of the base unit is only done when not in IS_OMRON mode. In that mode
-            // the scan starts with the base as it is.
-            if (!isOmron)
+            // the scan starts with the base as it is, and only a base UID left unchanged is read.
+            if (!isOmron || baseUid == NOT_CHANGE)
             {
                 // For "leave unchanged", the base UID is read instead. receiveFunctionOpe then
                 // overwrites baseUid with the reply.

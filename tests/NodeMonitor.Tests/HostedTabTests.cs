@@ -293,6 +293,27 @@ namespace NodeMonitor.Tests
                 Assert.Equal(new[] { 5, 16, 30 }, dict.Keys.Cast<int>().ToArray());
                 Assert.Equal("0F", dict[16].GetType().GetMethod("getUnitType").Invoke(dict[16], null));
             }
+
+            // IS_OMRON leaves the base as it is, but a base UID left unchanged is still read from it.
+            MainForm.IS_OMRON = true;
+            try
+            {
+                using (TestUtil.Link link = new TestUtil.Link())
+                {
+                    Click(TestUtil.Field<Button>(link.Form.tabUnitScan, "btnUnitScanStart"));
+                    Assert.Equal("OPE:0x11,MSG:0x0001", link.Read());
+                    link.Form.receiveFunction("RID:0x05,SID:0x05,OPE:0x10,MSG:0x0005\r\n");
+                    for (int i = 0; i < 100 && !TestUtil.Field<bool>(link.Form, "isUnitScanning"); i++)
+                    {
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    Assert.Equal(5, TestUtil.Field<int>(link.Form.tabUnitScan, "baseUid"));
+                }
+            }
+            finally
+            {
+                MainForm.IS_OMRON = false;
+            }
         }
 
         [Fact]
